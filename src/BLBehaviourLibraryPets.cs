@@ -180,6 +180,21 @@ public class BLBehaviourLibraryPets {
             Unknown = 47
         }
     #endregion
+
+    #region Node Hash IDs
+        /// <summary>
+        /// Node ids under the names the spider chase tree registers its forwards with; each equals
+        /// the node's enum value.
+        /// </summary>
+        public const int StopActionHashID = (int)ActionType.Stop;
+        public const int StartAnimationActionHashID = (int)ActionType.StartAnimation;
+        public const int AttackActionHashID = (int)ActionType.Attack;
+        public const int EvadeTargetActionHashID = (int)ActionType.EvadeTarget;
+        public const int PetExperienceActionHashID = (int)ActionType.PetExperience;
+        public const int SeekTargetActionHashID = (int)ActionType.SeekTarget;
+        public const int DurationDecoratorHashID = (int)DecoratorType.Duration;
+        public const int IfRandomDecoratorHashID = (int)DecoratorType.IfRandom;
+    #endregion
 	
     #region Factory Methods	
         /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using Behave.Runtime;
-using AgentState = Behave.Runtime.ExecutionState.IStateKey;
 
         public partial class BTBehaviourLibraryPetsC0T0 : Tree
         {

@@ -1,12 +1,5 @@
 using System.Runtime.CompilerServices;
 using Behave.Runtime;
-using Behave.Runtime.Tasks.Actions.Boolean;
-using Behave.Runtime.Tasks.Actions.Float;
-using Behave.Runtime.Tasks.Actions.Speech;
-using Behave.Runtime.Tasks.Actions.Vector3;
-using Behave.Runtime.Tasks.Decorators;
-using UnityEngine;
-using RenderTexture = Behave.Runtime.RenderTexture;
 
 /// <summary>
 /// Prototype: BehaviourLibraryPets

@@ -1,4 +1,3 @@
-using UnityEngine;
 using Behave.Runtime;
 public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
 {

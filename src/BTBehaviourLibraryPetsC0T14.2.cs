@@ -1,4 +1,3 @@
-using UnityEngine;
 using Behave.Runtime;
 public partial class BTBehaviourLibraryPetsC0T14 : Behave.Runtime.Tree
 {

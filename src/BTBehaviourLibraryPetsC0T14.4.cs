@@ -1,5 +1,4 @@
 using System;
-using UnityEngine;
 
 // BehaveIdents
 // Action Tick Forward - ATF:2

@@ -1330,8 +1330,8 @@ public class BTBehaviourLibraryPetsC0T4 : Behave.Runtime.Tree
 	/// </summary>
 	private Behave.Runtime.BehaveResult Tick1(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data) {
 		rst1 = true;
-		Behave.Runtime.BehaveResult tickResult = sender.TickAgent(agent, (int)BLBehaviourLibraryPets.DecoratorType.DurationDecorator, init1, sender, "", ((float)0.3f), data);
-		sender.LastTickedDecorator = (int)(BLBehaviourLibraryPets.DecoratorType.DurationDecorator);
+		Behave.Runtime.BehaveResult tickResult = sender.TickAgent(agent, (int)BLBehaviourLibraryPets.DecoratorType.Duration, init1, sender, "", ((float)0.3f), data);
+		sender.LastTickedDecorator = (int)(BLBehaviourLibraryPets.DecoratorType.Duration);
 		switch(tickResult) {
 		case Behave.Runtime.BehaveResult.Success:
 		{
@@ -1374,7 +1374,7 @@ public class BTBehaviourLibraryPetsC0T4 : Behave.Runtime.Tree
 	private void Reset1(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data) {
 		if(!rst1) return;
 		init1 = true;
-		sender.ResetAgent(agent, (int)BLBehaviourLibraryPets.DecoratorType.DurationDecorator, sender, "", ((float)0.3f), data);
+		sender.ResetAgent(agent, (int)BLBehaviourLibraryPets.DecoratorType.Duration, sender, "", ((float)0.3f), data);
 		// Resetting the decorator also resets its child, so no child state outlives the decorator.
 		Reset2(agent, sender, data);
 		rst1 = false;
@@ -1414,8 +1414,8 @@ public class BTBehaviourLibraryPetsC0T4 : Behave.Runtime.Tree
 	/// </summary>
 	private Behave.Runtime.BehaveResult Tick3(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data) {
 		rst3 = true;
-		Behave.Runtime.BehaveResult tickResult = sender.TickAgent(agent, (int)BLBehaviourLibraryPets.DecoratorType.IfGroundedDecorator, init3, sender, "", ((float)0f), data);
-		sender.LastTickedDecorator = (int)(BLBehaviourLibraryPets.DecoratorType.IfGroundedDecorator);
+		Behave.Runtime.BehaveResult tickResult = sender.TickAgent(agent, (int)BLBehaviourLibraryPets.DecoratorType.IfGrounded, init3, sender, "", ((float)0f), data);
+		sender.LastTickedDecorator = (int)(BLBehaviourLibraryPets.DecoratorType.IfGrounded);
 		switch(tickResult) {
 		case Behave.Runtime.BehaveResult.Success:
 		{
@@ -1453,7 +1453,7 @@ public class BTBehaviourLibraryPetsC0T4 : Behave.Runtime.Tree
 	private void Reset3(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data) {
 		if(!rst3) return;
 		init3 = true;
-		sender.ResetAgent(agent, (int)BLBehaviourLibraryPets.DecoratorType.IfGroundedDecorator, sender, "", ((float)0f), data);
+		sender.ResetAgent(agent, (int)BLBehaviourLibraryPets.DecoratorType.IfGrounded, sender, "", ((float)0f), data);
 		Reset4(agent, sender, data);
 		rst3 = false;
 	}
@@ -1664,8 +1664,8 @@ public class BTBehaviourLibraryPetsC0T4 : Behave.Runtime.Tree
 	/// </summary>
 	private Behave.Runtime.BehaveResult Tick9(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data) {
 		rst9 = true;
-		Behave.Runtime.BehaveResult tickResult = sender.TickAgent(agent, (int)BLBehaviourLibraryPets.DecoratorType.DurationDecorator, init9, sender, "", ((float)3f), data);
-		sender.LastTickedDecorator = (int)(BLBehaviourLibraryPets.DecoratorType.DurationDecorator);
+		Behave.Runtime.BehaveResult tickResult = sender.TickAgent(agent, (int)BLBehaviourLibraryPets.DecoratorType.Duration, init9, sender, "", ((float)3f), data);
+		sender.LastTickedDecorator = (int)(BLBehaviourLibraryPets.DecoratorType.Duration);
 		switch(tickResult) {
 		case Behave.Runtime.BehaveResult.Success:
 		{
@@ -1701,7 +1701,7 @@ public class BTBehaviourLibraryPetsC0T4 : Behave.Runtime.Tree
 	private void Reset9(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data) {
 		if(!rst9) return;
 		init9 = true;
-		sender.ResetAgent(agent, (int)BLBehaviourLibraryPets.DecoratorType.DurationDecorator, sender, "", ((float)3f), data);
+		sender.ResetAgent(agent, (int)BLBehaviourLibraryPets.DecoratorType.Duration, sender, "", ((float)3f), data);
 		Reset5(agent, sender, data);
 		rst9 = false;
 	}

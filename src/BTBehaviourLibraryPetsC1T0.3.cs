@@ -1,4 +1,3 @@
-using UnityEngine;
 using Behave.Runtime;
 
 public partial class BTBehaviourLibraryPetsC1T0 : Tree

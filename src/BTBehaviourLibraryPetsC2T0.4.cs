@@ -3,16 +3,9 @@
 
 using Enum = System.Enum;
 using Behave.Runtime;
-using Behave.Unity.Runtime;
 
-using BehaveState = Behave.Runtime.BehaveState;
-using Edge = Behave.Runtime.Edge;
-using Vertex = Behave.Runtime.Vertex;
 
-using BehaveTickImplementationDelegate = Behave.Runtime.BehaveTickImplementationDelegate;
-using BehaveTickProgressionStrategy = Behave.Runtime.BehaveTickProgressionStrategy;
 
-using BehaveForwards = Behave.Runtime.BehaveForwards;
 
 
 public partial class BTBehaviourLibraryPetsC2T0 : Behave.Runtime.Tree

@@ -157,13 +157,13 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 					// later node in this method unbound. The delegate is closed over target, so
 					// the tree calls into this one agent instance; binding another agent takes
 					// another call to ReflectForwards.
-					base.SetInitForward(1, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
+					this.SetInitForward(1, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
 				}
 				else
 				{
 					// Id 1 is used for StopAction in all three Set calls. A node's init, tick and
 					// reset must share one id, and no two blocks in this method use the same id.
-					base.SetInitForward(1, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo));
+					this.SetInitForward(1, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo));
 				}
 			}
 			// usesProperty and hasFastGet are never both true for one node. hasFastGet is only
@@ -176,17 +176,17 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				// either method form.
 				if (usesProperty)
 				{
-					base.SetTickForward(1, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
+					this.SetTickForward(1, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
 				}
 				else if (hasFastGet)
 				{
-					base.SetTickForward(1, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
+					this.SetTickForward(1, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
 				}
 				else
 				{
 					// Both flags false means the five-argument TickStopAction was found by the
 					// first lookup.
-					base.SetTickForward(1, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo2));
+					this.SetTickForward(1, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo2));
 				}
 			}
 			if (methodInfo3 != null)
@@ -195,17 +195,17 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					// The setter takes one BehaveResult and returns void; it is bound as this
 					// node's reset.
-					base.SetResetForward(1, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
+					this.SetResetForward(1, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
 				}
 				else if (hasFastReset)
 				{
-					base.SetResetForward(1, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
+					this.SetResetForward(1, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
 				}
 				else
 				{
 					// Both flags false means the five-argument ResetStopAction was found and
 					// returns void.
-					base.SetResetForward(1, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, methodInfo3));
+					this.SetResetForward(1, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, methodInfo3));
 				}
 			}
 			// These five flags are only ever set inside the fallback and property branches.
@@ -318,41 +318,41 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 			{
 				if (decoratorShortHand)
 				{
-					base.SetInitForward(2, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
+					this.SetInitForward(2, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
 				}
 				else
 				{
-					base.SetInitForward(2, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo));
+					this.SetInitForward(2, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo));
 				}
 			}
 			if (methodInfo2 != null)
 			{
 				if (usesProperty)
 				{
-					base.SetTickForward(2, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
+					this.SetTickForward(2, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
 				}
 				else if (hasFastGet)
 				{
-					base.SetTickForward(2, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
+					this.SetTickForward(2, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
 				}
 				else
 				{
-					base.SetTickForward(2, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo2));
+					this.SetTickForward(2, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo2));
 				}
 			}
 			if (methodInfo3 != null)
 			{
 				if (usesPropertyReset)
 				{
-					base.SetResetForward(2, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
+					this.SetResetForward(2, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
 				}
 				else if (hasFastReset)
 				{
-					base.SetResetForward(2, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
+					this.SetResetForward(2, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
 				}
 				else
 				{
-					base.SetResetForward(2, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, methodInfo3));
+					this.SetResetForward(2, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, methodInfo3));
 				}
 			}
 			decoratorShortHand = false;
@@ -456,41 +456,41 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 			{
 				if (decoratorShortHand)
 				{
-					base.SetInitForward(6, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
+					this.SetInitForward(6, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
 				}
 				else
 				{
-					base.SetInitForward(6, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo));
+					this.SetInitForward(6, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo));
 				}
 			}
 			if (methodInfo2 != null)
 			{
 				if (usesProperty)
 				{
-					base.SetTickForward(6, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
+					this.SetTickForward(6, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
 				}
 				else if (hasFastGet)
 				{
-					base.SetTickForward(6, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
+					this.SetTickForward(6, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
 				}
 				else
 				{
-					base.SetTickForward(6, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo2));
+					this.SetTickForward(6, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo2));
 				}
 			}
 			if (methodInfo3 != null)
 			{
 				if (usesPropertyReset)
 				{
-					base.SetResetForward(6, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
+					this.SetResetForward(6, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
 				}
 				else if (hasFastReset)
 				{
-					base.SetResetForward(6, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
+					this.SetResetForward(6, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
 				}
 				else
 				{
-					base.SetResetForward(6, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, methodInfo3));
+					this.SetResetForward(6, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, methodInfo3));
 				}
 			}
 			// If WaitAction's reset came from its setter, usesPropertyReset left true would bind a
@@ -595,41 +595,41 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 			{
 				if (decoratorShortHand)
 				{
-					base.SetInitForward(9, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
+					this.SetInitForward(9, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
 				}
 				else
 				{
-					base.SetInitForward(9, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo));
+					this.SetInitForward(9, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo));
 				}
 			}
 			if (methodInfo2 != null)
 			{
 				if (usesProperty)
 				{
-					base.SetTickForward(9, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
+					this.SetTickForward(9, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
 				}
 				else if (hasFastGet)
 				{
-					base.SetTickForward(9, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
+					this.SetTickForward(9, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
 				}
 				else
 				{
-					base.SetTickForward(9, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo2));
+					this.SetTickForward(9, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo2));
 				}
 			}
 			if (methodInfo3 != null)
 			{
 				if (usesPropertyReset)
 				{
-					base.SetResetForward(9, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
+					this.SetResetForward(9, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
 				}
 				else if (hasFastReset)
 				{
-					base.SetResetForward(9, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
+					this.SetResetForward(9, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
 				}
 				else
 				{
-					base.SetResetForward(9, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, methodInfo3));
+					this.SetResetForward(9, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, methodInfo3));
 				}
 			}
 			decoratorShortHand = false;
@@ -729,41 +729,41 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 			{
 				if (decoratorShortHand)
 				{
-					base.SetInitForward(21, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
+					this.SetInitForward(21, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
 				}
 				else
 				{
-					base.SetInitForward(21, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo));
+					this.SetInitForward(21, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo));
 				}
 			}
 			if (methodInfo2 != null)
 			{
 				if (usesProperty)
 				{
-					base.SetTickForward(21, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
+					this.SetTickForward(21, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
 				}
 				else if (hasFastGet)
 				{
-					base.SetTickForward(21, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
+					this.SetTickForward(21, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
 				}
 				else
 				{
-					base.SetTickForward(21, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo2));
+					this.SetTickForward(21, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo2));
 				}
 			}
 			if (methodInfo3 != null)
 			{
 				if (usesPropertyReset)
 				{
-					base.SetResetForward(21, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
+					this.SetResetForward(21, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
 				}
 				else if (hasFastReset)
 				{
-					base.SetResetForward(21, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
+					this.SetResetForward(21, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
 				}
 				else
 				{
-					base.SetResetForward(21, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, methodInfo3));
+					this.SetResetForward(21, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, methodInfo3));
 				}
 			}
 			decoratorShortHand = false;
@@ -864,41 +864,41 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 			{
 				if (decoratorShortHand)
 				{
-					base.SetInitForward(14, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
+					this.SetInitForward(14, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
 				}
 				else
 				{
-					base.SetInitForward(14, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo));
+					this.SetInitForward(14, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo));
 				}
 			}
 			if (methodInfo2 != null)
 			{
 				if (usesProperty)
 				{
-					base.SetTickForward(14, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
+					this.SetTickForward(14, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
 				}
 				else if (hasFastGet)
 				{
-					base.SetTickForward(14, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
+					this.SetTickForward(14, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
 				}
 				else
 				{
-					base.SetTickForward(14, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo2));
+					this.SetTickForward(14, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo2));
 				}
 			}
 			if (methodInfo3 != null)
 			{
 				if (usesPropertyReset)
 				{
-					base.SetResetForward(14, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
+					this.SetResetForward(14, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
 				}
 				else if (hasFastReset)
 				{
-					base.SetResetForward(14, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
+					this.SetResetForward(14, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
 				}
 				else
 				{
-					base.SetResetForward(14, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, methodInfo3));
+					this.SetResetForward(14, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, methodInfo3));
 				}
 			}
 			decoratorShortHand = false;
@@ -999,41 +999,41 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 			{
 				if (decoratorShortHand)
 				{
-					base.SetInitForward(3, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
+					this.SetInitForward(3, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
 				}
 				else
 				{
-					base.SetInitForward(3, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo));
+					this.SetInitForward(3, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo));
 				}
 			}
 			if (methodInfo2 != null)
 			{
 				if (usesProperty)
 				{
-					base.SetTickForward(3, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
+					this.SetTickForward(3, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
 				}
 				else if (hasFastGet)
 				{
-					base.SetTickForward(3, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
+					this.SetTickForward(3, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
 				}
 				else
 				{
-					base.SetTickForward(3, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo2));
+					this.SetTickForward(3, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo2));
 				}
 			}
 			if (methodInfo3 != null)
 			{
 				if (usesPropertyReset)
 				{
-					base.SetResetForward(3, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
+					this.SetResetForward(3, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
 				}
 				else if (hasFastReset)
 				{
-					base.SetResetForward(3, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
+					this.SetResetForward(3, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
 				}
 				else
 				{
-					base.SetResetForward(3, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, methodInfo3));
+					this.SetResetForward(3, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, methodInfo3));
 				}
 			}
 			decoratorShortHand = false;
@@ -1133,41 +1133,41 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 			{
 				if (decoratorShortHand)
 				{
-					base.SetInitForward(15, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
+					this.SetInitForward(15, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
 				}
 				else
 				{
-					base.SetInitForward(15, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo));
+					this.SetInitForward(15, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo));
 				}
 			}
 			if (methodInfo2 != null)
 			{
 				if (usesProperty)
 				{
-					base.SetTickForward(15, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
+					this.SetTickForward(15, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
 				}
 				else if (hasFastGet)
 				{
-					base.SetTickForward(15, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
+					this.SetTickForward(15, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
 				}
 				else
 				{
-					base.SetTickForward(15, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo2));
+					this.SetTickForward(15, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo2));
 				}
 			}
 			if (methodInfo3 != null)
 			{
 				if (usesPropertyReset)
 				{
-					base.SetResetForward(15, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
+					this.SetResetForward(15, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
 				}
 				else if (hasFastReset)
 				{
-					base.SetResetForward(15, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
+					this.SetResetForward(15, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
 				}
 				else
 				{
-					base.SetResetForward(15, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, methodInfo3));
+					this.SetResetForward(15, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, methodInfo3));
 				}
 			}
 			decoratorShortHand = false;
@@ -1267,41 +1267,41 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 			{
 				if (decoratorShortHand)
 				{
-					base.SetInitForward(4, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
+					this.SetInitForward(4, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
 				}
 				else
 				{
-					base.SetInitForward(4, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo));
+					this.SetInitForward(4, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo));
 				}
 			}
 			if (methodInfo2 != null)
 			{
 				if (usesProperty)
 				{
-					base.SetTickForward(4, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
+					this.SetTickForward(4, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
 				}
 				else if (hasFastGet)
 				{
-					base.SetTickForward(4, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
+					this.SetTickForward(4, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
 				}
 				else
 				{
-					base.SetTickForward(4, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo2));
+					this.SetTickForward(4, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo2));
 				}
 			}
 			if (methodInfo3 != null)
 			{
 				if (usesPropertyReset)
 				{
-					base.SetResetForward(4, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
+					this.SetResetForward(4, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
 				}
 				else if (hasFastReset)
 				{
-					base.SetResetForward(4, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
+					this.SetResetForward(4, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
 				}
 				else
 				{
-					base.SetResetForward(4, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, methodInfo3));
+					this.SetResetForward(4, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, methodInfo3));
 				}
 			}
 			decoratorShortHand = false;
@@ -1402,41 +1402,41 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 			{
 				if (decoratorShortHand)
 				{
-					base.SetInitForward(5, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
+					this.SetInitForward(5, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
 				}
 				else
 				{
-					base.SetInitForward(5, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo));
+					this.SetInitForward(5, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo));
 				}
 			}
 			if (methodInfo2 != null)
 			{
 				if (usesProperty)
 				{
-					base.SetTickForward(5, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
+					this.SetTickForward(5, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
 				}
 				else if (hasFastGet)
 				{
-					base.SetTickForward(5, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
+					this.SetTickForward(5, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
 				}
 				else
 				{
-					base.SetTickForward(5, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo2));
+					this.SetTickForward(5, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo2));
 				}
 			}
 			if (methodInfo3 != null)
 			{
 				if (usesPropertyReset)
 				{
-					base.SetResetForward(5, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
+					this.SetResetForward(5, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
 				}
 				else if (hasFastReset)
 				{
-					base.SetResetForward(5, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
+					this.SetResetForward(5, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
 				}
 				else
 				{
-					base.SetResetForward(5, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, methodInfo3));
+					this.SetResetForward(5, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, methodInfo3));
 				}
 			}
 			decoratorShortHand = false;
@@ -1536,41 +1536,41 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 			{
 				if (decoratorShortHand)
 				{
-					base.SetInitForward(7, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
+					this.SetInitForward(7, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
 				}
 				else
 				{
-					base.SetInitForward(7, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo));
+					this.SetInitForward(7, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo));
 				}
 			}
 			if (methodInfo2 != null)
 			{
 				if (usesProperty)
 				{
-					base.SetTickForward(7, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
+					this.SetTickForward(7, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
 				}
 				else if (hasFastGet)
 				{
-					base.SetTickForward(7, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
+					this.SetTickForward(7, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
 				}
 				else
 				{
-					base.SetTickForward(7, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo2));
+					this.SetTickForward(7, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo2));
 				}
 			}
 			if (methodInfo3 != null)
 			{
 				if (usesPropertyReset)
 				{
-					base.SetResetForward(7, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
+					this.SetResetForward(7, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
 				}
 				else if (hasFastReset)
 				{
-					base.SetResetForward(7, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
+					this.SetResetForward(7, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
 				}
 				else
 				{
-					base.SetResetForward(7, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, methodInfo3));
+					this.SetResetForward(7, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, methodInfo3));
 				}
 			}
 			decoratorShortHand = false;
@@ -1669,41 +1669,41 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 			{
 				if (decoratorShortHand)
 				{
-					base.SetInitForward(18, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
+					this.SetInitForward(18, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
 				}
 				else
 				{
-					base.SetInitForward(18, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo));
+					this.SetInitForward(18, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo));
 				}
 			}
 			if (methodInfo2 != null)
 			{
 				if (usesProperty)
 				{
-					base.SetTickForward(18, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
+					this.SetTickForward(18, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
 				}
 				else if (hasFastGet)
 				{
-					base.SetTickForward(18, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
+					this.SetTickForward(18, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
 				}
 				else
 				{
-					base.SetTickForward(18, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo2));
+					this.SetTickForward(18, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo2));
 				}
 			}
 			if (methodInfo3 != null)
 			{
 				if (usesPropertyReset)
 				{
-					base.SetResetForward(18, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
+					this.SetResetForward(18, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
 				}
 				else if (hasFastReset)
 				{
-					base.SetResetForward(18, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
+					this.SetResetForward(18, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
 				}
 				else
 				{
-					base.SetResetForward(18, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, methodInfo3));
+					this.SetResetForward(18, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, methodInfo3));
 				}
 			}
 			// The property flags need clearing as much as the method flags. If FacePlayerAction's
@@ -1808,41 +1808,41 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 			{
 				if (decoratorShortHand)
 				{
-					base.SetInitForward(30, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
+					this.SetInitForward(30, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
 				}
 				else
 				{
-					base.SetInitForward(30, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo));
+					this.SetInitForward(30, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo));
 				}
 			}
 			if (methodInfo2 != null)
 			{
 				if (usesProperty)
 				{
-					base.SetTickForward(30, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
+					this.SetTickForward(30, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
 				}
 				else if (hasFastGet)
 				{
-					base.SetTickForward(30, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
+					this.SetTickForward(30, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
 				}
 				else
 				{
-					base.SetTickForward(30, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo2));
+					this.SetTickForward(30, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo2));
 				}
 			}
 			if (methodInfo3 != null)
 			{
 				if (usesPropertyReset)
 				{
-					base.SetResetForward(30, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
+					this.SetResetForward(30, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
 				}
 				else if (hasFastReset)
 				{
-					base.SetResetForward(30, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
+					this.SetResetForward(30, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
 				}
 				else
 				{
-					base.SetResetForward(30, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, methodInfo3));
+					this.SetResetForward(30, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, methodInfo3));
 				}
 			}
 			decoratorShortHand = false;
@@ -1943,41 +1943,41 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 			{
 				if (decoratorShortHand)
 				{
-					base.SetInitForward(26, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
+					this.SetInitForward(26, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
 				}
 				else
 				{
-					base.SetInitForward(26, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo));
+					this.SetInitForward(26, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo));
 				}
 			}
 			if (methodInfo2 != null)
 			{
 				if (usesProperty)
 				{
-					base.SetTickForward(26, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
+					this.SetTickForward(26, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
 				}
 				else if (hasFastGet)
 				{
-					base.SetTickForward(26, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
+					this.SetTickForward(26, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
 				}
 				else
 				{
-					base.SetTickForward(26, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo2));
+					this.SetTickForward(26, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo2));
 				}
 			}
 			if (methodInfo3 != null)
 			{
 				if (usesPropertyReset)
 				{
-					base.SetResetForward(26, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
+					this.SetResetForward(26, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
 				}
 				else if (hasFastReset)
 				{
-					base.SetResetForward(26, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
+					this.SetResetForward(26, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
 				}
 				else
 				{
-					base.SetResetForward(26, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, methodInfo3));
+					this.SetResetForward(26, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, methodInfo3));
 				}
 			}
 			decoratorShortHand = false;
@@ -2078,41 +2078,41 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 			{
 				if (decoratorShortHand)
 				{
-					base.SetInitForward(29, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
+					this.SetInitForward(29, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
 				}
 				else
 				{
-					base.SetInitForward(29, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo));
+					this.SetInitForward(29, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo));
 				}
 			}
 			if (methodInfo2 != null)
 			{
 				if (usesProperty)
 				{
-					base.SetTickForward(29, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
+					this.SetTickForward(29, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
 				}
 				else if (hasFastGet)
 				{
-					base.SetTickForward(29, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
+					this.SetTickForward(29, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
 				}
 				else
 				{
-					base.SetTickForward(29, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo2));
+					this.SetTickForward(29, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo2));
 				}
 			}
 			if (methodInfo3 != null)
 			{
 				if (usesPropertyReset)
 				{
-					base.SetResetForward(29, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
+					this.SetResetForward(29, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
 				}
 				else if (hasFastReset)
 				{
-					base.SetResetForward(29, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
+					this.SetResetForward(29, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
 				}
 				else
 				{
-					base.SetResetForward(29, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, methodInfo3));
+					this.SetResetForward(29, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, methodInfo3));
 				}
 			}
 			decoratorShortHand = false;
@@ -2212,41 +2212,41 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 			{
 				if (decoratorShortHand)
 				{
-					base.SetInitForward(31, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
+					this.SetInitForward(31, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
 				}
 				else
 				{
-					base.SetInitForward(31, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo));
+					this.SetInitForward(31, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo));
 				}
 			}
 			if (methodInfo2 != null)
 			{
 				if (usesProperty)
 				{
-					base.SetTickForward(31, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
+					this.SetTickForward(31, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
 				}
 				else if (hasFastGet)
 				{
-					base.SetTickForward(31, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
+					this.SetTickForward(31, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
 				}
 				else
 				{
-					base.SetTickForward(31, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo2));
+					this.SetTickForward(31, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo2));
 				}
 			}
 			if (methodInfo3 != null)
 			{
 				if (usesPropertyReset)
 				{
-					base.SetResetForward(31, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
+					this.SetResetForward(31, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
 				}
 				else if (hasFastReset)
 				{
-					base.SetResetForward(31, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
+					this.SetResetForward(31, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
 				}
 				else
 				{
-					base.SetResetForward(31, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, methodInfo3));
+					this.SetResetForward(31, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, methodInfo3));
 				}
 			}
 			decoratorShortHand = false;
@@ -2347,41 +2347,41 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 			{
 				if (decoratorShortHand)
 				{
-					base.SetInitForward(34, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
+					this.SetInitForward(34, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
 				}
 				else
 				{
-					base.SetInitForward(34, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo));
+					this.SetInitForward(34, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo));
 				}
 			}
 			if (methodInfo2 != null)
 			{
 				if (usesProperty)
 				{
-					base.SetTickForward(34, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
+					this.SetTickForward(34, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
 				}
 				else if (hasFastGet)
 				{
-					base.SetTickForward(34, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
+					this.SetTickForward(34, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
 				}
 				else
 				{
-					base.SetTickForward(34, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo2));
+					this.SetTickForward(34, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo2));
 				}
 			}
 			if (methodInfo3 != null)
 			{
 				if (usesPropertyReset)
 				{
-					base.SetResetForward(34, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
+					this.SetResetForward(34, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
 				}
 				else if (hasFastReset)
 				{
-					base.SetResetForward(34, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
+					this.SetResetForward(34, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
 				}
 				else
 				{
-					base.SetResetForward(34, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, methodInfo3));
+					this.SetResetForward(34, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, methodInfo3));
 				}
 			}
 			decoratorShortHand = false;
@@ -2481,41 +2481,41 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 			{
 				if (decoratorShortHand)
 				{
-					base.SetInitForward(35, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
+					this.SetInitForward(35, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
 				}
 				else
 				{
-					base.SetInitForward(35, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo));
+					this.SetInitForward(35, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo));
 				}
 			}
 			if (methodInfo2 != null)
 			{
 				if (usesProperty)
 				{
-					base.SetTickForward(35, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
+					this.SetTickForward(35, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
 				}
 				else if (hasFastGet)
 				{
-					base.SetTickForward(35, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
+					this.SetTickForward(35, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
 				}
 				else
 				{
-					base.SetTickForward(35, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo2));
+					this.SetTickForward(35, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo2));
 				}
 			}
 			if (methodInfo3 != null)
 			{
 				if (usesPropertyReset)
 				{
-					base.SetResetForward(35, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
+					this.SetResetForward(35, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
 				}
 				else if (hasFastReset)
 				{
-					base.SetResetForward(35, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
+					this.SetResetForward(35, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
 				}
 				else
 				{
-					base.SetResetForward(35, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, methodInfo3));
+					this.SetResetForward(35, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, methodInfo3));
 				}
 			}
 			decoratorShortHand = false;
@@ -2615,41 +2615,41 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 			{
 				if (decoratorShortHand)
 				{
-					base.SetInitForward(40, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
+					this.SetInitForward(40, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
 				}
 				else
 				{
-					base.SetInitForward(40, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo));
+					this.SetInitForward(40, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo));
 				}
 			}
 			if (methodInfo2 != null)
 			{
 				if (usesProperty)
 				{
-					base.SetTickForward(40, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
+					this.SetTickForward(40, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
 				}
 				else if (hasFastGet)
 				{
-					base.SetTickForward(40, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
+					this.SetTickForward(40, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
 				}
 				else
 				{
-					base.SetTickForward(40, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo2));
+					this.SetTickForward(40, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo2));
 				}
 			}
 			if (methodInfo3 != null)
 			{
 				if (usesPropertyReset)
 				{
-					base.SetResetForward(40, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
+					this.SetResetForward(40, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
 				}
 				else if (hasFastReset)
 				{
-					base.SetResetForward(40, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
+					this.SetResetForward(40, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
 				}
 				else
 				{
-					base.SetResetForward(40, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, methodInfo3));
+					this.SetResetForward(40, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, methodInfo3));
 				}
 			}
 		}

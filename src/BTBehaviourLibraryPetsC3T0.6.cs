@@ -1,11 +1,5 @@
 using Behave.Runtime;
-using BL.Context;
-using BL.Framework;
-using BL.Game;
-using BL.Game.Behave;
-using BL.Game.Blueprint;
 using System;
-using UnityEngine;
 
 /// <summary>
 /// The Behaviour Library Pets Behaviour Tree.

@@ -1,7 +1,4 @@
 using Behave.Runtime;
-using Behave.Runtime.Conditionals;
-using Behave.Runtime.Actions;
- using BLBehaviourLibraryPets = GeneratedBehaviours.BehaviourLibraryPets;
 #pragma warning disable 1591
 
 public partial class BTBehaviourLibraryPetsC3T0 : Behave.Runtime.Tree {

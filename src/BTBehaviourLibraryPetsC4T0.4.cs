@@ -1,5 +1,4 @@
 using Behave.Runtime;
-using Behave.Runtime.Extension;
 
 #pragma warning disable 0168 // variable declared but not used.
 #pragma warning disable 0219 // variable assigned but not used.
