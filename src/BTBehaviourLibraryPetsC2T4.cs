@@ -157,7 +157,7 @@ public class BTBehaviourLibraryPetsC2T4 : Tree
 	public override System.Object ActiveAssetComponent { get { return null; } }
 	public override System.Object ActiveReferenceTree { get { return null; } }
 	/// <summary>
-	/// Entry point for each tick. It records the context and time, then runs the root selector.
+	/// Entry point for each tick. It records the context and time, then runs the root sequence.
 	/// </summary>
 	public override BehaveResult Tick(IAgent agent, Tree sender, System.Object data)
 	{
@@ -202,27 +202,27 @@ public class BTBehaviourLibraryPetsC2T4 : Tree
 		{
 			case 1:
 			{
-				// On the first tick of a node, an init hook that returns Success completes the
-				// node at once, and the tick hook is skipped. Any other init result falls through
-				// to the tick hook in the same call.
+				// On the first tick of a node, an init hook that returns Failure fails the node at
+				// once, and the tick hook is skipped. Any other init result falls through to the
+				// tick hook in the same call.
 				if(init)
 				{
 					if(AIFStop!=null)
 					{
 						BehaveResult __temp_init_result=AIFStop(sender,stringParameter,floatParameter,agent,data);
-						if(__temp_init_result==BehaveResult.Success)
+						if(__temp_init_result==BehaveResult.Failure)
 						{
 							activeID=-1;
-							return BehaveResult.Success; 
+							return BehaveResult.Failure; 
 						}
 					}
 					else if(AIFSStop!=null)
 					{
 						BehaveResult __temp_init_result=AIFSStop(sender);
-						if(__temp_init_result==BehaveResult.Success)
+						if(__temp_init_result==BehaveResult.Failure)
 						{
 							activeID=-1;
-							return BehaveResult.Success; 
+							return BehaveResult.Failure; 
 						}
 					}
 				}
@@ -256,19 +256,19 @@ public class BTBehaviourLibraryPetsC2T4 : Tree
 					if(AIFStartAnimation!=null)
 					{
 						BehaveResult __temp_init_result=AIFStartAnimation(sender,stringParameter,floatParameter,agent,data);
-						if(__temp_init_result==BehaveResult.Success)
+						if(__temp_init_result==BehaveResult.Failure)
 						{
 							activeID=-1;
-							return BehaveResult.Success; 
+							return BehaveResult.Failure; 
 						}
 					}
 					else if(AIFSStartAnimation!=null)
 					{
 						BehaveResult __temp_init_result=AIFSStartAnimation(sender);
-						if(__temp_init_result==BehaveResult.Success)
+						if(__temp_init_result==BehaveResult.Failure)
 						{
 							activeID=-1;
-							return BehaveResult.Success; 
+							return BehaveResult.Failure; 
 						}
 					}
 				}
@@ -299,19 +299,19 @@ public class BTBehaviourLibraryPetsC2T4 : Tree
 					if(AIFEvadeTarget!=null)
 					{
 						BehaveResult __temp_init_result=AIFEvadeTarget(sender,stringParameter,floatParameter,agent,data);
-						if(__temp_init_result==BehaveResult.Success)
+						if(__temp_init_result==BehaveResult.Failure)
 						{
 							activeID=-1;
-							return BehaveResult.Success; 
+							return BehaveResult.Failure; 
 						}
 					}
 					else if(AIFSEvadeTarget!=null)
 					{
 						BehaveResult __temp_init_result=AIFSEvadeTarget(sender);
-						if(__temp_init_result==BehaveResult.Success)
+						if(__temp_init_result==BehaveResult.Failure)
 						{
 							activeID=-1;
-							return BehaveResult.Success; 
+							return BehaveResult.Failure; 
 						}
 					}
 				}
@@ -342,19 +342,19 @@ public class BTBehaviourLibraryPetsC2T4 : Tree
 					if(AIFAttack!=null)
 					{
 						BehaveResult __temp_init_result=AIFAttack(sender,stringParameter,floatParameter,agent,data);
-						if(__temp_init_result==BehaveResult.Success)
+						if(__temp_init_result==BehaveResult.Failure)
 						{
 							activeID=-1;
-							return BehaveResult.Success; 
+							return BehaveResult.Failure; 
 						}
 					}
 					else if(AIFSAttack!=null)
 					{
 						BehaveResult __temp_init_result=AIFSAttack(sender);
-						if(__temp_init_result==BehaveResult.Success)
+						if(__temp_init_result==BehaveResult.Failure)
 						{
 							activeID=-1;
-							return BehaveResult.Success; 
+							return BehaveResult.Failure; 
 						}
 					}
 				}
@@ -385,19 +385,19 @@ public class BTBehaviourLibraryPetsC2T4 : Tree
 					if(AIFPetExperience!=null)
 					{
 						BehaveResult __temp_init_result=AIFPetExperience(sender,stringParameter,floatParameter,agent,data);
-						if(__temp_init_result==BehaveResult.Success)
+						if(__temp_init_result==BehaveResult.Failure)
 						{
 							activeID=-1;
-							return BehaveResult.Success; 
+							return BehaveResult.Failure; 
 						}
 					}
 					else if(AIFSPetExperience!=null)
 					{
 						BehaveResult __temp_init_result=AIFSPetExperience(sender);
-						if(__temp_init_result==BehaveResult.Success)
+						if(__temp_init_result==BehaveResult.Failure)
 						{
 							activeID=-1;
-							return BehaveResult.Success; 
+							return BehaveResult.Failure; 
 						}
 					}
 				}
@@ -428,19 +428,19 @@ public class BTBehaviourLibraryPetsC2T4 : Tree
 					if(DIFDuration!=null)
 					{
 						BehaveResult __temp_init_result=DIFDuration(sender,stringParameter,floatParameter,agent,data);
-						if(__temp_init_result==BehaveResult.Success)
+						if(__temp_init_result==BehaveResult.Failure)
 						{
 							activeID=-1;
-							return BehaveResult.Success; 
+							return BehaveResult.Failure; 
 						}
 					}
 					else if(DIFSDuration!=null)
 					{
 						BehaveResult __temp_init_result=DIFSDuration(sender);
-						if(__temp_init_result==BehaveResult.Success)
+						if(__temp_init_result==BehaveResult.Failure)
 						{
 							activeID=-1;
-							return BehaveResult.Success; 
+							return BehaveResult.Failure; 
 						}
 					}
 				}
@@ -471,19 +471,19 @@ public class BTBehaviourLibraryPetsC2T4 : Tree
 					if(DIFIfRandom!=null)
 					{
 						BehaveResult __temp_init_result=DIFIfRandom(sender,stringParameter,floatParameter,agent,data);
-						if(__temp_init_result==BehaveResult.Success)
+						if(__temp_init_result==BehaveResult.Failure)
 						{
 							activeID=-1;
-							return BehaveResult.Success; 
+							return BehaveResult.Failure; 
 						}
 					}
 					else if(DIFSIfRandom!=null)
 					{
 						BehaveResult __temp_init_result=DIFSIfRandom(sender);
-						if(__temp_init_result==BehaveResult.Success)
+						if(__temp_init_result==BehaveResult.Failure)
 						{
 							activeID=-1;
-							return BehaveResult.Success; 
+							return BehaveResult.Failure; 
 						}
 					}
 				}
@@ -515,7 +515,7 @@ public class BTBehaviourLibraryPetsC2T4 : Tree
 		return r;
 	}
 	/// <summary>
-	/// Mirrors TickAgent for resets. Property-style hooks receive BehaveResult.Failure through the
+	/// Mirrors TickAgent for resets. Property-style hooks receive BehaveResult.Success through the
 	/// property setter.
 	/// </summary>
 	public override void ResetAgent(IAgent agent, int id, Tree sender, string stringParameter, float floatParameter, System.Object data)
@@ -540,8 +540,8 @@ public class BTBehaviourLibraryPetsC2T4 : Tree
 				else if(ARFPStop!=null)
 				{
 					// The property form has no parameters, so the reset is expressed as assigning
-					// Failure.
-					ARFPStop(BehaveResult.Failure);
+					// Success.
+					ARFPStop(BehaveResult.Success);
 					activeID=-1;
 					return;
 				}
@@ -563,7 +563,7 @@ public class BTBehaviourLibraryPetsC2T4 : Tree
 				}
 				else if(ARFPStartAnimation!=null)
 				{
-					ARFPStartAnimation(BehaveResult.Failure);
+					ARFPStartAnimation(BehaveResult.Success);
 					activeID=-1;
 					return;
 				}
@@ -585,7 +585,7 @@ public class BTBehaviourLibraryPetsC2T4 : Tree
 				}
 				else if(ARFPEvadeTarget!=null)
 				{
-					ARFPEvadeTarget(BehaveResult.Failure);
+					ARFPEvadeTarget(BehaveResult.Success);
 					activeID=-1;
 					return;
 				}
@@ -607,7 +607,7 @@ public class BTBehaviourLibraryPetsC2T4 : Tree
 				}
 				else if(ARFPAttack!=null)
 				{
-					ARFPAttack(BehaveResult.Failure);
+					ARFPAttack(BehaveResult.Success);
 					activeID=-1;
 					return;
 				}
@@ -629,7 +629,7 @@ public class BTBehaviourLibraryPetsC2T4 : Tree
 				}
 				else if(ARFPPetExperience!=null)
 				{
-					ARFPPetExperience(BehaveResult.Failure);
+					ARFPPetExperience(BehaveResult.Success);
 					activeID=-1;
 					return;
 				}
@@ -651,7 +651,7 @@ public class BTBehaviourLibraryPetsC2T4 : Tree
 				}
 				else if(DRFPDuration!=null)
 				{
-					DRFPDuration(BehaveResult.Failure);
+					DRFPDuration(BehaveResult.Success);
 					activeID=-1;
 					return;
 				}
@@ -673,7 +673,7 @@ public class BTBehaviourLibraryPetsC2T4 : Tree
 				}
 				else if(DRFPIfRandom!=null)
 				{
-					DRFPIfRandom(BehaveResult.Failure);
+					DRFPIfRandom(BehaveResult.Success);
 					activeID=-1;
 					return;
 				}
@@ -1839,9 +1839,9 @@ public class BTBehaviourLibraryPetsC2T4 : Tree
 		DRFPIfRandom=null;
 	}
 	/// <summary>
-	/// Root selector. It tries Stop (idx0 0), then the attack selector (1), then PetExperience (2),
-	/// moving to the next child only when the current one fails. The first success ends the tree
-	/// with Success, and if all three fail it ends with Failure.
+	/// Root sequence. It runs Stop (idx0 0), then the attack sequence (1), then PetExperience (2),
+	/// moving to the next child only when the current one succeeds. The first failure ends the
+	/// tree with Failure, and if all three succeed it ends with Success.
 	/// </summary>
 	private BehaveResult Tick0(IAgent agent, Tree sender, System.Object data)
 	{
@@ -1856,29 +1856,29 @@ public class BTBehaviourLibraryPetsC2T4 : Tree
 			default:
 			{
 				Reset0(agent,sender,data); 
-				return BehaveResult.Failure; 
+				return BehaveResult.Success; 
 			}
 		}
 		switch(__check_result0)
 		{
-			case BehaveResult.Failure:
+			case BehaveResult.Success:
 			{
 				idx0++;
 				if(idx0>=3)
 				{
 					Reset0(agent,sender,data); 
-					return BehaveResult.Failure; 
+					return BehaveResult.Success; 
 				}
-				// After Stop fails, the attack branch is ticked in the same call. After the attack
-				// branch fails, Running is returned and PetExperience starts on the next tick.
+				// After Stop succeeds, the attack branch is ticked in the same call. After the attack
+				// branch succeeds, Running is returned and PetExperience starts on the next tick.
 				if(idx0-1==0) return Tick0(agent,sender,data);
 				if(idx0-1==2) return Tick0(agent,sender,data);
 				break;
 			}
-			case BehaveResult.Success:
+			case BehaveResult.Failure:
 			{
 				Reset0(agent,sender,data); 
-				return BehaveResult.Success;
+				return BehaveResult.Failure;
 			}
 		}
 		return BehaveResult.Running;
@@ -1932,7 +1932,7 @@ public class BTBehaviourLibraryPetsC2T4 : Tree
 	}
 	/// <summary>
 	/// PetExperience action (id 22), passed floatParameter 1.0. It is reached only when both Stop
-	/// and the attack branch have failed.
+	/// and the attack branch have succeeded.
 	/// </summary>
 	private BehaveResult Tick2(IAgent agent, Tree sender, System.Object data)
 	{
@@ -1996,9 +1996,9 @@ public class BTBehaviourLibraryPetsC2T4 : Tree
 		rst3=false;
 	}
 	/// <summary>
-	/// Attack selector. It tries the priority-chosen animation (idx4 0), then the Attack action
-	/// (1), then the random follow-up (2). It moves on only when a child fails, and success at any
-	/// step ends it with Success.
+	/// Attack sequence. It runs the priority-chosen animation (idx4 0), then the Attack action
+	/// (1), then the random follow-up (2). It moves on only when a child succeeds, and failure at
+	/// any step ends it with Failure.
 	/// </summary>
 	private BehaveResult Tick4(IAgent agent, Tree sender, System.Object data)
 	{
@@ -2012,29 +2012,29 @@ public class BTBehaviourLibraryPetsC2T4 : Tree
 			default:
 			{
 				Reset4(agent,sender,data); 
-				return BehaveResult.Failure; 
+				return BehaveResult.Success; 
 			}
 		}
 		switch(__check_result0)
 		{
-			case BehaveResult.Failure:
+			case BehaveResult.Success:
 			{
 				idx4++;
 				if(idx4>=3)
 				{
 					Reset4(agent,sender,data); 
-					return BehaveResult.Failure; 
+					return BehaveResult.Success; 
 				}
-				// Only a failed Attack action leads straight into the random decorator in the same
-				// tick. A failed animation returns Running and continues to Attack on the next
-				// tick.
+				// Only a successful Attack action leads straight into the random decorator in the
+				// same tick. A successful animation returns Running and continues to Attack on the
+				// next tick.
 				if(idx4-1==1) return Tick4(agent,sender,data);
 				break;
 			}
-			case BehaveResult.Success:
+			case BehaveResult.Failure:
 			{
 				Reset4(agent,sender,data); 
-				return BehaveResult.Success;
+				return BehaveResult.Failure;
 			}
 		}
 		return BehaveResult.Running;
@@ -2121,12 +2121,12 @@ public class BTBehaviourLibraryPetsC2T4 : Tree
 		rst7=true;
 		BehaveResult __check_result0=sender.TickAgent(agent,36,init7,sender,"",0.2f,data);
 		sender.LastTickedDecorator=36;
-		// Here a decorator result of Failure is what runs the referenced tree. The subtree's own
+		// Here a decorator result of Success is what runs the referenced tree. The subtree's own
 		// Success or Failure then becomes this node's result, and while the subtree runs the node
 		// stays Running.
 		switch(__check_result0)
 		{
-			case BehaveResult.Failure:
+			case BehaveResult.Success:
 			{
 				switch(Tick8(agent,sender,data))
 				{
@@ -2145,11 +2145,11 @@ public class BTBehaviourLibraryPetsC2T4 : Tree
 				init7=false;
 				return BehaveResult.Running;
 			}
-			// A decorator result of Success skips the subtree and reports Failure to the selector.
-			case BehaveResult.Success:
+			// A decorator result of Failure skips the subtree and reports Success to the sequence.
+			case BehaveResult.Failure:
 			{
 				Reset7(agent,sender,data); 
-				return BehaveResult.Failure;
+				return BehaveResult.Success;
 			}
 			// While the decorator reports Running, the subtree is ticked each time. When the
 			// subtree finishes, it is reset and restarted rather than ending this node, so only
@@ -2214,7 +2214,7 @@ public class BTBehaviourLibraryPetsC2T4 : Tree
 		rst8=false;
 	}
 	/// <summary>
-	/// A pass-through wrapper around the attack selector, with its own reset flag.
+	/// A pass-through wrapper around the attack sequence, with its own reset flag.
 	/// </summary>
 	private BehaveResult Tick9(IAgent agent, Tree sender, System.Object data)
 	{
@@ -2246,14 +2246,14 @@ public class BTBehaviourLibraryPetsC2T4 : Tree
 				case BLBehaviourLibraryPets.PriorityType.PriorityOutput3: idx10=12; break;
 				case BLBehaviourLibraryPets.PriorityType.PriorityOutput4: idx10=11; break;
 				case BLBehaviourLibraryPets.PriorityType.PriorityOutput5: idx10=13; break;
-				// When no priority is chosen, the node succeeds without playing an animation. The
-				// attack selector then ends with Success.
-				case BLBehaviourLibraryPets.PriorityType.Unknown: return BehaveResult.Success; 
-				default: return BehaveResult.Success; 
+				// When no priority is chosen, the node fails without playing an animation. The
+				// attack sequence then ends with Failure.
+				case BLBehaviourLibraryPets.PriorityType.Unknown: return BehaveResult.Failure; 
+				default: return BehaveResult.Failure; 
 			} 
 		}
-		// Success is the preset result, so an idx10 matching no case is treated as success.
-		BehaveResult __check_result0=BehaveResult.Success; 
+		// Failure is the preset result, so an idx10 matching no case is treated as failure.
+		BehaveResult __check_result0=BehaveResult.Failure; 
 		switch(idx10)
 		{
 			case 3: __check_result0=Tick3(agent,sender,data); break;
@@ -2280,7 +2280,7 @@ public class BTBehaviourLibraryPetsC2T4 : Tree
 				return BehaveResult.Running;
 			}
 		}
-		return BehaveResult.Success;
+		return BehaveResult.Failure;
 	}
 	/// <summary>
 	/// Resets the choice, so the next start asks for a priority again.

@@ -36,7 +36,7 @@ public class TestAgent : IAgent
 		ResetNodes.Add(NodeName(sender.ActiveID));
 	}
 
-	public int SelectTopPriority(Tree sender, params int[] IDs)
+	public virtual int SelectTopPriority(Tree sender, params int[] IDs)
 	{
 		return Array.IndexOf(IDs, Priority) >= 0 ? Priority : IDs[0];
 	}
