@@ -26,30 +26,30 @@ using Behave.Runtime;
 case 1:
 {
 // The setup step runs only on the first tick of a node and always before any tick handler. Its
-// only power is to end the node early with Success.
+// only power is to end the node early with Failure.
 if (init)
 {
 // The full-signature setup handler is preferred. Because of the else-if, the sender-only setup
-// handler is never called when the full one is set, even if the full one does not succeed.
+// handler is never called when the full one is set, even if the full one fails.
 if (AIFStop != null)
 {
-// Only Success short-circuits the node, and then no tick handler runs on this tick. Failure or
+// Only Failure short-circuits the node, and then no tick handler runs on this tick. Success or
 // Running from setup is discarded, and the tick handlers below still run.
-if (AIFStop(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+if (AIFStop(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 {
 // The reset comes before the return so that callers never see a finished node as active.
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 else if (AIFSStop != null)
 {
 // The sender-only setup handler gets neither the node's string and float parameters nor the data
 // object.
-if (AIFSStop(sender) == BehaveResult.Success)
+if (AIFSStop(sender) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 }
@@ -78,7 +78,7 @@ activeID = -1;
 return result;
 }
 // Reached only when no tick handler is set for this id. A setup handler may already have run on
-// this tick without succeeding, and then agent.Tick also runs with init still true.
+// this tick without failing, and then agent.Tick also runs with init still true.
 break;
 }
 case 2:
@@ -87,18 +87,18 @@ if (init)
 {
 if (AIFStartAnimation != null)
 {
-if (AIFStartAnimation(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+if (AIFStartAnimation(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 else if (AIFSStartAnimation != null)
 {
-if (AIFSStartAnimation(sender) == BehaveResult.Success)
+if (AIFSStartAnimation(sender) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 }
@@ -130,18 +130,18 @@ if (init)
 {
 if (AIFDieEffect != null)
 {
-if (AIFDieEffect(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+if (AIFDieEffect(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 else if (AIFSDieEffect != null)
 {
-if (AIFSDieEffect(sender) == BehaveResult.Success)
+if (AIFSDieEffect(sender) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 }
@@ -171,18 +171,18 @@ if (init)
 {
 if (AIFNotifyDeath != null)
 {
-if (AIFNotifyDeath(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+if (AIFNotifyDeath(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 else if (AIFSNotifyDeath != null)
 {
-if (AIFSNotifyDeath(sender) == BehaveResult.Success)
+if (AIFSNotifyDeath(sender) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 }
@@ -212,18 +212,18 @@ if (init)
 {
 if (AIFPetLoseExperience != null)
 {
-if (AIFPetLoseExperience(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+if (AIFPetLoseExperience(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 else if (AIFSPetLoseExperience != null)
 {
-if (AIFSPetLoseExperience(sender) == BehaveResult.Success)
+if (AIFSPetLoseExperience(sender) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 }
@@ -253,18 +253,18 @@ if (init)
 {
 if (AIFWait != null)
 {
-if (AIFWait(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+if (AIFWait(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 else if (AIFSWait != null)
 {
-if (AIFSWait(sender) == BehaveResult.Success)
+if (AIFSWait(sender) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 }
@@ -294,18 +294,18 @@ if (init)
 {
 if (AIFDestroy != null)
 {
-if (AIFDestroy(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+if (AIFDestroy(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 else if (AIFSDestroy != null)
 {
-if (AIFSDestroy(sender) == BehaveResult.Success)
+if (AIFSDestroy(sender) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 }
@@ -335,18 +335,18 @@ if (init)
 {
 if (AIFStopFlying != null)
 {
-if (AIFStopFlying(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+if (AIFStopFlying(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 else if (AIFSStopFlying != null)
 {
-if (AIFSStopFlying(sender) == BehaveResult.Success)
+if (AIFSStopFlying(sender) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 }
@@ -376,18 +376,18 @@ if (init)
 {
 if (AIFWalkRandomDir != null)
 {
-if (AIFWalkRandomDir(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+if (AIFWalkRandomDir(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 else if (AIFSWalkRandomDir != null)
 {
-if (AIFSWalkRandomDir(sender) == BehaveResult.Success)
+if (AIFSWalkRandomDir(sender) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 }
@@ -417,18 +417,18 @@ if (init)
 {
 if (AIFEnableBreath != null)
 {
-if (AIFEnableBreath(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+if (AIFEnableBreath(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 else if (AIFSEnableBreath != null)
 {
-if (AIFSEnableBreath(sender) == BehaveResult.Success)
+if (AIFSEnableBreath(sender) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 }
@@ -458,18 +458,18 @@ if (init)
 {
 if (AIFDragonSeekPlayer != null)
 {
-if (AIFDragonSeekPlayer(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+if (AIFDragonSeekPlayer(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 else if (AIFSDragonSeekPlayer != null)
 {
-if (AIFSDragonSeekPlayer(sender) == BehaveResult.Success)
+if (AIFSDragonSeekPlayer(sender) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 }
@@ -499,18 +499,18 @@ if (init)
 {
 if (AIFJump != null)
 {
-if (AIFJump(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+if (AIFJump(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 else if (AIFSJump != null)
 {
-if (AIFSJump(sender) == BehaveResult.Success)
+if (AIFSJump(sender) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 }
@@ -540,18 +540,18 @@ if (init)
 {
 if (AIFFly != null)
 {
-if (AIFFly(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+if (AIFFly(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 else if (AIFSFly != null)
 {
-if (AIFSFly(sender) == BehaveResult.Success)
+if (AIFSFly(sender) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 }
@@ -581,18 +581,18 @@ if (init)
 {
 if (AIFSeekPlayer != null)
 {
-if (AIFSeekPlayer(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+if (AIFSeekPlayer(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 else if (AIFSSeekPlayer != null)
 {
-if (AIFSSeekPlayer(sender) == BehaveResult.Success)
+if (AIFSSeekPlayer(sender) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 }
@@ -622,18 +622,18 @@ if (init)
 {
 if (AIFTeleportToPlayer != null)
 {
-if (AIFTeleportToPlayer(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+if (AIFTeleportToPlayer(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 else if (AIFSTeleportToPlayer != null)
 {
-if (AIFSTeleportToPlayer(sender) == BehaveResult.Success)
+if (AIFSTeleportToPlayer(sender) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 }
@@ -665,18 +665,18 @@ if (init)
 {
 if (AIFFacePlayer != null)
 {
-if (AIFFacePlayer(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+if (AIFFacePlayer(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 else if (AIFSFacePlayer != null)
 {
-if (AIFSFacePlayer(sender) == BehaveResult.Success)
+if (AIFSFacePlayer(sender) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 }
@@ -706,18 +706,18 @@ if (init)
 {
 if (AIFFlyRandomDir != null)
 {
-if (AIFFlyRandomDir(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+if (AIFFlyRandomDir(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 else if (AIFSFlyRandomDir != null)
 {
-if (AIFSFlyRandomDir(sender) == BehaveResult.Success)
+if (AIFSFlyRandomDir(sender) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 }
@@ -747,18 +747,18 @@ if (init)
 {
 if (AIFFlyRandomDirHorisontal != null)
 {
-if (AIFFlyRandomDirHorisontal(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+if (AIFFlyRandomDirHorisontal(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 else if (AIFSFlyRandomDirHorisontal != null)
 {
-if (AIFSFlyRandomDirHorisontal(sender) == BehaveResult.Success)
+if (AIFSFlyRandomDirHorisontal(sender) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 }
@@ -788,18 +788,18 @@ if (init)
 {
 if (AIFDragonSeekTarget != null)
 {
-if (AIFDragonSeekTarget(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+if (AIFDragonSeekTarget(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 else if (AIFSDragonSeekTarget != null)
 {
-if (AIFSDragonSeekTarget(sender) == BehaveResult.Success)
+if (AIFSDragonSeekTarget(sender) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 }
@@ -831,18 +831,18 @@ if (init)
 {
 if (AIFSeekTarget != null)
 {
-if (AIFSeekTarget(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+if (AIFSeekTarget(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 else if (AIFSSeekTarget != null)
 {
-if (AIFSSeekTarget(sender) == BehaveResult.Success)
+if (AIFSSeekTarget(sender) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 }
@@ -872,18 +872,18 @@ if (init)
 {
 if (AIFEvadeTarget != null)
 {
-if (AIFEvadeTarget(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+if (AIFEvadeTarget(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 else if (AIFSEvadeTarget != null)
 {
-if (AIFSEvadeTarget(sender) == BehaveResult.Success)
+if (AIFSEvadeTarget(sender) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 }
@@ -913,18 +913,18 @@ if (init)
 {
 if (AIFAttack != null)
 {
-if (AIFAttack(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+if (AIFAttack(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 else if (AIFSAttack != null)
 {
-if (AIFSAttack(sender) == BehaveResult.Success)
+if (AIFSAttack(sender) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 }
@@ -954,18 +954,18 @@ if (init)
 {
 if (AIFPetExperience != null)
 {
-if (AIFPetExperience(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+if (AIFPetExperience(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 else if (AIFSPetExperience != null)
 {
-if (AIFSPetExperience(sender) == BehaveResult.Success)
+if (AIFSPetExperience(sender) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 }
@@ -997,18 +997,18 @@ if (init)
 {
 if (DIFIfNotFlying != null)
 {
-if (DIFIfNotFlying(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+if (DIFIfNotFlying(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 else if (DIFSIfNotFlying != null)
 {
-if (DIFSIfNotFlying(sender) == BehaveResult.Success)
+if (DIFSIfNotFlying(sender) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 }
@@ -1038,18 +1038,18 @@ if (init)
 {
 if (DIFIfFlying != null)
 {
-if (DIFIfFlying(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+if (DIFIfFlying(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 else if (DIFSIfFlying != null)
 {
-if (DIFSIfFlying(sender) == BehaveResult.Success)
+if (DIFSIfFlying(sender) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 }
@@ -1073,7 +1073,7 @@ return result;
 }
 break;
 }
-// The setup handler can complete this node before its tick handler runs, so any per-node state a
+// The setup handler can fail this node before its tick handler runs, so any per-node state a
 // tick handler relies on must tolerate being skipped.
 case 30:
 {
@@ -1081,18 +1081,18 @@ if (init)
 {
 if (DIFDuration != null)
 {
-if (DIFDuration(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+if (DIFDuration(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 else if (DIFSDuration != null)
 {
-if (DIFSDuration(sender) == BehaveResult.Success)
+if (DIFSDuration(sender) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 }
@@ -1122,18 +1122,18 @@ if (init)
 {
 if (DIFIfPlayerHigh != null)
 {
-if (DIFIfPlayerHigh(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+if (DIFIfPlayerHigh(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 else if (DIFSIfPlayerHigh != null)
 {
-if (DIFSIfPlayerHigh(sender) == BehaveResult.Success)
+if (DIFSIfPlayerHigh(sender) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 }
@@ -1163,18 +1163,18 @@ if (init)
 {
 if (DIFIfGrounded != null)
 {
-if (DIFIfGrounded(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+if (DIFIfGrounded(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 else if (DIFSIfGrounded != null)
 {
-if (DIFSIfGrounded(sender) == BehaveResult.Success)
+if (DIFSIfGrounded(sender) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 }
@@ -1204,18 +1204,18 @@ if (init)
 {
 if (DIFWhilePlayerInRange != null)
 {
-if (DIFWhilePlayerInRange(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+if (DIFWhilePlayerInRange(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 else if (DIFSWhilePlayerInRange != null)
 {
-if (DIFSWhilePlayerInRange(sender) == BehaveResult.Success)
+if (DIFSWhilePlayerInRange(sender) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 }
@@ -1245,18 +1245,18 @@ if (init)
 {
 if (DIFWhilePlayerNotInRange != null)
 {
-if (DIFWhilePlayerNotInRange(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+if (DIFWhilePlayerNotInRange(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 else if (DIFSWhilePlayerNotInRange != null)
 {
-if (DIFSWhilePlayerNotInRange(sender) == BehaveResult.Success)
+if (DIFSWhilePlayerNotInRange(sender) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 }
@@ -1288,18 +1288,18 @@ if (init)
 {
 if (DIFIfRandom != null)
 {
-if (DIFIfRandom(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+if (DIFIfRandom(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 else if (DIFSIfRandom != null)
 {
-if (DIFSIfRandom(sender) == BehaveResult.Success)
+if (DIFSIfRandom(sender) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 }
@@ -1329,18 +1329,18 @@ if (init)
 {
 if (DIFWhileNotHealth != null)
 {
-if (DIFWhileNotHealth(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+if (DIFWhileNotHealth(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 else if (DIFSWhileNotHealth != null)
 {
-if (DIFSWhileNotHealth(sender) == BehaveResult.Success)
+if (DIFSWhileNotHealth(sender) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 }
@@ -1370,18 +1370,18 @@ if (init)
 {
 if (DIFWhileHealth != null)
 {
-if (DIFWhileHealth(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+if (DIFWhileHealth(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 else if (DIFSWhileHealth != null)
 {
-if (DIFSWhileHealth(sender) == BehaveResult.Success)
+if (DIFSWhileHealth(sender) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 }
@@ -1411,18 +1411,18 @@ if (init)
 {
 if (DIFIfMobHigh != null)
 {
-if (DIFIfMobHigh(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+if (DIFIfMobHigh(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 else if (DIFSIfMobHigh != null)
 {
-if (DIFSIfMobHigh(sender) == BehaveResult.Success)
+if (DIFSIfMobHigh(sender) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 }
@@ -1452,18 +1452,18 @@ if (init)
 {
 if (DIFWhileAlive != null)
 {
-if (DIFWhileAlive(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+if (DIFWhileAlive(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 else if (DIFSWhileAlive != null)
 {
-if (DIFSWhileAlive(sender) == BehaveResult.Success)
+if (DIFSWhileAlive(sender) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 }
@@ -1493,18 +1493,18 @@ if (init)
 {
 if (DIFWhileTargetInRange != null)
 {
-if (DIFWhileTargetInRange(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+if (DIFWhileTargetInRange(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 else if (DIFSWhileTargetInRange != null)
 {
-if (DIFSWhileTargetInRange(sender) == BehaveResult.Success)
+if (DIFSWhileTargetInRange(sender) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 }
@@ -1534,18 +1534,18 @@ if (init)
 {
 if (DIFWhileTargetNotInRange != null)
 {
-if (DIFWhileTargetNotInRange(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+if (DIFWhileTargetNotInRange(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 else if (DIFSWhileTargetNotInRange != null)
 {
-if (DIFSWhileTargetNotInRange(sender) == BehaveResult.Success)
+if (DIFSWhileTargetNotInRange(sender) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 }
@@ -1575,18 +1575,18 @@ if (init)
 {
 if (DIFWhileNotCreative != null)
 {
-if (DIFWhileNotCreative(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+if (DIFWhileNotCreative(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 else if (DIFSWhileNotCreative != null)
 {
-if (DIFSWhileNotCreative(sender) == BehaveResult.Success)
+if (DIFSWhileNotCreative(sender) == BehaveResult.Failure)
 {
 activeID = -1;
-return BehaveResult.Success;
+return BehaveResult.Failure;
 }
 }
 }

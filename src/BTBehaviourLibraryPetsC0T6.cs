@@ -313,7 +313,7 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 	}
 	/// <summary>
 	/// Dispatches one node id to the forward bound for it. An init forward can only short-circuit
-	/// with Success; any other result falls through to the tick forward. Tick forwards are tried in
+	/// with Failure; any other result falls through to the tick forward. Tick forwards are tried in
 	/// the order full signature, sender-only, then property.
 	/// </summary>
 	public override BehaveResult TickAgent( IAgent agent, int id, bool init, Tree sender, string stringParameter, float floatParameter, object data )
@@ -324,25 +324,25 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 		{
 		case 1:
 		{
-			// When the init forward does not succeed, the tick forward still runs in the same
+			// When the init forward does not fail, the tick forward still runs in the same
 			// call.
 			if( init )
 			{
 				if( AIFStop != null )
 				{
-					if( AIFStop( sender, stringParameter, floatParameter, agent, data ) == BehaveResult.Success )
+					if( AIFStop( sender, stringParameter, floatParameter, agent, data ) == BehaveResult.Failure )
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else
 				if( AIFSStop != null )
 				{
-					if( AIFSStop( sender ) == BehaveResult.Success )
+					if( AIFSStop( sender ) == BehaveResult.Failure )
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -372,19 +372,19 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			{
 				if( AIFStartAnimation != null )
 				{
-					if( AIFStartAnimation( sender, stringParameter, floatParameter, agent, data ) == BehaveResult.Success )
+					if( AIFStartAnimation( sender, stringParameter, floatParameter, agent, data ) == BehaveResult.Failure )
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else
 				if( AIFSStartAnimation != null )
 				{
-					if( AIFSStartAnimation( sender ) == BehaveResult.Success )
+					if( AIFSStartAnimation( sender ) == BehaveResult.Failure )
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -414,19 +414,19 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			{
 				if( AIFJump != null )
 				{
-					if( AIFJump( sender, stringParameter, floatParameter, agent, data ) == BehaveResult.Success )
+					if( AIFJump( sender, stringParameter, floatParameter, agent, data ) == BehaveResult.Failure )
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else
 				if( AIFSJump != null )
 				{
-					if( AIFSJump( sender ) == BehaveResult.Success )
+					if( AIFSJump( sender ) == BehaveResult.Failure )
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -456,19 +456,19 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			{
 				if( AIFFly != null )
 				{
-					if( AIFFly( sender, stringParameter, floatParameter, agent, data ) == BehaveResult.Success )
+					if( AIFFly( sender, stringParameter, floatParameter, agent, data ) == BehaveResult.Failure )
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else
 				if( AIFSFly != null )
 				{
-					if( AIFSFly( sender ) == BehaveResult.Success )
+					if( AIFSFly( sender ) == BehaveResult.Failure )
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -498,19 +498,19 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			{
 				if( AIFEvadeTarget != null )
 				{
-					if( AIFEvadeTarget( sender, stringParameter, floatParameter, agent, data ) == BehaveResult.Success )
+					if( AIFEvadeTarget( sender, stringParameter, floatParameter, agent, data ) == BehaveResult.Failure )
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else
 				if( AIFSEvadeTarget != null )
 				{
-					if( AIFSEvadeTarget( sender ) == BehaveResult.Success )
+					if( AIFSEvadeTarget( sender ) == BehaveResult.Failure )
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -540,19 +540,19 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			{
 				if( AIFWait != null )
 				{
-					if( AIFWait( sender, stringParameter, floatParameter, agent, data ) == BehaveResult.Success )
+					if( AIFWait( sender, stringParameter, floatParameter, agent, data ) == BehaveResult.Failure )
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else
 				if( AIFSWait != null )
 				{
-					if( AIFSWait( sender ) == BehaveResult.Success )
+					if( AIFSWait( sender ) == BehaveResult.Failure )
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -582,19 +582,19 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			{
 				if( AIFEnableBreath != null )
 				{
-					if( AIFEnableBreath( sender, stringParameter, floatParameter, agent, data ) == BehaveResult.Success )
+					if( AIFEnableBreath( sender, stringParameter, floatParameter, agent, data ) == BehaveResult.Failure )
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else
 				if( AIFSEnableBreath != null )
 				{
-					if( AIFSEnableBreath( sender ) == BehaveResult.Success )
+					if( AIFSEnableBreath( sender ) == BehaveResult.Failure )
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -624,19 +624,19 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			{
 				if( AIFAttack != null )
 				{
-					if( AIFAttack( sender, stringParameter, floatParameter, agent, data ) == BehaveResult.Success )
+					if( AIFAttack( sender, stringParameter, floatParameter, agent, data ) == BehaveResult.Failure )
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else
 				if( AIFSAttack != null )
 				{
-					if( AIFSAttack( sender ) == BehaveResult.Success )
+					if( AIFSAttack( sender ) == BehaveResult.Failure )
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -666,19 +666,19 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			{
 				if( AIFPetExperience != null )
 				{
-					if( AIFPetExperience( sender, stringParameter, floatParameter, agent, data ) == BehaveResult.Success )
+					if( AIFPetExperience( sender, stringParameter, floatParameter, agent, data ) == BehaveResult.Failure )
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else
 				if( AIFSPetExperience != null )
 				{
-					if( AIFSPetExperience( sender ) == BehaveResult.Success )
+					if( AIFSPetExperience( sender ) == BehaveResult.Failure )
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -708,19 +708,19 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			{
 				if( DIFDuration != null )
 				{
-					if( DIFDuration( sender, stringParameter, floatParameter, agent, data ) == BehaveResult.Success )
+					if( DIFDuration( sender, stringParameter, floatParameter, agent, data ) == BehaveResult.Failure )
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else
 				if( DIFSDuration != null )
 				{
-					if( DIFSDuration( sender ) == BehaveResult.Success )
+					if( DIFSDuration( sender ) == BehaveResult.Failure )
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -750,19 +750,19 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			{
 				if( DIFIfRandom != null )
 				{
-					if( DIFIfRandom( sender, stringParameter, floatParameter, agent, data ) == BehaveResult.Success )
+					if( DIFIfRandom( sender, stringParameter, floatParameter, agent, data ) == BehaveResult.Failure )
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 				else
 				if( DIFSIfRandom != null )
 				{
-					if( DIFSIfRandom( sender ) == BehaveResult.Success )
+					if( DIFSIfRandom( sender ) == BehaveResult.Failure )
 					{
 						activeID = -1;
-						return BehaveResult.Success;
+						return BehaveResult.Failure;
 					}
 				}
 			}
@@ -819,8 +819,8 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			}
 			if( ARFPStop != null )
 			{
-				// A property-style forward is reset by assigning Failure to it.
-				ARFPStop( BehaveResult.Failure );
+				// A property-style forward is reset by assigning Success to it.
+				ARFPStop( BehaveResult.Success );
 				activeID = -1;
 				return;
 			}
@@ -842,7 +842,7 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			}
 			if( ARFPStartAnimation != null )
 			{
-				ARFPStartAnimation( BehaveResult.Failure );
+				ARFPStartAnimation( BehaveResult.Success );
 				activeID = -1;
 				return;
 			}
@@ -864,7 +864,7 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			}
 			if( ARFPJump != null )
 			{
-				ARFPJump( BehaveResult.Failure );
+				ARFPJump( BehaveResult.Success );
 				activeID = -1;
 				return;
 			}
@@ -886,7 +886,7 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			}
 			if( ARFPFly != null )
 			{
-				ARFPFly( BehaveResult.Failure );
+				ARFPFly( BehaveResult.Success );
 				activeID = -1;
 				return;
 			}
@@ -908,7 +908,7 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			}
 			if( ARFPEvadeTarget != null )
 			{
-				ARFPEvadeTarget( BehaveResult.Failure );
+				ARFPEvadeTarget( BehaveResult.Success );
 				activeID = -1;
 				return;
 			}
@@ -930,7 +930,7 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			}
 			if( ARFPWait != null )
 			{
-				ARFPWait( BehaveResult.Failure );
+				ARFPWait( BehaveResult.Success );
 				activeID = -1;
 				return;
 			}
@@ -952,7 +952,7 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			}
 			if( ARFPEnableBreath != null )
 			{
-				ARFPEnableBreath( BehaveResult.Failure );
+				ARFPEnableBreath( BehaveResult.Success );
 				activeID = -1;
 				return;
 			}
@@ -974,7 +974,7 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			}
 			if( ARFPAttack != null )
 			{
-				ARFPAttack( BehaveResult.Failure );
+				ARFPAttack( BehaveResult.Success );
 				activeID = -1;
 				return;
 			}
@@ -996,7 +996,7 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			}
 			if( ARFPPetExperience != null )
 			{
-				ARFPPetExperience( BehaveResult.Failure );
+				ARFPPetExperience( BehaveResult.Success );
 				activeID = -1;
 				return;
 			}
@@ -1018,7 +1018,7 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			}
 			if( DRFPDuration != null )
 			{
-				DRFPDuration( BehaveResult.Failure );
+				DRFPDuration( BehaveResult.Success );
 				activeID = -1;
 				return;
 			}
@@ -1040,7 +1040,7 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			}
 			if( DRFPIfRandom != null )
 			{
-				DRFPIfRandom( BehaveResult.Failure );
+				DRFPIfRandom( BehaveResult.Success );
 				activeID = -1;
 				return;
 			}
@@ -3468,8 +3468,8 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 		DRFPIfRandom = null;
 	}
 	/// <summary>
-	/// Root selector. It tries Stop (id 1), then the priority choice in Tick17, then PetExperience
-	/// (id 22), and moves to the next child only when the current one fails. A child that returns
+	/// Root sequence. It runs Stop (id 1), then the priority choice in Tick17, then PetExperience
+	/// (id 22), and moves to the next child only when the current one succeeds. A child that returns
 	/// Running keeps idx0, so that child resumes on the next tick.
 	/// </summary>
 	private BehaveResult Tick0( IAgent agent, Tree sender, object data )
@@ -3487,22 +3487,22 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 		case 2:
 		result = Tick15( agent, sender, data );
 		break;
-		// An idx0 outside 0..2 makes the selector reset and fail instead of ticking a child.
+		// An idx0 outside 0..2 makes the sequence reset and succeed instead of ticking a child.
 		default:
 		Reset0( agent, sender, data );
-		return BehaveResult.Failure;
+		return BehaveResult.Success;
 		}
 		switch( result )
 		{
-		case BehaveResult.Failure:
+		case BehaveResult.Success:
 		idx0++;
 		if( idx0 >= 3 )
 		{
 			Reset0( agent, sender, data );
-			return BehaveResult.Failure;
+			return BehaveResult.Success;
 		}
-		// When Stop fails, the priority choice is tried in the same tick. When Tick17 fails, the
-		// method returns Running, and PetExperience is only ticked on the following call.
+		// When Stop succeeds, the priority choice is tried in the same tick. When Tick17 succeeds,
+		// the method returns Running, and PetExperience is only ticked on the following call.
 		if( idx0 == 1 )
 		{
 			return Tick0( agent, sender, data );
@@ -3512,9 +3512,9 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			return Tick0( agent, sender, data );
 		}
 		return BehaveResult.Running;
-		case BehaveResult.Success:
+		case BehaveResult.Failure:
 		Reset0( agent, sender, data );
-		return BehaveResult.Success;
+		return BehaveResult.Failure;
 		default:
 		return BehaveResult.Running;
 		}
@@ -3688,9 +3688,9 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 		rst5 = false;
 	}
 	/// <summary>
-	/// Fire-breath selector with six children, advanced on failure. In order they are: the "Breath
+	/// Fire-breath sequence with six children, advanced on success. In order they are: the "Breath
 	/// fire" animation, a wait of 0.1, EnableBreath with "True", an attack, a wait of 1, and the
-	/// IfRandom decorator. The first child to succeed ends the node with Success.
+	/// IfRandom decorator. The first child to fail ends the node with Failure.
 	/// </summary>
 	private BehaveResult Tick6( IAgent agent, Tree sender, object data )
 	{
@@ -3716,21 +3716,21 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 		case 5:
 		result = Tick16( agent, sender, data );
 		break;
-		// An idx6 past the last child resets the node and fails.
+		// An idx6 past the last child resets the node and succeeds.
 		default:
 		Reset6( agent, sender, data );
-		return BehaveResult.Failure;
+		return BehaveResult.Success;
 		}
 		switch( result )
 		{
-		case BehaveResult.Failure:
+		case BehaveResult.Success:
 		idx6++;
 		if( idx6 >= 6 )
 		{
 			Reset6( agent, sender, data );
-			return BehaveResult.Failure;
+			return BehaveResult.Success;
 		}
-		// Failures at children 0 through 3 move straight to the next child within the same tick.
+		// Successes at children 0 through 3 move straight to the next child within the same tick.
 		if( idx6 == 1 )
 		{
 			return Tick6( agent, sender, data );
@@ -3747,12 +3747,12 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 		{
 			return Tick6( agent, sender, data );
 		}
-		// After child 4 fails, the method returns Running, so the decorator child (Tick16) is only
+		// After child 4 succeeds, the method returns Running, so the decorator child (Tick16) is only
 		// ticked on the next call.
 		return BehaveResult.Running;
-		case BehaveResult.Success:
+		case BehaveResult.Failure:
 		Reset6( agent, sender, data );
-		return BehaveResult.Success;
+		return BehaveResult.Failure;
 		default:
 		return BehaveResult.Running;
 		}
@@ -3863,8 +3863,8 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 		rst9 = false;
 	}
 	/// <summary>
-	/// Two-child selector: the "Attack1" animation, then the attack action (id 20) if the animation
-	/// fails.
+	/// Two-child sequence: the "Attack1" animation, then the attack action (id 20) once the
+	/// animation succeeds.
 	/// </summary>
 	private BehaveResult Tick10( IAgent agent, Tree sender, object data )
 	{
@@ -3880,18 +3880,18 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 		break;
 		default:
 		Reset10( agent, sender, data );
-		return BehaveResult.Failure;
+		return BehaveResult.Success;
 		}
 		switch( result )
 		{
-		case BehaveResult.Failure:
+		case BehaveResult.Success:
 		idx10++;
 		if( idx10 >= 2 )
 		{
 			Reset10( agent, sender, data );
-			return BehaveResult.Failure;
+			return BehaveResult.Success;
 		}
-		// The attack is ticked in the same tick that the animation failed.
+		// The attack is ticked in the same tick that the animation succeeded.
 		if( idx10 == 1 )
 		{
 			return Tick10( agent, sender, data );
@@ -3901,9 +3901,9 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			return Tick10( agent, sender, data );
 		}
 		return BehaveResult.Running;
-		case BehaveResult.Success:
+		case BehaveResult.Failure:
 		Reset10( agent, sender, data );
-		return BehaveResult.Success;
+		return BehaveResult.Failure;
 		default:
 		return BehaveResult.Running;
 		}
@@ -3964,16 +3964,16 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 		break;
 		default:
 		Reset12( agent, sender, data );
-		return BehaveResult.Failure;
+		return BehaveResult.Success;
 		}
 		switch( result )
 		{
-		case BehaveResult.Failure:
+		case BehaveResult.Success:
 		idx12++;
 		if( idx12 >= 2 )
 		{
 			Reset12( agent, sender, data );
-			return BehaveResult.Failure;
+			return BehaveResult.Success;
 		}
 		if( idx12 == 1 )
 		{
@@ -3984,9 +3984,9 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			return Tick12( agent, sender, data );
 		}
 		return BehaveResult.Running;
-		case BehaveResult.Success:
+		case BehaveResult.Failure:
 		Reset12( agent, sender, data );
-		return BehaveResult.Success;
+		return BehaveResult.Failure;
 		default:
 		return BehaveResult.Running;
 		}
@@ -4066,7 +4066,7 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 	private BehaveResult Tick15( IAgent agent, Tree sender, object data )
 	{
 		rst15 = true;
-		// PetExperience (id 22) with 1 as its float parameter. It is the root's last fallback.
+		// PetExperience (id 22) with 1 as its float parameter. It is the root's last step.
 		BehaveResult result = sender.TickAgent( agent, 22, init15, sender, string.Empty, 1f, data );
 		sender.LastTickedAction = 22;
 		init15 = ( result != BehaveResult.Running );
@@ -4103,10 +4103,10 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 		sender.LastTickedDecorator = 36;
 		switch( result )
 		{
-		// A decorator Failure is the case that runs the child. The child's result passes up. If
+		// A decorator Success is the case that runs the child. The child's result passes up. If
 		// the child is still running, init16 is cleared so the decorator is not re-initialised on
 		// the next tick.
-		case BehaveResult.Failure:
+		case BehaveResult.Success:
 		switch( Tick14( agent, sender, data ) )
 		{
 		case BehaveResult.Failure:
@@ -4119,10 +4119,10 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 		init16 = false;
 		return BehaveResult.Running;
 		}
-		// A decorator Success is inverted here to Failure without ticking the child.
-		case BehaveResult.Success:
+		// A decorator Failure is turned here into Success without ticking the child.
+		case BehaveResult.Failure:
 		Reset16( agent, sender, data );
-		return BehaveResult.Failure;
+		return BehaveResult.Success;
 		// While the decorator itself is Running, the child is still ticked. A finished child is
 		// reset, and the decorator's Running result is kept.
 		default:
@@ -4175,16 +4175,16 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			case BLBehaviourLibraryPets.PriorityType.PriorityOutput3:
 			idx17 = 6;
 			break;
-			// When no priority is chosen, the node reports Success. Tick0 then stops there and
+			// When no priority is chosen, the node reports Failure. Tick0 then fails there and
 			// PetExperience is not tried.
 			case BLBehaviourLibraryPets.PriorityType.Unknown:
-			return BehaveResult.Success;
+			return BehaveResult.Failure;
 			default:
-			return BehaveResult.Success;
+			return BehaveResult.Failure;
 			}
 		}
-		// With an idx17 that matches no case, the result stays Success.
-		BehaveResult result = BehaveResult.Success;
+		// With an idx17 that matches no case, the result stays Failure.
+		BehaveResult result = BehaveResult.Failure;
 		switch( idx17 )
 		{
 		case 10:
@@ -4211,7 +4211,7 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 		init17 = false;
 		return BehaveResult.Running;
 		}
-		return BehaveResult.Success;
+		return BehaveResult.Failure;
 	}
 	/// <summary>
 	/// Resets all three branches, not only the chosen one. Each branch's own rst guard skips the
