@@ -32,23 +32,23 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
                     // hooks.
                     if (this.AIFStop != null)
                     {
-                        // Only Success from the init hook ends the tick here, and then no tick
-                        // hook or agent runs. Failure or Running falls through to the tick hooks
+                        // Only Failure from the init hook ends the tick here, and then no tick
+                        // hook or agent runs. Success or Running falls through to the tick hooks
                         // in this same call.
-                        if (this.AIFStop(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+                        if (this.AIFStop(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             // Cleared before returning because the return skips the shared reset
                             // at the end of the method.
                             this.activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if (this.AIFSStop != null)
                     {
-                        if (this.AIFSStop(sender) == BehaveResult.Success)
+                        if (this.AIFSStop(sender) == BehaveResult.Failure)
                         {
                             this.activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -77,7 +77,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
                     return returnValue;
             }
                 // With no tick hook attached, control reaches agent.Tick. This also happens when
-                // an init hook ran and did not return Success, so both the init hook and the agent
+                // an init hook ran and did not return Failure, so both the init hook and the agent
                 // run on that tick.
                 break;
             // Node 2, StartAnimation. Same order as node 1: AIF, then AIFS on init, then ATF,
@@ -87,18 +87,18 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
                 {
                     if (this.AIFStartAnimation != null)
                     {
-                        if (this.AIFStartAnimation(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+                        if (this.AIFStartAnimation(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             this.activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if (this.AIFSStartAnimation != null)
                     {
-                        if (this.AIFSStartAnimation(sender) == BehaveResult.Success)
+                        if (this.AIFSStartAnimation(sender) == BehaveResult.Failure)
                         {
                             this.activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -128,18 +128,18 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
                 {
                     if (this.AIFWait != null)
                     {
-                        if (this.AIFWait(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+                        if (this.AIFWait(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             this.activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if (this.AIFSWait != null)
                     {
-                        if (this.AIFSWait(sender) == BehaveResult.Success)
+                        if (this.AIFSWait(sender) == BehaveResult.Failure)
                         {
                             this.activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -169,18 +169,18 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
                 {
                     if (this.AIFWalkRandomDir != null)
                     {
-                        if (this.AIFWalkRandomDir(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+                        if (this.AIFWalkRandomDir(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             this.activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if (this.AIFSWalkRandomDir != null)
                     {
-                        if (this.AIFSWalkRandomDir(sender) == BehaveResult.Success)
+                        if (this.AIFSWalkRandomDir(sender) == BehaveResult.Failure)
                         {
                             this.activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -209,18 +209,18 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
                 {
                     if (this.AIFEvadeTarget != null)
                     {
-                        if (this.AIFEvadeTarget(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+                        if (this.AIFEvadeTarget(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             this.activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if (this.AIFSEvadeTarget != null)
                     {
-                        if (this.AIFSEvadeTarget(sender) == BehaveResult.Success)
+                        if (this.AIFSEvadeTarget(sender) == BehaveResult.Failure)
                         {
                             this.activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -243,25 +243,25 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
                     return returnValue;
             }
                 break;
-            // Node 14, SeekPlayer. An init Success ends the node before ATFSeekPlayer is ever
+            // Node 14, SeekPlayer. An init Failure ends the node before ATFSeekPlayer is ever
             // called.
             case 14:
                 if(init)
                 {
                     if (this.AIFSeekPlayer != null)
                     {
-                        if (this.AIFSeekPlayer(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+                        if (this.AIFSeekPlayer(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             this.activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if (this.AIFSSeekPlayer != null)
                     {
-                        if (this.AIFSSeekPlayer(sender) == BehaveResult.Success)
+                        if (this.AIFSSeekPlayer(sender) == BehaveResult.Failure)
                         {
                             this.activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -290,18 +290,18 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
                 {
                     if (this.AIFDieEffect != null)
                     {
-                        if (this.AIFDieEffect(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+                        if (this.AIFDieEffect(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             this.activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if (this.AIFSDieEffect != null)
                     {
-                        if (this.AIFSDieEffect(sender) == BehaveResult.Success)
+                        if (this.AIFSDieEffect(sender) == BehaveResult.Failure)
                         {
                             this.activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -324,25 +324,25 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
                     return returnValue;
             }
                 break;
-            // Node 15, TeleportToPlayer. Same dispatch order. An init hook returning Success
-            // completes the node in one call.
+            // Node 15, TeleportToPlayer. Same dispatch order. An init hook returning Failure
+            // fails the node in one call.
             case 15:
                 if(init)
                 {
                     if (this.AIFTeleportToPlayer != null)
                     {
-                        if (this.AIFTeleportToPlayer(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+                        if (this.AIFTeleportToPlayer(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             this.activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if (this.AIFSTeleportToPlayer != null)
                     {
-                        if (this.AIFSTeleportToPlayer(sender) == BehaveResult.Success)
+                        if (this.AIFSTeleportToPlayer(sender) == BehaveResult.Failure)
                         {
                             this.activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -371,18 +371,18 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
                 {
                     if (this.AIFNotifyDeath != null)
                     {
-                        if (this.AIFNotifyDeath(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+                        if (this.AIFNotifyDeath(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             this.activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if (this.AIFSNotifyDeath != null)
                     {
-                        if (this.AIFSNotifyDeath(sender) == BehaveResult.Success)
+                        if (this.AIFSNotifyDeath(sender) == BehaveResult.Failure)
                         {
                             this.activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -411,18 +411,18 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
                 {
                     if (this.AIFPetLoseExperience != null)
                     {
-                        if (this.AIFPetLoseExperience(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+                        if (this.AIFPetLoseExperience(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             this.activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if (this.AIFSPetLoseExperience != null)
                     {
-                        if (this.AIFSPetLoseExperience(sender) == BehaveResult.Success)
+                        if (this.AIFSPetLoseExperience(sender) == BehaveResult.Failure)
                         {
                             this.activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -452,18 +452,18 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
                 {
                     if (this.AIFDestroy != null)
                     {
-                        if (this.AIFDestroy(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+                        if (this.AIFDestroy(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             this.activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if (this.AIFSDestroy != null)
                     {
-                        if (this.AIFSDestroy(sender) == BehaveResult.Success)
+                        if (this.AIFSDestroy(sender) == BehaveResult.Failure)
                         {
                             this.activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -493,18 +493,18 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
                 {
                     if (this.AIFFacePlayer != null)
                     {
-                        if (this.AIFFacePlayer(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+                        if (this.AIFFacePlayer(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             this.activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if (this.AIFSFacePlayer != null)
                     {
-                        if (this.AIFSFacePlayer(sender) == BehaveResult.Success)
+                        if (this.AIFSFacePlayer(sender) == BehaveResult.Failure)
                         {
                             this.activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -533,21 +533,21 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
             case 30:
                 if(init)
                 {
-                    // An init Success here ends the decorator's tick before DTFDuration runs.
+                    // An init Failure here ends the decorator's tick before DTFDuration runs.
                     if (this.DIFDuration != null)
                     {
-                        if (this.DIFDuration(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+                        if (this.DIFDuration(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             this.activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if (this.DIFSDuration != null)
                     {
-                        if (this.DIFSDuration(sender) == BehaveResult.Success)
+                        if (this.DIFSDuration(sender) == BehaveResult.Failure)
                         {
                             this.activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -576,18 +576,18 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
                 {
                     if (this.DIFWhileAlive != null)
                     {
-                        if (this.DIFWhileAlive(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+                        if (this.DIFWhileAlive(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             this.activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if (this.DIFSWhileAlive != null)
                     {
-                        if (this.DIFSWhileAlive(sender) == BehaveResult.Success)
+                        if (this.DIFSWhileAlive(sender) == BehaveResult.Failure)
                         {
                             this.activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -617,18 +617,18 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
                 {
                     if (this.DIFWhilePlayerInRange != null)
                     {
-                        if (this.DIFWhilePlayerInRange(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+                        if (this.DIFWhilePlayerInRange(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             this.activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if (this.DIFSWhilePlayerInRange != null)
                     {
-                        if (this.DIFSWhilePlayerInRange(sender) == BehaveResult.Success)
+                        if (this.DIFSWhilePlayerInRange(sender) == BehaveResult.Failure)
                         {
                             this.activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -658,18 +658,18 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
                 {
                     if (this.DIFWhilePlayerNotInRange != null)
                     {
-                        if (this.DIFWhilePlayerNotInRange(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+                        if (this.DIFWhilePlayerNotInRange(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             this.activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if (this.DIFSWhilePlayerNotInRange != null)
                     {
-                        if (this.DIFSWhilePlayerNotInRange(sender) == BehaveResult.Success)
+                        if (this.DIFSWhilePlayerNotInRange(sender) == BehaveResult.Failure)
                         {
                             this.activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -698,18 +698,18 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
                 {
                     if (this.DIFWhileTargetInRange != null)
                     {
-                        if (this.DIFWhileTargetInRange(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+                        if (this.DIFWhileTargetInRange(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             this.activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if (this.DIFSWhileTargetInRange != null)
                     {
-                        if (this.DIFSWhileTargetInRange(sender) == BehaveResult.Success)
+                        if (this.DIFSWhileTargetInRange(sender) == BehaveResult.Failure)
                         {
                             this.activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -739,18 +739,18 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
                 {
                     if (this.DIFWhileTargetNotInRange != null)
                     {
-                        if (this.DIFWhileTargetNotInRange(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+                        if (this.DIFWhileTargetNotInRange(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             this.activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if (this.DIFSWhileTargetNotInRange != null)
                     {
-                        if (this.DIFSWhileTargetNotInRange(sender) == BehaveResult.Success)
+                        if (this.DIFSWhileTargetNotInRange(sender) == BehaveResult.Failure)
                         {
                             this.activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -779,18 +779,18 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
                 {
                     if (this.DIFWhileNotCreative != null)
                     {
-                        if (this.DIFWhileNotCreative(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Success)
+                        if (this.DIFWhileNotCreative(sender, stringParameter, floatParameter, agent, data) == BehaveResult.Failure)
                         {
                             this.activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                     else if (this.DIFSWhileNotCreative != null)
                     {
-                        if (this.DIFSWhileNotCreative(sender) == BehaveResult.Success)
+                        if (this.DIFSWhileNotCreative(sender) == BehaveResult.Failure)
                         {
                             this.activeID = -1;
-                            return BehaveResult.Success;
+                            return BehaveResult.Failure;
                         }
                     }
                 }
@@ -859,15 +859,15 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
                 }
                 else if(this.ARFPStop != null)
                 {
-                    // The parameterless reset variant always receives BehaveResult.Failure. It is
+                    // The parameterless reset variant always receives BehaveResult.Success. It is
                     // a fixed argument here, not the node's last tick result.
-                    this.ARFPStop(BehaveResult.Failure);
+                    this.ARFPStop(BehaveResult.Success);
                     this.activeID = -1;
                     return;
             }
                 // With no reset hook attached, the agent's Reset runs instead.
                 break;
-            // Node 2, StartAnimation reset. Same order: ARF, ARFS, then ARFP with Failure.
+            // Node 2, StartAnimation reset. Same order: ARF, ARFS, then ARFP with Success.
             case 2:
                 if(this.ARFStartAnimation != null)
                 {
@@ -883,7 +883,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
                 }
                 else if(this.ARFPStartAnimation != null)
                 {
-                    this.ARFPStartAnimation(BehaveResult.Failure);
+                    this.ARFPStartAnimation(BehaveResult.Success);
                     this.activeID = -1;
                     return;
             }
@@ -905,7 +905,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
                 }
                 else if(this.ARFPWait != null)
                 {
-                    this.ARFPWait(BehaveResult.Failure);
+                    this.ARFPWait(BehaveResult.Success);
                     this.activeID = -1;
                     return;
             }
@@ -926,7 +926,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
                 }
                 else if(this.ARFPWalkRandomDir != null)
                 {
-                    this.ARFPWalkRandomDir(BehaveResult.Failure);
+                    this.ARFPWalkRandomDir(BehaveResult.Success);
                     this.activeID = -1;
                     return;
             }
@@ -947,7 +947,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
                 }
                 else if(this.ARFPEvadeTarget != null)
                 {
-                    this.ARFPEvadeTarget(BehaveResult.Failure);
+                    this.ARFPEvadeTarget(BehaveResult.Success);
                     this.activeID = -1;
                     return;
             }
@@ -968,7 +968,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
                 }
                 else if(this.ARFPSeekPlayer != null)
                 {
-                    this.ARFPSeekPlayer(BehaveResult.Failure);
+                    this.ARFPSeekPlayer(BehaveResult.Success);
                     this.activeID = -1;
                     return;
             }
@@ -989,7 +989,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
                 }
                 else if(this.ARFPDieEffect != null)
                 {
-                    this.ARFPDieEffect(BehaveResult.Failure);
+                    this.ARFPDieEffect(BehaveResult.Success);
                     this.activeID = -1;
                     return;
             }
@@ -1010,7 +1010,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
                 }
                 else if(this.ARFPTeleportToPlayer != null)
                 {
-                    this.ARFPTeleportToPlayer(BehaveResult.Failure);
+                    this.ARFPTeleportToPlayer(BehaveResult.Success);
                     this.activeID = -1;
                     return;
             }
@@ -1031,7 +1031,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
                 }
                 else if(this.ARFPNotifyDeath != null)
                 {
-                    this.ARFPNotifyDeath(BehaveResult.Failure);
+                    this.ARFPNotifyDeath(BehaveResult.Success);
                     this.activeID = -1;
                     return;
             }
@@ -1052,7 +1052,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
                 }
                 else if(this.ARFPPetLoseExperience != null)
                 {
-                    this.ARFPPetLoseExperience(BehaveResult.Failure);
+                    this.ARFPPetLoseExperience(BehaveResult.Success);
                     this.activeID = -1;
                     return;
             }
@@ -1073,7 +1073,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
                 }
                 else if(this.ARFPDestroy != null)
                 {
-                    this.ARFPDestroy(BehaveResult.Failure);
+                    this.ARFPDestroy(BehaveResult.Success);
                     this.activeID = -1;
                     return;
             }
@@ -1094,7 +1094,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
                 }
                 else if(this.ARFPFacePlayer != null)
                 {
-                    this.ARFPFacePlayer(BehaveResult.Failure);
+                    this.ARFPFacePlayer(BehaveResult.Success);
                     this.activeID = -1;
                     return;
             }
@@ -1116,8 +1116,8 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
                 }
                 else if(this.DRFPDuration != null)
                 {
-                    // As with actions, the parameterless decorator reset always gets Failure.
-                    this.DRFPDuration(BehaveResult.Failure);
+                    // As with actions, the parameterless decorator reset always gets Success.
+                    this.DRFPDuration(BehaveResult.Success);
                     this.activeID = -1;
                     return;
             }
@@ -1138,7 +1138,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
                 }
                 else if(this.DRFPWhileAlive != null)
                 {
-                    this.DRFPWhileAlive(BehaveResult.Failure);
+                    this.DRFPWhileAlive(BehaveResult.Success);
                     this.activeID = -1;
                     return;
             }
@@ -1159,7 +1159,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
                 }
                 else if(this.DRFPWhilePlayerInRange != null)
                 {
-                    this.DRFPWhilePlayerInRange(BehaveResult.Failure);
+                    this.DRFPWhilePlayerInRange(BehaveResult.Success);
                     this.activeID = -1;
                     return;
             }
@@ -1180,7 +1180,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
                 }
                 else if(this.DRFPWhilePlayerNotInRange != null)
                 {
-                    this.DRFPWhilePlayerNotInRange(BehaveResult.Failure);
+                    this.DRFPWhilePlayerNotInRange(BehaveResult.Success);
                     this.activeID = -1;
                     return;
             }
@@ -1201,7 +1201,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
                 }
                 else if(this.DRFPWhileTargetInRange != null)
                 {
-                    this.DRFPWhileTargetInRange(BehaveResult.Failure);
+                    this.DRFPWhileTargetInRange(BehaveResult.Success);
                     this.activeID = -1;
                     return;
             }
@@ -1222,7 +1222,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
                 }
                 else if(this.DRFPWhileTargetNotInRange != null)
                 {
-                    this.DRFPWhileTargetNotInRange(BehaveResult.Failure);
+                    this.DRFPWhileTargetNotInRange(BehaveResult.Success);
                     this.activeID = -1;
                     return;
             }
@@ -1243,7 +1243,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
                 }
                 else if(this.DRFPWhileNotCreative != null)
                 {
-                    this.DRFPWhileNotCreative(BehaveResult.Failure);
+                    this.DRFPWhileNotCreative(BehaveResult.Success);
                     this.activeID = -1;
                     return;
             }

@@ -15,7 +15,7 @@ public partial class BTBehaviourLibraryPetsC4T0 : Tree
 		sender.LastTickedDecorator = 31;
 		switch (f)
 		{
-			case BehaveResult.Running:
+			case BehaveResult.Success:
 				switch (Tick20( agent, sender, data))
 				{
 					case BehaveResult.Success:
@@ -34,7 +34,7 @@ public partial class BTBehaviourLibraryPetsC4T0 : Tree
 				Reset19( agent, sender, data);
 				return BehaveResult.Success;
 			default:
-				// Any decorator result other than Running or Failure still ticks the sequence, but
+				// Any decorator result other than Success or Failure still ticks the sequence, but
 				// a finished child is reset in place and the node stays Running.
 				switch (Tick20( agent, sender, data))
 				{
@@ -114,7 +114,7 @@ public partial class BTBehaviourLibraryPetsC4T0 : Tree
 		sender.LastTickedDecorator = 29;
 		switch (f)
 		{
-			case BehaveResult.Running:
+			case BehaveResult.Success:
 				switch (Tick22( agent, sender, data))
 				{
 					case BehaveResult.Success:
