@@ -1440,19 +1440,19 @@ public partial class BTBehaviourLibraryPetsC1T3 : Tree {
 
 			// Custom method
 
-			init = targetType.GetMethod("InitStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(Object)}, null);
+			init = targetType.GetMethod("InitStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(Object)}, null);
 			// A method with the right name and parameters but the wrong return type counts as
 			// absent, so the lookup goes on to the short form.
 			if (init != null && init.ReturnType != typeof(BehaveResult)) {
 				init = null;
 			}
 
-			tick = targetType.GetMethod("TickStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(Object)}, null);
+			tick = targetType.GetMethod("TickStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(Object)}, null);
 			if (tick != null && tick.ReturnType != typeof(BehaveResult)) {
 				tick = null;
 			}
 
-			reset = targetType.GetMethod("ResetStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(Object)}, null);
+			reset = targetType.GetMethod("ResetStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(Object)}, null);
 			if (reset != null && reset.ReturnType != typeof(void)) {
 				reset = null;
 			}
@@ -1460,21 +1460,21 @@ public partial class BTBehaviourLibraryPetsC1T3 : Tree {
 			// The short form is tried only when no full form was found. The short flag records
 			// which delegate type must be built.
 			if (init == null) {
-				init = targetType.GetMethod("InitStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree)}, null);
+				init = targetType.GetMethod("InitStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree)}, null);
 				if (init != null && init.ReturnType != typeof(BehaveResult)) {
 					init = null;
 				}
 				initShort = init != null;
 			}
 			if (tick == null) {
-				tick = targetType.GetMethod("TickStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree)}, null);
+				tick = targetType.GetMethod("TickStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree)}, null);
 				if (tick != null && tick.ReturnType != typeof(BehaveResult)) {
 					tick = null;
 				}
 				tickShort = tick != null;
 			}
 			if (reset == null) {
-				reset = targetType.GetMethod("ResetStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree)}, null);
+				reset = targetType.GetMethod("ResetStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree)}, null);
 				if (reset != null && reset.ReturnType != typeof(void)) {
 					reset = null;
 				}
@@ -1483,7 +1483,7 @@ public partial class BTBehaviourLibraryPetsC1T3 : Tree {
 
 			// Property fallback: its getter becomes the tick handler and its setter the reset
 			// handler. A property with no setter gives a null setter here.
-			PropertyInfo prop = targetType.GetProperty("StopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new Type[]{}, null);
+			PropertyInfo prop = targetType.GetProperty("StopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new Type[]{}, null);
 			if (prop != null) {
 				if (tick == null) {
 					tick = prop.GetGetMethod();
@@ -1536,44 +1536,44 @@ public partial class BTBehaviourLibraryPetsC1T3 : Tree {
 
 			// Custom method
 
-			init = targetType.GetMethod("InitStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(Object)}, null);
+			init = targetType.GetMethod("InitStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(Object)}, null);
 			if (init != null && init.ReturnType != typeof(BehaveResult)) {
 				init = null;
 			}
 
-			tick = targetType.GetMethod("TickStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(Object)}, null);
+			tick = targetType.GetMethod("TickStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(Object)}, null);
 			if (tick != null && tick.ReturnType != typeof(BehaveResult)) {
 				tick = null;
 			}
 
-			reset = targetType.GetMethod("ResetStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(Object)}, null);
+			reset = targetType.GetMethod("ResetStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(Object)}, null);
 			if (reset != null && reset.ReturnType != typeof(void)) {
 				reset = null;
 			}
 
 			if (init == null) {
-				init = targetType.GetMethod("InitStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree)}, null);
+				init = targetType.GetMethod("InitStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree)}, null);
 				if (init != null && init.ReturnType != typeof(BehaveResult)) {
 					init = null;
 				}
 				initShort = init != null;
 			}
 			if (tick == null) {
-				tick = targetType.GetMethod("TickStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree)}, null);
+				tick = targetType.GetMethod("TickStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree)}, null);
 				if (tick != null && tick.ReturnType != typeof(BehaveResult)) {
 					tick = null;
 				}
 				tickShort = tick != null;
 			}
 			if (reset == null) {
-				reset = targetType.GetMethod("ResetStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree)}, null);
+				reset = targetType.GetMethod("ResetStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree)}, null);
 				if (reset != null && reset.ReturnType != typeof(void)) {
 					reset = null;
 				}
 				resetShort = reset != null;
 			}
 
-			prop = targetType.GetProperty("StartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new Type[]{}, null);
+			prop = targetType.GetProperty("StartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new Type[]{}, null);
 			if (prop != null) {
 				if (tick == null) {
 					tick = prop.GetGetMethod();
@@ -1622,44 +1622,44 @@ public partial class BTBehaviourLibraryPetsC1T3 : Tree {
 
 			// Custom method
 
-			init = targetType.GetMethod("InitAttackAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(Object)}, null);
+			init = targetType.GetMethod("InitAttackAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(Object)}, null);
 			if (init != null && init.ReturnType != typeof(BehaveResult)) {
 				init = null;
 			}
 
-			tick = targetType.GetMethod("TickAttackAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(Object)}, null);
+			tick = targetType.GetMethod("TickAttackAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(Object)}, null);
 			if (tick != null && tick.ReturnType != typeof(BehaveResult)) {
 				tick = null;
 			}
 
-			reset = targetType.GetMethod("ResetAttackAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(Object)}, null);
+			reset = targetType.GetMethod("ResetAttackAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(Object)}, null);
 			if (reset != null && reset.ReturnType != typeof(void)) {
 				reset = null;
 			}
 
 			if (init == null) {
-				init = targetType.GetMethod("InitAttackAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree)}, null);
+				init = targetType.GetMethod("InitAttackAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree)}, null);
 				if (init != null && init.ReturnType != typeof(BehaveResult)) {
 					init = null;
 				}
 				initShort = init != null;
 			}
 			if (tick == null) {
-				tick = targetType.GetMethod("TickAttackAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree)}, null);
+				tick = targetType.GetMethod("TickAttackAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree)}, null);
 				if (tick != null && tick.ReturnType != typeof(BehaveResult)) {
 					tick = null;
 				}
 				tickShort = tick != null;
 			}
 			if (reset == null) {
-				reset = targetType.GetMethod("ResetAttackAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree)}, null);
+				reset = targetType.GetMethod("ResetAttackAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree)}, null);
 				if (reset != null && reset.ReturnType != typeof(void)) {
 					reset = null;
 				}
 				resetShort = reset != null;
 			}
 
-			prop = targetType.GetProperty("AttackAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new Type[]{}, null);
+			prop = targetType.GetProperty("AttackAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new Type[]{}, null);
 			if (prop != null) {
 				if (tick == null) {
 					tick = prop.GetGetMethod();
@@ -1708,44 +1708,44 @@ public partial class BTBehaviourLibraryPetsC1T3 : Tree {
 
 			// Custom method
 
-			init = targetType.GetMethod("InitPetExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(Object)}, null);
+			init = targetType.GetMethod("InitPetExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(Object)}, null);
 			if (init != null && init.ReturnType != typeof(BehaveResult)) {
 				init = null;
 			}
 
-			tick = targetType.GetMethod("TickPetExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(Object)}, null);
+			tick = targetType.GetMethod("TickPetExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(Object)}, null);
 			if (tick != null && tick.ReturnType != typeof(BehaveResult)) {
 				tick = null;
 			}
 
-			reset = targetType.GetMethod("ResetPetExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(Object)}, null);
+			reset = targetType.GetMethod("ResetPetExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(Object)}, null);
 			if (reset != null && reset.ReturnType != typeof(void)) {
 				reset = null;
 			}
 
 			if (init == null) {
-				init = targetType.GetMethod("InitPetExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree)}, null);
+				init = targetType.GetMethod("InitPetExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree)}, null);
 				if (init != null && init.ReturnType != typeof(BehaveResult)) {
 					init = null;
 				}
 				initShort = init != null;
 			}
 			if (tick == null) {
-				tick = targetType.GetMethod("TickPetExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree)}, null);
+				tick = targetType.GetMethod("TickPetExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree)}, null);
 				if (tick != null && tick.ReturnType != typeof(BehaveResult)) {
 					tick = null;
 				}
 				tickShort = tick != null;
 			}
 			if (reset == null) {
-				reset = targetType.GetMethod("ResetPetExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree)}, null);
+				reset = targetType.GetMethod("ResetPetExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree)}, null);
 				if (reset != null && reset.ReturnType != typeof(void)) {
 					reset = null;
 				}
 				resetShort = reset != null;
 			}
 
-			prop = targetType.GetProperty("PetExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new Type[]{}, null);
+			prop = targetType.GetProperty("PetExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new Type[]{}, null);
 			if (prop != null) {
 				if (tick == null) {
 					tick = prop.GetGetMethod();
@@ -1794,44 +1794,44 @@ public partial class BTBehaviourLibraryPetsC1T3 : Tree {
 
 			// Custom method
 
-			init = targetType.GetMethod("InitEvadeTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(Object)}, null);
+			init = targetType.GetMethod("InitEvadeTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(Object)}, null);
 			if (init != null && init.ReturnType != typeof(BehaveResult)) {
 				init = null;
 			}
 
-			tick = targetType.GetMethod("TickEvadeTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(Object)}, null);
+			tick = targetType.GetMethod("TickEvadeTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(Object)}, null);
 			if (tick != null && tick.ReturnType != typeof(BehaveResult)) {
 				tick = null;
 			}
 
-			reset = targetType.GetMethod("ResetEvadeTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(Object)}, null);
+			reset = targetType.GetMethod("ResetEvadeTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(Object)}, null);
 			if (reset != null && reset.ReturnType != typeof(void)) {
 				reset = null;
 			}
 
 			if (init == null) {
-				init = targetType.GetMethod("InitEvadeTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree)}, null);
+				init = targetType.GetMethod("InitEvadeTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree)}, null);
 				if (init != null && init.ReturnType != typeof(BehaveResult)) {
 					init = null;
 				}
 				initShort = init != null;
 			}
 			if (tick == null) {
-				tick = targetType.GetMethod("TickEvadeTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree)}, null);
+				tick = targetType.GetMethod("TickEvadeTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree)}, null);
 				if (tick != null && tick.ReturnType != typeof(BehaveResult)) {
 					tick = null;
 				}
 				tickShort = tick != null;
 			}
 			if (reset == null) {
-				reset = targetType.GetMethod("ResetEvadeTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree)}, null);
+				reset = targetType.GetMethod("ResetEvadeTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree)}, null);
 				if (reset != null && reset.ReturnType != typeof(void)) {
 					reset = null;
 				}
 				resetShort = reset != null;
 			}
 
-			prop = targetType.GetProperty("EvadeTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new Type[]{}, null);
+			prop = targetType.GetProperty("EvadeTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new Type[]{}, null);
 			if (prop != null) {
 				if (tick == null) {
 					tick = prop.GetGetMethod();
@@ -1880,44 +1880,44 @@ public partial class BTBehaviourLibraryPetsC1T3 : Tree {
 
 			// Custom method
 
-			init = targetType.GetMethod("InitSeekTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(Object)}, null);
+			init = targetType.GetMethod("InitSeekTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(Object)}, null);
 			if (init != null && init.ReturnType != typeof(BehaveResult)) {
 				init = null;
 			}
 
-			tick = targetType.GetMethod("TickSeekTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(Object)}, null);
+			tick = targetType.GetMethod("TickSeekTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(Object)}, null);
 			if (tick != null && tick.ReturnType != typeof(BehaveResult)) {
 				tick = null;
 			}
 
-			reset = targetType.GetMethod("ResetSeekTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(Object)}, null);
+			reset = targetType.GetMethod("ResetSeekTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(Object)}, null);
 			if (reset != null && reset.ReturnType != typeof(void)) {
 				reset = null;
 			}
 
 			if (init == null) {
-				init = targetType.GetMethod("InitSeekTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree)}, null);
+				init = targetType.GetMethod("InitSeekTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree)}, null);
 				if (init != null && init.ReturnType != typeof(BehaveResult)) {
 					init = null;
 				}
 				initShort = init != null;
 			}
 			if (tick == null) {
-				tick = targetType.GetMethod("TickSeekTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree)}, null);
+				tick = targetType.GetMethod("TickSeekTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree)}, null);
 				if (tick != null && tick.ReturnType != typeof(BehaveResult)) {
 					tick = null;
 				}
 				tickShort = tick != null;
 			}
 			if (reset == null) {
-				reset = targetType.GetMethod("ResetSeekTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree)}, null);
+				reset = targetType.GetMethod("ResetSeekTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree)}, null);
 				if (reset != null && reset.ReturnType != typeof(void)) {
 					reset = null;
 				}
 				resetShort = reset != null;
 			}
 
-			prop = targetType.GetProperty("SeekTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new Type[]{}, null);
+			prop = targetType.GetProperty("SeekTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new Type[]{}, null);
 			if (prop != null) {
 				if (tick == null) {
 					tick = prop.GetGetMethod();
@@ -1966,44 +1966,44 @@ public partial class BTBehaviourLibraryPetsC1T3 : Tree {
 
 			// Custom method
 
-			init = targetType.GetMethod("InitIfRandomDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(Object)}, null);
+			init = targetType.GetMethod("InitIfRandomDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(Object)}, null);
 			if (init != null && init.ReturnType != typeof(BehaveResult)) {
 				init = null;
 			}
 
-			tick = targetType.GetMethod("TickIfRandomDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(Object)}, null);
+			tick = targetType.GetMethod("TickIfRandomDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(Object)}, null);
 			if (tick != null && tick.ReturnType != typeof(BehaveResult)) {
 				tick = null;
 			}
 
-			reset = targetType.GetMethod("ResetIfRandomDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(Object)}, null);
+			reset = targetType.GetMethod("ResetIfRandomDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(Object)}, null);
 			if (reset != null && reset.ReturnType != typeof(void)) {
 				reset = null;
 			}
 
 			if (init == null) {
-				init = targetType.GetMethod("InitIfRandomDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree)}, null);
+				init = targetType.GetMethod("InitIfRandomDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree)}, null);
 				if (init != null && init.ReturnType != typeof(BehaveResult)) {
 					init = null;
 				}
 				initShort = init != null;
 			}
 			if (tick == null) {
-				tick = targetType.GetMethod("TickIfRandomDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree)}, null);
+				tick = targetType.GetMethod("TickIfRandomDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree)}, null);
 				if (tick != null && tick.ReturnType != typeof(BehaveResult)) {
 					tick = null;
 				}
 				tickShort = tick != null;
 			}
 			if (reset == null) {
-				reset = targetType.GetMethod("ResetIfRandomDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree)}, null);
+				reset = targetType.GetMethod("ResetIfRandomDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree)}, null);
 				if (reset != null && reset.ReturnType != typeof(void)) {
 					reset = null;
 				}
 				resetShort = reset != null;
 			}
 
-			prop = targetType.GetProperty("IfRandomDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new Type[]{}, null);
+			prop = targetType.GetProperty("IfRandomDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new Type[]{}, null);
 			if (prop != null) {
 				if (tick == null) {
 					tick = prop.GetGetMethod();
@@ -2052,44 +2052,44 @@ public partial class BTBehaviourLibraryPetsC1T3 : Tree {
 
 			// Custom method
 
-			init = targetType.GetMethod("InitDurationDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(Object)}, null);
+			init = targetType.GetMethod("InitDurationDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(Object)}, null);
 			if (init != null && init.ReturnType != typeof(BehaveResult)) {
 				init = null;
 			}
 
-			tick = targetType.GetMethod("TickDurationDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(Object)}, null);
+			tick = targetType.GetMethod("TickDurationDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(Object)}, null);
 			if (tick != null && tick.ReturnType != typeof(BehaveResult)) {
 				tick = null;
 			}
 
-			reset = targetType.GetMethod("ResetDurationDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(Object)}, null);
+			reset = targetType.GetMethod("ResetDurationDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(Object)}, null);
 			if (reset != null && reset.ReturnType != typeof(void)) {
 				reset = null;
 			}
 
 			if (init == null) {
-				init = targetType.GetMethod("InitDurationDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree)}, null);
+				init = targetType.GetMethod("InitDurationDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree)}, null);
 				if (init != null && init.ReturnType != typeof(BehaveResult)) {
 					init = null;
 				}
 				initShort = init != null;
 			}
 			if (tick == null) {
-				tick = targetType.GetMethod("TickDurationDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree)}, null);
+				tick = targetType.GetMethod("TickDurationDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree)}, null);
 				if (tick != null && tick.ReturnType != typeof(BehaveResult)) {
 					tick = null;
 				}
 				tickShort = tick != null;
 			}
 			if (reset == null) {
-				reset = targetType.GetMethod("ResetDurationDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree)}, null);
+				reset = targetType.GetMethod("ResetDurationDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[]{typeof(Tree)}, null);
 				if (reset != null && reset.ReturnType != typeof(void)) {
 					reset = null;
 				}
 				resetShort = reset != null;
 			}
 
-			prop = targetType.GetProperty("DurationDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new Type[]{}, null);
+			prop = targetType.GetProperty("DurationDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new Type[]{}, null);
 			if (prop != null) {
 				if (tick == null) {
 					tick = prop.GetGetMethod();
