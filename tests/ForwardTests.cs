@@ -91,6 +91,23 @@ public class ForwardTests
 		Assert.Empty(agent.Ticked);
 	}
 
+	class HiddenAgent : TestAgent
+	{
+		BehaveResult TickStopAction(Tree sender) { return BehaveResult.Failure; }
+		internal BehaveResult TickStartAnimationAction(Tree sender, string text, float value, IAgent agent, object data) { return BehaveResult.Failure; }
+		protected BehaveResult SeekTargetAction { get { return BehaveResult.Failure; } set { } }
+	}
+
+	[Theory]
+	[MemberData(nameof(AllTrees))]
+	public void HandlersNotPublic_AreNotBound(TreeType type)
+	{
+		HiddenAgent agent = new HiddenAgent();
+		Tree tree = BLBehaviourLibraryPets.InstantiateTree(type, agent);
+		foreach (int id in new[] { 1, 2, 23 }.Intersect(HandledIds(tree)))
+			Assert.Equal(BehaveResult.Success, tree.TickAgent(agent, id, true, tree, "", 0f, null));
+	}
+
 	[Fact]
 	public void StopAndLowerCaseStop_AreSeparateNodes()
 	{
