@@ -46,12 +46,8 @@ static class Program
 	static int Main(string[] args)
 	{
 		BLBehaviourLibraryPets.TreeType type;
-		if (args.Length == 0 || !Enum.TryParse(args[0], out type) || !Enum.IsDefined(typeof(BLBehaviourLibraryPets.TreeType), type)
-			|| type == BLBehaviourLibraryPets.TreeType.Unknown)
-		{
-			Console.Error.WriteLine("unknown tree type: " + (args.Length == 0 ? "(none)" : args[0]));
-			return 1;
-		}
+		if (args.Length == 0 || !Enum.TryParse(args[0], out type))
+			type = BLBehaviourLibraryPets.TreeType.Unknown;
 		int ticks = 1;
 		ExampleAgent agent = new ExampleAgent();
 		for (int i = 1; i < args.Length; i++)
@@ -70,7 +66,13 @@ static class Program
 			agent.Answers[pair[0]] = result;
 		}
 
+		// InstantiateTree gives null for Unknown and for any value that names no tree.
 		Tree tree = BLBehaviourLibraryPets.InstantiateTree(type, agent);
+		if (tree == null)
+		{
+			Console.Error.WriteLine("unknown tree type: " + (args.Length == 0 ? "(none)" : args[0]));
+			return 1;
+		}
 		Console.WriteLine(tree.Name);
 		for (int tick = 1; tick <= ticks; tick++)
 		{
