@@ -8,7 +8,7 @@ using TreeType = BLBehaviourLibraryPets.TreeType;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-/// <summary>Handlers by name and by hand, on every tree class (issue: handlers, ids, tree state).</summary>
+/// <summary>Handlers by name and by hand, on every tree class.</summary>
 public class ForwardTests
 {
 	public static IEnumerable<object[]> AllTrees()
