@@ -370,7 +370,7 @@ rst0=false;
 }
 // sequence node
 BehaveResult Tick1(IAgent agent, Tree sender, object data) {
-// Root sequence: the opening action (Tick12), then the timed decorator branch (Tick0), then the
+// Root sequence: the opening action (Tick12), then the WhileAlive branch (Tick0), then the
 // referenced sub-behaviour (Tick2). idx1 persists between ticks, so a Running child resumes where
 // it left off.
 rst1=true;

@@ -1508,8 +1508,7 @@ public partial class BTBehaviourLibraryPetsC0T0 : Tree
 			useShortReset = false;
 			useStatusProp = false;
 			useVoidProp = false;
-			// TeleportToPlayerAction goes to node id 15. This is the last block whose id follows
-			// its position. The blocks after it use ids out of order.
+			// TeleportToPlayerAction goes to node id 15. Some blocks after it use ids out of order.
 			initForwardInfo = type.GetMethod("InitTeleportToPlayerAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object)}, null);
 			if(initForwardInfo != null && initForwardInfo.ReturnType != typeof(BehaveResult)) { initForwardInfo = null; }
 			tickForwardInfo = type.GetMethod("TickTeleportToPlayerAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, new System.Type[]{typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object)}, null);

@@ -625,7 +625,7 @@ public partial class BTBehaviourLibraryPetsC0T0 : Tree
 		case 1:
 			ATFSStop = tick;
 			// The full form cleared here is the slot the other overload fills. The P form is
-			// cleared by both overloads but is never set in this class.
+			// cleared by both overloads and set by the TickForwardProperty overload.
 			if (tick != null) ATFStop = null;
 			if (tick != null) ATFPStop = null;
 			break;

@@ -354,7 +354,7 @@ private bool rst21;
 private bool rst22;
 private bool rst23;
 /// <summary>
-/// -1 marks no active component; it is what ActiveComponent reports until the tick logic sets it.
+/// -1 marks no active component; nothing in this class changes it, so ActiveComponent stays -1.
 /// </summary>
 private int activeComponent = -1;
 /// <summary>
