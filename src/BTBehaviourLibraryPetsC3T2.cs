@@ -1382,7 +1382,7 @@ public class BTBehaviourLibraryPetsC3T2 : Tree
             MethodInfo initMethod;
             MethodInfo tickMethod;
             MethodInfo resetMethod;
-            PropertyInfo plugMethod;
+            PropertyInfo property;
 
             bool initNoData = false;
             bool tickNoData = false;
@@ -1454,20 +1454,20 @@ public class BTBehaviourLibraryPetsC3T2 : Tree
             // The property is used only for the tick or reset slots still empty after the method
             // lookups. A read-only property supplies no reset, because GetSetMethod returns null
             // for it.
-            plugMethod = targetType.GetProperty("StopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), Type.EmptyTypes, null);
+            property = targetType.GetProperty("StopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), Type.EmptyTypes, null);
 
             // An init forward is never bound from a property.
-            if (plugMethod != null)
+            if (property != null)
             {
                 if (tickMethod == null)
                 {
-                    tickMethod = plugMethod.GetGetMethod();
+                    tickMethod = property.GetGetMethod();
                     tickGet = true;
                 }
 
                 if (resetMethod == null)
                 {
-                    resetMethod = plugMethod.GetSetMethod();
+                    resetMethod = property.GetSetMethod();
                     resetSet = true;
                 }
             }
@@ -1584,19 +1584,19 @@ public class BTBehaviourLibraryPetsC3T2 : Tree
                 resetNoData = resetMethod != null;
             }
 
-            plugMethod = targetType.GetProperty("StartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), Type.EmptyTypes, null);
+            property = targetType.GetProperty("StartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), Type.EmptyTypes, null);
 
-            if (plugMethod != null)
+            if (property != null)
             {
                 if (tickMethod == null)
                 {
-                    tickMethod = plugMethod.GetGetMethod();
+                    tickMethod = property.GetGetMethod();
                     tickGet = true;
                 }
 
                 if (resetMethod == null)
                 {
-                    resetMethod = plugMethod.GetSetMethod();
+                    resetMethod = property.GetSetMethod();
                     resetSet = true;
                 }
             }
@@ -1708,19 +1708,19 @@ public class BTBehaviourLibraryPetsC3T2 : Tree
                 resetNoData = resetMethod != null;
             }
 
-            plugMethod = targetType.GetProperty("WaitAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), Type.EmptyTypes, null);
+            property = targetType.GetProperty("WaitAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), Type.EmptyTypes, null);
 
-            if (plugMethod != null)
+            if (property != null)
             {
                 if (tickMethod == null)
                 {
-                    tickMethod = plugMethod.GetGetMethod();
+                    tickMethod = property.GetGetMethod();
                     tickGet = true;
                 }
 
                 if (resetMethod == null)
                 {
-                    resetMethod = plugMethod.GetSetMethod();
+                    resetMethod = property.GetSetMethod();
                     resetSet = true;
                 }
             }
@@ -1832,19 +1832,19 @@ public class BTBehaviourLibraryPetsC3T2 : Tree
                 resetNoData = resetMethod != null;
             }
 
-            plugMethod = targetType.GetProperty("WalkRandomDirAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), Type.EmptyTypes, null);
+            property = targetType.GetProperty("WalkRandomDirAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), Type.EmptyTypes, null);
 
-            if (plugMethod != null)
+            if (property != null)
             {
                 if (tickMethod == null)
                 {
-                    tickMethod = plugMethod.GetGetMethod();
+                    tickMethod = property.GetGetMethod();
                     tickGet = true;
                 }
 
                 if (resetMethod == null)
                 {
-                    resetMethod = plugMethod.GetSetMethod();
+                    resetMethod = property.GetSetMethod();
                     resetSet = true;
                 }
             }
@@ -1956,19 +1956,19 @@ public class BTBehaviourLibraryPetsC3T2 : Tree
                 resetNoData = resetMethod != null;
             }
 
-            plugMethod = targetType.GetProperty("DurationDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), Type.EmptyTypes, null);
+            property = targetType.GetProperty("DurationDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), Type.EmptyTypes, null);
 
-            if (plugMethod != null)
+            if (property != null)
             {
                 if (tickMethod == null)
                 {
-                    tickMethod = plugMethod.GetGetMethod();
+                    tickMethod = property.GetGetMethod();
                     tickGet = true;
                 }
 
                 if (resetMethod == null)
                 {
-                    resetMethod = plugMethod.GetSetMethod();
+                    resetMethod = property.GetSetMethod();
                     resetSet = true;
                 }
             }
