@@ -863,15 +863,15 @@ public class
 		System.Type targetType = target.GetType();
 		MethodInfo Init, Tick, Reset;
 		PropertyInfo Prop;
-		// Sht marks the init as the short signature. SetGetSht marks the tick as short. SetGet
-		// marks the reset as short. SetGet2 marks the tick as coming from a property getter.
-		// SetGetSht2 marks the reset as coming from a property setter. They choose which delegate
+		// initShort marks the init as the short signature. tickShort marks the tick as short. resetShort
+		// marks the reset as short. tickProp marks the tick as coming from a property getter.
+		// resetProp marks the reset as coming from a property setter. They choose which delegate
 		// type CreateDelegate builds.
-		bool Sht;
-		bool SetGet = false;
-		bool SetGetSht = false;
-		bool SetGet2 = false;
-		bool SetGetSht2 = false;
+		bool initShort;
+		bool resetShort = false;
+		bool tickShort = false;
+		bool tickProp = false;
+		bool resetProp = false;
 		
 		
 
@@ -893,25 +893,25 @@ public class
 			Init = targetType.GetMethod("InitDurationDecorator", BindingFlags.Public
 					| BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[] { typeof(Behave.Runtime.Tree) }, null);
 			if(Init != null && Init.ReturnType != typeof(Behave.Runtime.BehaveResult)) Init = null;
-			Sht = (Init != null);
+			initShort = (Init != null);
 		}
-		else Sht = false;
+		else initShort = false;
 		if(Tick == null)
 		{
 			Tick = targetType.GetMethod("TickDurationDecorator", BindingFlags.Public
 					| BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[] { typeof(Behave.Runtime.Tree) }, null);
 			if(Tick != null && Tick.ReturnType != typeof(Behave.Runtime.BehaveResult)) Tick = null;
-			SetGetSht = (Tick != null);
+			tickShort = (Tick != null);
 		}
-		else SetGetSht = false;
+		else tickShort = false;
 		if(Reset == null)
 		{
 			Reset = targetType.GetMethod("ResetDurationDecorator", BindingFlags.Public
 					| BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[] { typeof(Behave.Runtime.Tree) }, null);
 			if(Reset != null && Reset.ReturnType != typeof(void)) Reset = null;
-			SetGet = (Reset != null);
+			resetShort = (Reset != null);
 		}
-		else SetGet = false;
+		else resetShort = false;
 		// The property is consulted only for tick or reset slots that are still empty after both
 		// method lookups. The property supplies no init.
 		Prop = targetType.GetProperty("DurationDecorator", BindingFlags.Public
@@ -921,29 +921,29 @@ public class
 			if(Tick == null)
 			{
 				// GetGetMethod returns null for a property without a public getter. Tick then
-				// stays null and no tick forward is bound, although SetGet2 is set.
+				// stays null and no tick forward is bound, although tickProp is set.
 				Tick = Prop.GetGetMethod();
-				SetGet2 = true;
+				tickProp = true;
 			}
 			if(Reset == null)
 			{
 				Reset = Prop.GetSetMethod();
-				SetGetSht2 = true;
+				resetProp = true;
 			}
 		}
 		// The delegate type must match the signature actually found, or CreateDelegate throws. The
 		// flags above record which signature that was.
-		if(Init != null) { if(Sht) SetInitForward(30, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, Init)); else SetInitForward(30, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, Init)); }
-		if(Tick != null) { if(SetGet2) SetTickForward(30, (TickForwardProperty)Delegate.CreateDelegate(typeof(TickForwardProperty), target, Tick)); else if(SetGetSht) SetTickForward(30, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, Tick)); else SetTickForward(30, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, Tick)); }
-		if(Reset != null) { if(SetGetSht2) SetResetForward(30, (ResetForwardProperty)Delegate.CreateDelegate(typeof(ResetForwardProperty), target, Reset)); else if(SetGet) SetResetForward(30, (ResetForwardShort)Delegate.CreateDelegate(typeof(ResetForwardShort), target, Reset)); else SetResetForward(30, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, Reset)); }
-		// SetGet2 and SetGetSht2 are only ever set to true, never assigned false, inside a block.
+		if(Init != null) { if(initShort) SetInitForward(30, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, Init)); else SetInitForward(30, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, Init)); }
+		if(Tick != null) { if(tickProp) SetTickForward(30, (TickForwardProperty)Delegate.CreateDelegate(typeof(TickForwardProperty), target, Tick)); else if(tickShort) SetTickForward(30, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, Tick)); else SetTickForward(30, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, Tick)); }
+		if(Reset != null) { if(resetProp) SetResetForward(30, (ResetForwardProperty)Delegate.CreateDelegate(typeof(ResetForwardProperty), target, Reset)); else if(resetShort) SetResetForward(30, (ResetForwardShort)Delegate.CreateDelegate(typeof(ResetForwardShort), target, Reset)); else SetResetForward(30, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, Reset)); }
+		// tickProp and resetProp are only ever set to true, never assigned false, inside a block.
 		// All flags are cleared here so the next node's lookup does not inherit this node's
 		// choice.
-		Sht = false;
-		SetGet = false;
-		SetGetSht = false;
-		SetGet2 = false;
-		SetGetSht2 = false;
+		initShort = false;
+		resetShort = false;
+		tickShort = false;
+		tickProp = false;
+		resetProp = false;
 
 		// Same lookup for the IfRandom decorator, ID 36.
 		Init = targetType.GetMethod("InitIfRandomDecorator", BindingFlags.Public
@@ -960,25 +960,25 @@ public class
 			Init = targetType.GetMethod("InitIfRandomDecorator", BindingFlags.Public
 					| BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[] { typeof(Behave.Runtime.Tree) }, null);
 			if(Init != null && Init.ReturnType != typeof(Behave.Runtime.BehaveResult)) Init = null;
-			Sht = (Init != null);
+			initShort = (Init != null);
 		}
-		else Sht = false;
+		else initShort = false;
 		if(Tick == null)
 		{
 			Tick = targetType.GetMethod("TickIfRandomDecorator", BindingFlags.Public
 					| BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[] { typeof(Behave.Runtime.Tree) }, null);
 			if(Tick != null && Tick.ReturnType != typeof(Behave.Runtime.BehaveResult)) Tick = null;
-			SetGetSht = (Tick != null);
+			tickShort = (Tick != null);
 		}
-		else SetGetSht = false;
+		else tickShort = false;
 		if(Reset == null)
 		{
 			Reset = targetType.GetMethod("ResetIfRandomDecorator", BindingFlags.Public
 					| BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[] { typeof(Behave.Runtime.Tree) }, null);
 			if(Reset != null && Reset.ReturnType != typeof(void)) Reset = null;
-			SetGet = (Reset != null);
+			resetShort = (Reset != null);
 		}
-		else SetGet = false;
+		else resetShort = false;
 		Prop = targetType.GetProperty("IfRandomDecorator", BindingFlags.Public
 				| BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new Type[] {  }, null);
 		if(Prop != null)
@@ -986,22 +986,22 @@ public class
 			if(Tick == null)
 			{
 				Tick = Prop.GetGetMethod();
-				SetGet2 = true;
+				tickProp = true;
 			}
 			if(Reset == null)
 			{
 				Reset = Prop.GetSetMethod();
-				SetGetSht2 = true;
+				resetProp = true;
 			}
 		}
-		if(Init != null) { if(Sht) SetInitForward(36, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, Init)); else SetInitForward(36, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, Init)); }
-		if(Tick != null) { if(SetGet2) SetTickForward(36, (TickForwardProperty)Delegate.CreateDelegate(typeof(TickForwardProperty), target, Tick)); else if(SetGetSht) SetTickForward(36, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, Tick)); else SetTickForward(36, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, Tick)); }
-		if(Reset != null) { if(SetGetSht2) SetResetForward(36, (ResetForwardProperty)Delegate.CreateDelegate(typeof(ResetForwardProperty), target, Reset)); else if(SetGet) SetResetForward(36, (ResetForwardShort)Delegate.CreateDelegate(typeof(ResetForwardShort), target, Reset)); else SetResetForward(36, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, Reset)); }
-		Sht = false;
-		SetGet = false;
-		SetGetSht = false;
-		SetGet2 = false;
-		SetGetSht2 = false;
+		if(Init != null) { if(initShort) SetInitForward(36, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, Init)); else SetInitForward(36, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, Init)); }
+		if(Tick != null) { if(tickProp) SetTickForward(36, (TickForwardProperty)Delegate.CreateDelegate(typeof(TickForwardProperty), target, Tick)); else if(tickShort) SetTickForward(36, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, Tick)); else SetTickForward(36, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, Tick)); }
+		if(Reset != null) { if(resetProp) SetResetForward(36, (ResetForwardProperty)Delegate.CreateDelegate(typeof(ResetForwardProperty), target, Reset)); else if(resetShort) SetResetForward(36, (ResetForwardShort)Delegate.CreateDelegate(typeof(ResetForwardShort), target, Reset)); else SetResetForward(36, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, Reset)); }
+		initShort = false;
+		resetShort = false;
+		tickShort = false;
+		tickProp = false;
+		resetProp = false;
 
 		// Same lookup for the Stop action, ID 1.
 		Init = targetType.GetMethod("InitStopAction", BindingFlags.Public
@@ -1018,25 +1018,25 @@ public class
 			Init = targetType.GetMethod("InitStopAction", BindingFlags.Public
 					| BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[] { typeof(Behave.Runtime.Tree) }, null);
 			if(Init != null && Init.ReturnType != typeof(Behave.Runtime.BehaveResult)) Init = null;
-			Sht = (Init != null);
+			initShort = (Init != null);
 		}
-		else Sht = false;
+		else initShort = false;
 		if(Tick == null)
 		{
 			Tick = targetType.GetMethod("TickStopAction", BindingFlags.Public
 					| BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[] { typeof(Behave.Runtime.Tree) }, null);
 			if(Tick != null && Tick.ReturnType != typeof(Behave.Runtime.BehaveResult)) Tick = null;
-			SetGetSht = (Tick != null);
+			tickShort = (Tick != null);
 		}
-		else SetGetSht = false;
+		else tickShort = false;
 		if(Reset == null)
 		{
 			Reset = targetType.GetMethod("ResetStopAction", BindingFlags.Public
 					| BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[] { typeof(Behave.Runtime.Tree) }, null);
 			if(Reset != null && Reset.ReturnType != typeof(void)) Reset = null;
-			SetGet = (Reset != null);
+			resetShort = (Reset != null);
 		}
-		else SetGet = false;
+		else resetShort = false;
 		Prop = targetType.GetProperty("StopAction", BindingFlags.Public
 				| BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new Type[] {  }, null);
 		if(Prop != null)
@@ -1044,22 +1044,22 @@ public class
 			if(Tick == null)
 			{
 				Tick = Prop.GetGetMethod();
-				SetGet2 = true;
+				tickProp = true;
 			}
 			if(Reset == null)
 			{
 				Reset = Prop.GetSetMethod();
-				SetGetSht2 = true;
+				resetProp = true;
 			}
 		}
-		if(Init != null) { if(Sht) SetInitForward(1, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, Init)); else SetInitForward(1, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, Init)); }
-		if(Tick != null) { if(SetGet2) SetTickForward(1, (TickForwardProperty)Delegate.CreateDelegate(typeof(TickForwardProperty), target, Tick)); else if(SetGetSht) SetTickForward(1, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, Tick)); else SetTickForward(1, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, Tick)); }
-		if(Reset != null) { if(SetGetSht2) SetResetForward(1, (ResetForwardProperty)Delegate.CreateDelegate(typeof(ResetForwardProperty), target, Reset)); else if(SetGet) SetResetForward(1, (ResetForwardShort)Delegate.CreateDelegate(typeof(ResetForwardShort), target, Reset)); else SetResetForward(1, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, Reset)); }
-		Sht = false;
-		SetGet = false;
-		SetGetSht = false;
-		SetGet2 = false;
-		SetGetSht2 = false;
+		if(Init != null) { if(initShort) SetInitForward(1, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, Init)); else SetInitForward(1, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, Init)); }
+		if(Tick != null) { if(tickProp) SetTickForward(1, (TickForwardProperty)Delegate.CreateDelegate(typeof(TickForwardProperty), target, Tick)); else if(tickShort) SetTickForward(1, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, Tick)); else SetTickForward(1, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, Tick)); }
+		if(Reset != null) { if(resetProp) SetResetForward(1, (ResetForwardProperty)Delegate.CreateDelegate(typeof(ResetForwardProperty), target, Reset)); else if(resetShort) SetResetForward(1, (ResetForwardShort)Delegate.CreateDelegate(typeof(ResetForwardShort), target, Reset)); else SetResetForward(1, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, Reset)); }
+		initShort = false;
+		resetShort = false;
+		tickShort = false;
+		tickProp = false;
+		resetProp = false;
 
 		// Same lookup for the StartAnimation action, ID 2.
 		Init = targetType.GetMethod("InitStartAnimationAction", BindingFlags.Public
@@ -1076,25 +1076,25 @@ public class
 			Init = targetType.GetMethod("InitStartAnimationAction", BindingFlags.Public
 					| BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[] { typeof(Behave.Runtime.Tree) }, null);
 			if(Init != null && Init.ReturnType != typeof(Behave.Runtime.BehaveResult)) Init = null;
-			Sht = (Init != null);
+			initShort = (Init != null);
 		}
-		else Sht = false;
+		else initShort = false;
 		if(Tick == null)
 		{
 			Tick = targetType.GetMethod("TickStartAnimationAction", BindingFlags.Public
 					| BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[] { typeof(Behave.Runtime.Tree) }, null);
 			if(Tick != null && Tick.ReturnType != typeof(Behave.Runtime.BehaveResult)) Tick = null;
-			SetGetSht = (Tick != null);
+			tickShort = (Tick != null);
 		}
-		else SetGetSht = false;
+		else tickShort = false;
 		if(Reset == null)
 		{
 			Reset = targetType.GetMethod("ResetStartAnimationAction", BindingFlags.Public
 					| BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[] { typeof(Behave.Runtime.Tree) }, null);
 			if(Reset != null && Reset.ReturnType != typeof(void)) Reset = null;
-			SetGet = (Reset != null);
+			resetShort = (Reset != null);
 		}
-		else SetGet = false;
+		else resetShort = false;
 		Prop = targetType.GetProperty("StartAnimationAction", BindingFlags.Public
 				| BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new Type[] {  }, null);
 		if(Prop != null)
@@ -1102,22 +1102,22 @@ public class
 			if(Tick == null)
 			{
 				Tick = Prop.GetGetMethod();
-				SetGet2 = true;
+				tickProp = true;
 			}
 			if(Reset == null)
 			{
 				Reset = Prop.GetSetMethod();
-				SetGetSht2 = true;
+				resetProp = true;
 			}
 		}
-		if(Init != null) { if(Sht) SetInitForward(2, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, Init)); else SetInitForward(2, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, Init)); }
-		if(Tick != null) { if(SetGet2) SetTickForward(2, (TickForwardProperty)Delegate.CreateDelegate(typeof(TickForwardProperty), target, Tick)); else if(SetGetSht) SetTickForward(2, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, Tick)); else SetTickForward(2, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, Tick)); }
-		if(Reset != null) { if(SetGetSht2) SetResetForward(2, (ResetForwardProperty)Delegate.CreateDelegate(typeof(ResetForwardProperty), target, Reset)); else if(SetGet) SetResetForward(2, (ResetForwardShort)Delegate.CreateDelegate(typeof(ResetForwardShort), target, Reset)); else SetResetForward(2, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, Reset)); }
-		Sht = false;
-		SetGet = false;
-		SetGetSht = false;
-		SetGet2 = false;
-		SetGetSht2 = false;
+		if(Init != null) { if(initShort) SetInitForward(2, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, Init)); else SetInitForward(2, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, Init)); }
+		if(Tick != null) { if(tickProp) SetTickForward(2, (TickForwardProperty)Delegate.CreateDelegate(typeof(TickForwardProperty), target, Tick)); else if(tickShort) SetTickForward(2, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, Tick)); else SetTickForward(2, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, Tick)); }
+		if(Reset != null) { if(resetProp) SetResetForward(2, (ResetForwardProperty)Delegate.CreateDelegate(typeof(ResetForwardProperty), target, Reset)); else if(resetShort) SetResetForward(2, (ResetForwardShort)Delegate.CreateDelegate(typeof(ResetForwardShort), target, Reset)); else SetResetForward(2, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, Reset)); }
+		initShort = false;
+		resetShort = false;
+		tickShort = false;
+		tickProp = false;
+		resetProp = false;
 
 		// Same lookup for the EvadeTarget action, ID 21.
 		Init = targetType.GetMethod("InitEvadeTargetAction", BindingFlags.Public
@@ -1134,25 +1134,25 @@ public class
 			Init = targetType.GetMethod("InitEvadeTargetAction", BindingFlags.Public
 					| BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[] { typeof(Behave.Runtime.Tree) }, null);
 			if(Init != null && Init.ReturnType != typeof(Behave.Runtime.BehaveResult)) Init = null;
-			Sht = (Init != null);
+			initShort = (Init != null);
 		}
-		else Sht = false;
+		else initShort = false;
 		if(Tick == null)
 		{
 			Tick = targetType.GetMethod("TickEvadeTargetAction", BindingFlags.Public
 					| BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[] { typeof(Behave.Runtime.Tree) }, null);
 			if(Tick != null && Tick.ReturnType != typeof(Behave.Runtime.BehaveResult)) Tick = null;
-			SetGetSht = (Tick != null);
+			tickShort = (Tick != null);
 		}
-		else SetGetSht = false;
+		else tickShort = false;
 		if(Reset == null)
 		{
 			Reset = targetType.GetMethod("ResetEvadeTargetAction", BindingFlags.Public
 					| BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[] { typeof(Behave.Runtime.Tree) }, null);
 			if(Reset != null && Reset.ReturnType != typeof(void)) Reset = null;
-			SetGet = (Reset != null);
+			resetShort = (Reset != null);
 		}
-		else SetGet = false;
+		else resetShort = false;
 		Prop = targetType.GetProperty("EvadeTargetAction", BindingFlags.Public
 				| BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new Type[] {  }, null);
 		if(Prop != null)
@@ -1160,22 +1160,22 @@ public class
 			if(Tick == null)
 			{
 				Tick = Prop.GetGetMethod();
-				SetGet2 = true;
+				tickProp = true;
 			}
 			if(Reset == null)
 			{
 				Reset = Prop.GetSetMethod();
-				SetGetSht2 = true;
+				resetProp = true;
 			}
 		}
-		if(Init != null) { if(Sht) SetInitForward(21, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, Init)); else SetInitForward(21, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, Init)); }
-		if(Tick != null) { if(SetGet2) SetTickForward(21, (TickForwardProperty)Delegate.CreateDelegate(typeof(TickForwardProperty), target, Tick)); else if(SetGetSht) SetTickForward(21, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, Tick)); else SetTickForward(21, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, Tick)); }
-		if(Reset != null) { if(SetGetSht2) SetResetForward(21, (ResetForwardProperty)Delegate.CreateDelegate(typeof(ResetForwardProperty), target, Reset)); else if(SetGet) SetResetForward(21, (ResetForwardShort)Delegate.CreateDelegate(typeof(ResetForwardShort), target, Reset)); else SetResetForward(21, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, Reset)); }
-		Sht = false;
-		SetGet = false;
-		SetGetSht = false;
-		SetGet2 = false;
-		SetGetSht2 = false;
+		if(Init != null) { if(initShort) SetInitForward(21, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, Init)); else SetInitForward(21, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, Init)); }
+		if(Tick != null) { if(tickProp) SetTickForward(21, (TickForwardProperty)Delegate.CreateDelegate(typeof(TickForwardProperty), target, Tick)); else if(tickShort) SetTickForward(21, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, Tick)); else SetTickForward(21, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, Tick)); }
+		if(Reset != null) { if(resetProp) SetResetForward(21, (ResetForwardProperty)Delegate.CreateDelegate(typeof(ResetForwardProperty), target, Reset)); else if(resetShort) SetResetForward(21, (ResetForwardShort)Delegate.CreateDelegate(typeof(ResetForwardShort), target, Reset)); else SetResetForward(21, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, Reset)); }
+		initShort = false;
+		resetShort = false;
+		tickShort = false;
+		tickProp = false;
+		resetProp = false;
 
 		// Same lookup for the Attack action, ID 20.
 		Init = targetType.GetMethod("InitAttackAction", BindingFlags.Public
@@ -1192,25 +1192,25 @@ public class
 			Init = targetType.GetMethod("InitAttackAction", BindingFlags.Public
 					| BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[] { typeof(Behave.Runtime.Tree) }, null);
 			if(Init != null && Init.ReturnType != typeof(Behave.Runtime.BehaveResult)) Init = null;
-			Sht = (Init != null);
+			initShort = (Init != null);
 		}
-		else Sht = false;
+		else initShort = false;
 		if(Tick == null)
 		{
 			Tick = targetType.GetMethod("TickAttackAction", BindingFlags.Public
 					| BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[] { typeof(Behave.Runtime.Tree) }, null);
 			if(Tick != null && Tick.ReturnType != typeof(Behave.Runtime.BehaveResult)) Tick = null;
-			SetGetSht = (Tick != null);
+			tickShort = (Tick != null);
 		}
-		else SetGetSht = false;
+		else tickShort = false;
 		if(Reset == null)
 		{
 			Reset = targetType.GetMethod("ResetAttackAction", BindingFlags.Public
 					| BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[] { typeof(Behave.Runtime.Tree) }, null);
 			if(Reset != null && Reset.ReturnType != typeof(void)) Reset = null;
-			SetGet = (Reset != null);
+			resetShort = (Reset != null);
 		}
-		else SetGet = false;
+		else resetShort = false;
 		Prop = targetType.GetProperty("AttackAction", BindingFlags.Public
 				| BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new Type[] {  }, null);
 		if(Prop != null)
@@ -1218,22 +1218,22 @@ public class
 			if(Tick == null)
 			{
 				Tick = Prop.GetGetMethod();
-				SetGet2 = true;
+				tickProp = true;
 			}
 			if(Reset == null)
 			{
 				Reset = Prop.GetSetMethod();
-				SetGetSht2 = true;
+				resetProp = true;
 			}
 		}
-		if(Init != null) { if(Sht) SetInitForward(20, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, Init)); else SetInitForward(20, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, Init)); }
-		if(Tick != null) { if(SetGet2) SetTickForward(20, (TickForwardProperty)Delegate.CreateDelegate(typeof(TickForwardProperty), target, Tick)); else if(SetGetSht) SetTickForward(20, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, Tick)); else SetTickForward(20, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, Tick)); }
-		if(Reset != null) { if(SetGetSht2) SetResetForward(20, (ResetForwardProperty)Delegate.CreateDelegate(typeof(ResetForwardProperty), target, Reset)); else if(SetGet) SetResetForward(20, (ResetForwardShort)Delegate.CreateDelegate(typeof(ResetForwardShort), target, Reset)); else SetResetForward(20, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, Reset)); }
-		Sht = false;
-		SetGet = false;
-		SetGetSht = false;
-		SetGet2 = false;
-		SetGetSht2 = false;
+		if(Init != null) { if(initShort) SetInitForward(20, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, Init)); else SetInitForward(20, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, Init)); }
+		if(Tick != null) { if(tickProp) SetTickForward(20, (TickForwardProperty)Delegate.CreateDelegate(typeof(TickForwardProperty), target, Tick)); else if(tickShort) SetTickForward(20, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, Tick)); else SetTickForward(20, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, Tick)); }
+		if(Reset != null) { if(resetProp) SetResetForward(20, (ResetForwardProperty)Delegate.CreateDelegate(typeof(ResetForwardProperty), target, Reset)); else if(resetShort) SetResetForward(20, (ResetForwardShort)Delegate.CreateDelegate(typeof(ResetForwardShort), target, Reset)); else SetResetForward(20, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, Reset)); }
+		initShort = false;
+		resetShort = false;
+		tickShort = false;
+		tickProp = false;
+		resetProp = false;
 
 		// Same lookup for the PetExperience action, ID 22.
 		Init = targetType.GetMethod("InitPetExperienceAction", BindingFlags.Public
@@ -1250,25 +1250,25 @@ public class
 			Init = targetType.GetMethod("InitPetExperienceAction", BindingFlags.Public
 					| BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[] { typeof(Behave.Runtime.Tree) }, null);
 			if(Init != null && Init.ReturnType != typeof(Behave.Runtime.BehaveResult)) Init = null;
-			Sht = (Init != null);
+			initShort = (Init != null);
 		}
-		else Sht = false;
+		else initShort = false;
 		if(Tick == null)
 		{
 			Tick = targetType.GetMethod("TickPetExperienceAction", BindingFlags.Public
 					| BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[] { typeof(Behave.Runtime.Tree) }, null);
 			if(Tick != null && Tick.ReturnType != typeof(Behave.Runtime.BehaveResult)) Tick = null;
-			SetGetSht = (Tick != null);
+			tickShort = (Tick != null);
 		}
-		else SetGetSht = false;
+		else tickShort = false;
 		if(Reset == null)
 		{
 			Reset = targetType.GetMethod("ResetPetExperienceAction", BindingFlags.Public
 					| BindingFlags.Instance | BindingFlags.InvokeMethod, null, new Type[] { typeof(Behave.Runtime.Tree) }, null);
 			if(Reset != null && Reset.ReturnType != typeof(void)) Reset = null;
-			SetGet = (Reset != null);
+			resetShort = (Reset != null);
 		}
-		else SetGet = false;
+		else resetShort = false;
 		Prop = targetType.GetProperty("PetExperienceAction", BindingFlags.Public
 				| BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new Type[] {  }, null);
 		if(Prop != null)
@@ -1276,22 +1276,22 @@ public class
 			if(Tick == null)
 			{
 				Tick = Prop.GetGetMethod();
-				SetGet2 = true;
+				tickProp = true;
 			}
 			if(Reset == null)
 			{
 				Reset = Prop.GetSetMethod();
-				SetGetSht2 = true;
+				resetProp = true;
 			}
 		}
-		if(Init != null) { if(Sht) SetInitForward(22, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, Init)); else SetInitForward(22, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, Init)); }
-		if(Tick != null) { if(SetGet2) SetTickForward(22, (TickForwardProperty)Delegate.CreateDelegate(typeof(TickForwardProperty), target, Tick)); else if(SetGetSht) SetTickForward(22, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, Tick)); else SetTickForward(22, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, Tick)); }
-		if(Reset != null) { if(SetGetSht2) SetResetForward(22, (ResetForwardProperty)Delegate.CreateDelegate(typeof(ResetForwardProperty), target, Reset)); else if(SetGet) SetResetForward(22, (ResetForwardShort)Delegate.CreateDelegate(typeof(ResetForwardShort), target, Reset)); else SetResetForward(22, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, Reset)); }
-		Sht = false;
-		SetGet = false;
-		SetGetSht = false;
-		SetGet2 = false;
-		SetGetSht2 = false;
+		if(Init != null) { if(initShort) SetInitForward(22, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, Init)); else SetInitForward(22, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, Init)); }
+		if(Tick != null) { if(tickProp) SetTickForward(22, (TickForwardProperty)Delegate.CreateDelegate(typeof(TickForwardProperty), target, Tick)); else if(tickShort) SetTickForward(22, (TickForwardShort)Delegate.CreateDelegate(typeof(TickForwardShort), target, Tick)); else SetTickForward(22, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, Tick)); }
+		if(Reset != null) { if(resetProp) SetResetForward(22, (ResetForwardProperty)Delegate.CreateDelegate(typeof(ResetForwardProperty), target, Reset)); else if(resetShort) SetResetForward(22, (ResetForwardShort)Delegate.CreateDelegate(typeof(ResetForwardShort), target, Reset)); else SetResetForward(22, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, Reset)); }
+		initShort = false;
+		resetShort = false;
+		tickShort = false;
+		tickProp = false;
+		resetProp = false;
 	}
 
 	/// <summary>
