@@ -97,22 +97,22 @@ public partial class BTBehaviourLibraryPetsC2T0 : Behave.Runtime.Tree
 			// non-static, typed exactly BehaveResult and takes no index parameters; the empty type
 			// array excludes indexers. Its getter becomes the tick handler and its setter the
 			// reset handler. It is consulted only after both method shapes have failed.
-			System.Reflection.PropertyInfo t_stopActionProperty = t_type.GetProperty ("StopAction", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new System.Type[0], null);
+			System.Reflection.PropertyInfo t_property = t_type.GetProperty ("StopAction", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new System.Type[0], null);
 			// The property only fills gaps. A TickStopAction or ResetStopAction method found above
 			// keeps its place, and the property supplies just the missing side.
-			if (t_stopActionProperty != null) {
+			if (t_property != null) {
 				if (t_tick == null) {
 					// GetGetMethod returns null when the getter is not public. The property flag
 					// is raised anyway, but the null check before registration then skips the tick
 					// forward altogether.
-					t_tick = t_stopActionProperty.GetGetMethod ();
+					t_tick = t_property.GetGetMethod ();
 					t_tickProperty = true;
 				}
 				if (t_reset == null) {
 					// GetSetMethod returns null for a property without a public setter. The flag
 					// is still raised, but the null check before registration means a read-only
 					// property supplies a tick handler and no reset handler.
-					t_reset = t_stopActionProperty.GetSetMethod ();
+					t_reset = t_property.GetSetMethod ();
 					t_resetProperty = true;
 				}
 			}
@@ -211,17 +211,17 @@ public partial class BTBehaviourLibraryPetsC2T0 : Behave.Runtime.Tree
 				}
 				t_resetShort = (t_reset != null);
 			}
-			// t_stopActionProperty is reused for every name; from here on it holds the
+			// t_property is reused for every name; from here on it holds the
 			// StartAnimationAction property, not StopAction's. It is reassigned at this point in
 			// every block, so it needs no reset of its own.
-			t_stopActionProperty = t_type.GetProperty ("StartAnimationAction", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new System.Type[0], null);
-			if (t_stopActionProperty != null) {
+			t_property = t_type.GetProperty ("StartAnimationAction", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new System.Type[0], null);
+			if (t_property != null) {
 				if (t_tick == null) {
-					t_tick = t_stopActionProperty.GetGetMethod ();
+					t_tick = t_property.GetGetMethod ();
 					t_tickProperty = true;
 				}
 				if (t_reset == null) {
-					t_reset = t_stopActionProperty.GetSetMethod ();
+					t_reset = t_property.GetSetMethod ();
 					t_resetProperty = true;
 				}
 			}
@@ -292,14 +292,14 @@ public partial class BTBehaviourLibraryPetsC2T0 : Behave.Runtime.Tree
 				}
 				t_resetShort = (t_reset != null);
 			}
-			t_stopActionProperty = t_type.GetProperty ("WaitAction", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new System.Type[0], null);
-			if (t_stopActionProperty != null) {
+			t_property = t_type.GetProperty ("WaitAction", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new System.Type[0], null);
+			if (t_property != null) {
 				if (t_tick == null) {
-					t_tick = t_stopActionProperty.GetGetMethod ();
+					t_tick = t_property.GetGetMethod ();
 					t_tickProperty = true;
 				}
 				if (t_reset == null) {
-					t_reset = t_stopActionProperty.GetSetMethod ();
+					t_reset = t_property.GetSetMethod ();
 					t_resetProperty = true;
 				}
 			}
@@ -370,14 +370,14 @@ public partial class BTBehaviourLibraryPetsC2T0 : Behave.Runtime.Tree
 				}
 				t_resetShort = (t_reset != null);
 			}
-			t_stopActionProperty = t_type.GetProperty ("WalkRandomDirAction", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new System.Type[0], null);
-			if (t_stopActionProperty != null) {
+			t_property = t_type.GetProperty ("WalkRandomDirAction", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new System.Type[0], null);
+			if (t_property != null) {
 				if (t_tick == null) {
-					t_tick = t_stopActionProperty.GetGetMethod ();
+					t_tick = t_property.GetGetMethod ();
 					t_tickProperty = true;
 				}
 				if (t_reset == null) {
-					t_reset = t_stopActionProperty.GetSetMethod ();
+					t_reset = t_property.GetSetMethod ();
 					t_resetProperty = true;
 				}
 			}
@@ -451,14 +451,14 @@ public partial class BTBehaviourLibraryPetsC2T0 : Behave.Runtime.Tree
 				}
 				t_resetShort = (t_reset != null);
 			}
-			t_stopActionProperty = t_type.GetProperty ("stopAction", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new System.Type[0], null);
-			if (t_stopActionProperty != null) {
+			t_property = t_type.GetProperty ("stopAction", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new System.Type[0], null);
+			if (t_property != null) {
 				if (t_tick == null) {
-					t_tick = t_stopActionProperty.GetGetMethod ();
+					t_tick = t_property.GetGetMethod ();
 					t_tickProperty = true;
 				}
 				if (t_reset == null) {
-					t_reset = t_stopActionProperty.GetSetMethod ();
+					t_reset = t_property.GetSetMethod ();
 					t_resetProperty = true;
 				}
 			}
@@ -529,14 +529,14 @@ public partial class BTBehaviourLibraryPetsC2T0 : Behave.Runtime.Tree
 				}
 				t_resetShort = (t_reset != null);
 			}
-			t_stopActionProperty = t_type.GetProperty ("SeekTargetAction", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new System.Type[0], null);
-			if (t_stopActionProperty != null) {
+			t_property = t_type.GetProperty ("SeekTargetAction", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new System.Type[0], null);
+			if (t_property != null) {
 				if (t_tick == null) {
-					t_tick = t_stopActionProperty.GetGetMethod ();
+					t_tick = t_property.GetGetMethod ();
 					t_tickProperty = true;
 				}
 				if (t_reset == null) {
-					t_reset = t_stopActionProperty.GetSetMethod ();
+					t_reset = t_property.GetSetMethod ();
 					t_resetProperty = true;
 				}
 			}
@@ -604,14 +604,14 @@ public partial class BTBehaviourLibraryPetsC2T0 : Behave.Runtime.Tree
 				}
 				t_resetShort = (t_reset != null);
 			}
-			t_stopActionProperty = t_type.GetProperty ("SeekPlayerAction", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new System.Type[0], null);
-			if (t_stopActionProperty != null) {
+			t_property = t_type.GetProperty ("SeekPlayerAction", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new System.Type[0], null);
+			if (t_property != null) {
 				if (t_tick == null) {
-					t_tick = t_stopActionProperty.GetGetMethod ();
+					t_tick = t_property.GetGetMethod ();
 					t_tickProperty = true;
 				}
 				if (t_reset == null) {
-					t_reset = t_stopActionProperty.GetSetMethod ();
+					t_reset = t_property.GetSetMethod ();
 					t_resetProperty = true;
 				}
 			}
@@ -679,14 +679,14 @@ public partial class BTBehaviourLibraryPetsC2T0 : Behave.Runtime.Tree
 				}
 				t_resetShort = (t_reset != null);
 			}
-			t_stopActionProperty = t_type.GetProperty ("DieEffectAction", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new System.Type[0], null);
-			if (t_stopActionProperty != null) {
+			t_property = t_type.GetProperty ("DieEffectAction", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new System.Type[0], null);
+			if (t_property != null) {
 				if (t_tick == null) {
-					t_tick = t_stopActionProperty.GetGetMethod ();
+					t_tick = t_property.GetGetMethod ();
 					t_tickProperty = true;
 				}
 				if (t_reset == null) {
-					t_reset = t_stopActionProperty.GetSetMethod ();
+					t_reset = t_property.GetSetMethod ();
 					t_resetProperty = true;
 				}
 			}
@@ -754,14 +754,14 @@ public partial class BTBehaviourLibraryPetsC2T0 : Behave.Runtime.Tree
 				}
 				t_resetShort = (t_reset != null);
 			}
-			t_stopActionProperty = t_type.GetProperty ("TeleportToPlayerAction", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new System.Type[0], null);
-			if (t_stopActionProperty != null) {
+			t_property = t_type.GetProperty ("TeleportToPlayerAction", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new System.Type[0], null);
+			if (t_property != null) {
 				if (t_tick == null) {
-					t_tick = t_stopActionProperty.GetGetMethod ();
+					t_tick = t_property.GetGetMethod ();
 					t_tickProperty = true;
 				}
 				if (t_reset == null) {
-					t_reset = t_stopActionProperty.GetSetMethod ();
+					t_reset = t_property.GetSetMethod ();
 					t_resetProperty = true;
 				}
 			}
@@ -829,14 +829,14 @@ public partial class BTBehaviourLibraryPetsC2T0 : Behave.Runtime.Tree
 				}
 				t_resetShort = (t_reset != null);
 			}
-			t_stopActionProperty = t_type.GetProperty ("NotifyDeathAction", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new System.Type[0], null);
-			if (t_stopActionProperty != null) {
+			t_property = t_type.GetProperty ("NotifyDeathAction", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new System.Type[0], null);
+			if (t_property != null) {
 				if (t_tick == null) {
-					t_tick = t_stopActionProperty.GetGetMethod ();
+					t_tick = t_property.GetGetMethod ();
 					t_tickProperty = true;
 				}
 				if (t_reset == null) {
-					t_reset = t_stopActionProperty.GetSetMethod ();
+					t_reset = t_property.GetSetMethod ();
 					t_resetProperty = true;
 				}
 			}
@@ -906,14 +906,14 @@ public partial class BTBehaviourLibraryPetsC2T0 : Behave.Runtime.Tree
 				}
 				t_resetShort = (t_reset != null);
 			}
-			t_stopActionProperty = t_type.GetProperty ("PetLoseExperienceAction", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new System.Type[0], null);
-			if (t_stopActionProperty != null) {
+			t_property = t_type.GetProperty ("PetLoseExperienceAction", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new System.Type[0], null);
+			if (t_property != null) {
 				if (t_tick == null) {
-					t_tick = t_stopActionProperty.GetGetMethod ();
+					t_tick = t_property.GetGetMethod ();
 					t_tickProperty = true;
 				}
 				if (t_reset == null) {
-					t_reset = t_stopActionProperty.GetSetMethod ();
+					t_reset = t_property.GetSetMethod ();
 					t_resetProperty = true;
 				}
 			}
@@ -981,14 +981,14 @@ public partial class BTBehaviourLibraryPetsC2T0 : Behave.Runtime.Tree
 				}
 				t_resetShort = (t_reset != null);
 			}
-			t_stopActionProperty = t_type.GetProperty ("DestroyAction", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new System.Type[0], null);
-			if (t_stopActionProperty != null) {
+			t_property = t_type.GetProperty ("DestroyAction", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new System.Type[0], null);
+			if (t_property != null) {
 				if (t_tick == null) {
-					t_tick = t_stopActionProperty.GetGetMethod ();
+					t_tick = t_property.GetGetMethod ();
 					t_tickProperty = true;
 				}
 				if (t_reset == null) {
-					t_reset = t_stopActionProperty.GetSetMethod ();
+					t_reset = t_property.GetSetMethod ();
 					t_resetProperty = true;
 				}
 			}
@@ -1056,14 +1056,14 @@ public partial class BTBehaviourLibraryPetsC2T0 : Behave.Runtime.Tree
 				}
 				t_resetShort = (t_reset != null);
 			}
-			t_stopActionProperty = t_type.GetProperty ("EvadeTargetAction", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new System.Type[0], null);
-			if (t_stopActionProperty != null) {
+			t_property = t_type.GetProperty ("EvadeTargetAction", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new System.Type[0], null);
+			if (t_property != null) {
 				if (t_tick == null) {
-					t_tick = t_stopActionProperty.GetGetMethod ();
+					t_tick = t_property.GetGetMethod ();
 					t_tickProperty = true;
 				}
 				if (t_reset == null) {
-					t_reset = t_stopActionProperty.GetSetMethod ();
+					t_reset = t_property.GetSetMethod ();
 					t_resetProperty = true;
 				}
 			}
@@ -1131,14 +1131,14 @@ public partial class BTBehaviourLibraryPetsC2T0 : Behave.Runtime.Tree
 				}
 				t_resetShort = (t_reset != null);
 			}
-			t_stopActionProperty = t_type.GetProperty ("AttackAction", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new System.Type[0], null);
-			if (t_stopActionProperty != null) {
+			t_property = t_type.GetProperty ("AttackAction", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new System.Type[0], null);
+			if (t_property != null) {
 				if (t_tick == null) {
-					t_tick = t_stopActionProperty.GetGetMethod ();
+					t_tick = t_property.GetGetMethod ();
 					t_tickProperty = true;
 				}
 				if (t_reset == null) {
-					t_reset = t_stopActionProperty.GetSetMethod ();
+					t_reset = t_property.GetSetMethod ();
 					t_resetProperty = true;
 				}
 			}
@@ -1206,14 +1206,14 @@ public partial class BTBehaviourLibraryPetsC2T0 : Behave.Runtime.Tree
 				}
 				t_resetShort = (t_reset != null);
 			}
-			t_stopActionProperty = t_type.GetProperty ("PetExperienceAction", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new System.Type[0], null);
-			if (t_stopActionProperty != null) {
+			t_property = t_type.GetProperty ("PetExperienceAction", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new System.Type[0], null);
+			if (t_property != null) {
 				if (t_tick == null) {
-					t_tick = t_stopActionProperty.GetGetMethod ();
+					t_tick = t_property.GetGetMethod ();
 					t_tickProperty = true;
 				}
 				if (t_reset == null) {
-					t_reset = t_stopActionProperty.GetSetMethod ();
+					t_reset = t_property.GetSetMethod ();
 					t_resetProperty = true;
 				}
 			}
@@ -1281,14 +1281,14 @@ public partial class BTBehaviourLibraryPetsC2T0 : Behave.Runtime.Tree
 				}
 				t_resetShort = (t_reset != null);
 			}
-			t_stopActionProperty = t_type.GetProperty ("FacePlayerAction", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new System.Type[0], null);
-			if (t_stopActionProperty != null) {
+			t_property = t_type.GetProperty ("FacePlayerAction", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new System.Type[0], null);
+			if (t_property != null) {
 				if (t_tick == null) {
-					t_tick = t_stopActionProperty.GetGetMethod ();
+					t_tick = t_property.GetGetMethod ();
 					t_tickProperty = true;
 				}
 				if (t_reset == null) {
-					t_reset = t_stopActionProperty.GetSetMethod ();
+					t_reset = t_property.GetSetMethod ();
 					t_resetProperty = true;
 				}
 			}
@@ -1358,14 +1358,14 @@ public partial class BTBehaviourLibraryPetsC2T0 : Behave.Runtime.Tree
 				}
 				t_resetShort = (t_reset != null);
 			}
-			t_stopActionProperty = t_type.GetProperty ("DurationDecorator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new System.Type[0], null);
-			if (t_stopActionProperty != null) {
+			t_property = t_type.GetProperty ("DurationDecorator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new System.Type[0], null);
+			if (t_property != null) {
 				if (t_tick == null) {
-					t_tick = t_stopActionProperty.GetGetMethod ();
+					t_tick = t_property.GetGetMethod ();
 					t_tickProperty = true;
 				}
 				if (t_reset == null) {
-					t_reset = t_stopActionProperty.GetSetMethod ();
+					t_reset = t_property.GetSetMethod ();
 					t_resetProperty = true;
 				}
 			}
@@ -1435,14 +1435,14 @@ public partial class BTBehaviourLibraryPetsC2T0 : Behave.Runtime.Tree
 				}
 				t_resetShort = (t_reset != null);
 			}
-			t_stopActionProperty = t_type.GetProperty ("IfRandomDecorator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new System.Type[0], null);
-			if (t_stopActionProperty != null) {
+			t_property = t_type.GetProperty ("IfRandomDecorator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new System.Type[0], null);
+			if (t_property != null) {
 				if (t_tick == null) {
-					t_tick = t_stopActionProperty.GetGetMethod ();
+					t_tick = t_property.GetGetMethod ();
 					t_tickProperty = true;
 				}
 				if (t_reset == null) {
-					t_reset = t_stopActionProperty.GetSetMethod ();
+					t_reset = t_property.GetSetMethod ();
 					t_resetProperty = true;
 				}
 			}
@@ -1510,14 +1510,14 @@ public partial class BTBehaviourLibraryPetsC2T0 : Behave.Runtime.Tree
 				}
 				t_resetShort = (t_reset != null);
 			}
-			t_stopActionProperty = t_type.GetProperty ("WhileAliveDecorator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new System.Type[0], null);
-			if (t_stopActionProperty != null) {
+			t_property = t_type.GetProperty ("WhileAliveDecorator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new System.Type[0], null);
+			if (t_property != null) {
 				if (t_tick == null) {
-					t_tick = t_stopActionProperty.GetGetMethod ();
+					t_tick = t_property.GetGetMethod ();
 					t_tickProperty = true;
 				}
 				if (t_reset == null) {
-					t_reset = t_stopActionProperty.GetSetMethod ();
+					t_reset = t_property.GetSetMethod ();
 					t_resetProperty = true;
 				}
 			}
@@ -1587,14 +1587,14 @@ public partial class BTBehaviourLibraryPetsC2T0 : Behave.Runtime.Tree
 				}
 				t_resetShort = (t_reset != null);
 			}
-			t_stopActionProperty = t_type.GetProperty ("WhilePlayerInRangeDecorator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new System.Type[0], null);
-			if (t_stopActionProperty != null) {
+			t_property = t_type.GetProperty ("WhilePlayerInRangeDecorator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new System.Type[0], null);
+			if (t_property != null) {
 				if (t_tick == null) {
-					t_tick = t_stopActionProperty.GetGetMethod ();
+					t_tick = t_property.GetGetMethod ();
 					t_tickProperty = true;
 				}
 				if (t_reset == null) {
-					t_reset = t_stopActionProperty.GetSetMethod ();
+					t_reset = t_property.GetSetMethod ();
 					t_resetProperty = true;
 				}
 			}
@@ -1662,14 +1662,14 @@ public partial class BTBehaviourLibraryPetsC2T0 : Behave.Runtime.Tree
 				}
 				t_resetShort = (t_reset != null);
 			}
-			t_stopActionProperty = t_type.GetProperty ("WhilePlayerNotInRangeDecorator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new System.Type[0], null);
-			if (t_stopActionProperty != null) {
+			t_property = t_type.GetProperty ("WhilePlayerNotInRangeDecorator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new System.Type[0], null);
+			if (t_property != null) {
 				if (t_tick == null) {
-					t_tick = t_stopActionProperty.GetGetMethod ();
+					t_tick = t_property.GetGetMethod ();
 					t_tickProperty = true;
 				}
 				if (t_reset == null) {
-					t_reset = t_stopActionProperty.GetSetMethod ();
+					t_reset = t_property.GetSetMethod ();
 					t_resetProperty = true;
 				}
 			}
@@ -1737,14 +1737,14 @@ public partial class BTBehaviourLibraryPetsC2T0 : Behave.Runtime.Tree
 				}
 				t_resetShort = (t_reset != null);
 			}
-			t_stopActionProperty = t_type.GetProperty ("WhileTargetInRangeDecorator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new System.Type[0], null);
-			if (t_stopActionProperty != null) {
+			t_property = t_type.GetProperty ("WhileTargetInRangeDecorator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new System.Type[0], null);
+			if (t_property != null) {
 				if (t_tick == null) {
-					t_tick = t_stopActionProperty.GetGetMethod ();
+					t_tick = t_property.GetGetMethod ();
 					t_tickProperty = true;
 				}
 				if (t_reset == null) {
-					t_reset = t_stopActionProperty.GetSetMethod ();
+					t_reset = t_property.GetSetMethod ();
 					t_resetProperty = true;
 				}
 			}
@@ -1812,14 +1812,14 @@ public partial class BTBehaviourLibraryPetsC2T0 : Behave.Runtime.Tree
 				}
 				t_resetShort = (t_reset != null);
 			}
-			t_stopActionProperty = t_type.GetProperty ("WhileTargetNotInRangeDecorator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new System.Type[0], null);
-			if (t_stopActionProperty != null) {
+			t_property = t_type.GetProperty ("WhileTargetNotInRangeDecorator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new System.Type[0], null);
+			if (t_property != null) {
 				if (t_tick == null) {
-					t_tick = t_stopActionProperty.GetGetMethod ();
+					t_tick = t_property.GetGetMethod ();
 					t_tickProperty = true;
 				}
 				if (t_reset == null) {
-					t_reset = t_stopActionProperty.GetSetMethod ();
+					t_reset = t_property.GetSetMethod ();
 					t_resetProperty = true;
 				}
 			}
@@ -1888,14 +1888,14 @@ public partial class BTBehaviourLibraryPetsC2T0 : Behave.Runtime.Tree
 				}
 				t_resetShort = (t_reset != null);
 			}
-			t_stopActionProperty = t_type.GetProperty ("WhileNotHealthDecorator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new System.Type[0], null);
-			if (t_stopActionProperty != null) {
+			t_property = t_type.GetProperty ("WhileNotHealthDecorator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new System.Type[0], null);
+			if (t_property != null) {
 				if (t_tick == null) {
-					t_tick = t_stopActionProperty.GetGetMethod ();
+					t_tick = t_property.GetGetMethod ();
 					t_tickProperty = true;
 				}
 				if (t_reset == null) {
-					t_reset = t_stopActionProperty.GetSetMethod ();
+					t_reset = t_property.GetSetMethod ();
 					t_resetProperty = true;
 				}
 			}
@@ -1963,14 +1963,14 @@ public partial class BTBehaviourLibraryPetsC2T0 : Behave.Runtime.Tree
 				}
 				t_resetShort = (t_reset != null);
 			}
-			t_stopActionProperty = t_type.GetProperty ("WhileHealthDecorator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new System.Type[0], null);
-			if (t_stopActionProperty != null) {
+			t_property = t_type.GetProperty ("WhileHealthDecorator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new System.Type[0], null);
+			if (t_property != null) {
 				if (t_tick == null) {
-					t_tick = t_stopActionProperty.GetGetMethod ();
+					t_tick = t_property.GetGetMethod ();
 					t_tickProperty = true;
 				}
 				if (t_reset == null) {
-					t_reset = t_stopActionProperty.GetSetMethod ();
+					t_reset = t_property.GetSetMethod ();
 					t_resetProperty = true;
 				}
 			}
@@ -2042,14 +2042,14 @@ public partial class BTBehaviourLibraryPetsC2T0 : Behave.Runtime.Tree
 				}
 				t_resetShort = (t_reset != null);
 			}
-			t_stopActionProperty = t_type.GetProperty ("WhileNotCreativeDecorator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new System.Type[0], null);
-			if (t_stopActionProperty != null) {
+			t_property = t_type.GetProperty ("WhileNotCreativeDecorator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(Behave.Runtime.BehaveResult), new System.Type[0], null);
+			if (t_property != null) {
 				if (t_tick == null) {
-					t_tick = t_stopActionProperty.GetGetMethod ();
+					t_tick = t_property.GetGetMethod ();
 					t_tickProperty = true;
 				}
 				if (t_reset == null) {
-					t_reset = t_stopActionProperty.GetSetMethod ();
+					t_reset = t_property.GetSetMethod ();
 					t_resetProperty = true;
 				}
 			}
