@@ -285,9 +285,8 @@ public partial class BTBehaviourLibraryPetsC2T0 : Tree
                 }
 
 
-                // After the first child succeeds, the second child is ticked in the same frame
-                // instead of waiting a frame. If idx0 were past the last child, line 274 would
-                // have returned already.
+                // idx0 - 1 == 1 needs idx0 == 2, which returned above, so this never fires and the
+                // second child starts on the next frame.
                 if (idx0 - 1 == 1)
                     return Tick0(agent, sender, data);
                 return BehaveResult.Running;
@@ -321,7 +320,7 @@ public partial class BTBehaviourLibraryPetsC2T0 : Tree
     {
         rst1 = true;
 
-        // The decorator id is 26 and the integer parameter is 0. ResetAgent in Reset1 must use the
+        // The decorator id is 26 and the float parameter is 0. ResetAgent in Reset1 must use the
         // same pair.
         var r0 = sender.TickAgent(agent, 26, init1, sender, string.Empty, 0, data);
         // Recorded after the call, so while TickAgent runs, LastTickedDecorator still holds the
@@ -432,7 +431,7 @@ public partial class BTBehaviourLibraryPetsC2T0 : Tree
                 }
 
 
-                // Unlike Tick0 and Tick8, this sequence does not re-enter after a success. The
+                // Unlike Tick8, this sequence does not re-enter after a success. The
                 // next child starts on the following frame.
                 return BehaveResult.Running;
             case BehaveResult.Failure:
@@ -713,8 +712,7 @@ public partial class BTBehaviourLibraryPetsC2T0 : Tree
     {
         rst7 = true;
 
-        // Decorator 29 here takes the parameter 3, the same value the outer Tick3 call uses with
-        // 15.
+        // Decorator 29 here takes the parameter 3; the outer Tick3 call uses 15.
         var r0 = sender.TickAgent(agent, 29, init7, sender, string.Empty, 3, data);
         sender.LastTickedDecorator = 29;
 
@@ -820,7 +818,7 @@ public partial class BTBehaviourLibraryPetsC2T0 : Tree
 
 
                 // Both the first and second child chain straight into the next one in the same
-                // call. Stop, idle and wait can therefore all start within one frame, as long as
+                // call. Stop, idle and FacePlayer can therefore all start within one frame, as long as
                 // each step succeeds at once.
                 if (idx8 - 1 == 0)
                     return Tick8(agent, sender, data);
@@ -921,7 +919,7 @@ public partial class BTBehaviourLibraryPetsC2T0 : Tree
         if (!rst10) return;
         init10 = true;
 
-        // Must match the string and integer used in Tick10, so the reset reaches the same action
+        // Must match the string and float used in Tick10, so the reset reaches the same action
         // instance.
         sender.ResetAgent(agent, 2, sender, "idle", 0, data);
 

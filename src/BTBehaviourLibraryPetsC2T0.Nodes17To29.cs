@@ -60,7 +60,7 @@ public partial class BTBehaviourLibraryPetsC2T0 : Tree {
     }
 
     /// <summary>
-    /// Timed decorator 31 with a value of 15f wrapping Tick20. A decorator Failure is reported
+    /// Decorator 31 with a value of 15f wrapping Tick20. A decorator Failure is reported
     /// upward as Success, so a decorator that declines to run lets the parent continue rather than
     /// fail.
     /// </summary>

@@ -48,8 +48,8 @@ public partial class BTBehaviourLibraryPetsC2T0 : Behave.Runtime.Tree
 			// IAgent, object). The parameter types must match exactly and in this order; a method
 			// with an extra or reordered parameter is not found.
 			t_init = t_type.GetMethod ("InitStopAction", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, new System.Type[]{typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object)}, null);
-			// GetMethod matches on name and parameter types only, never on return type. A
-			// TickStopAction(Tree, string, float, IAgent, object) returning bool would still be
+			// GetMethod matches on name and parameter types only, never on return type. An
+			// InitStopAction(Tree, string, float, IAgent, object) returning bool would still be
 			// found here. Such a method is dropped rather than bound, and the short-form lookup
 			// below then gets its chance.
 			if (t_init == null || t_init.ReturnType != typeof(Behave.Runtime.BehaveResult)) {
