@@ -12,7 +12,7 @@ public partial class BTBehaviourLibraryPetsC2T0 : Behave.Runtime.Tree
             // activeID holds the node ID only while a reset callback runs, so a handler can read
             // which node is being reset. Every normal exit path sets it back to -1. If a handler
             // throws, the -1 write is skipped and activeID keeps this ID.
-            activeID = (int) id;
+            activeID = id;
             switch ( id )
             {
                 case 1:
