@@ -1511,8 +1511,7 @@ public class BTBehaviourLibraryPetsC2T2 : Tree
         {
             case BehaveResult.Success:
                 {
-                    BehaveResult _c1 = Tick4(agent, sender, data);
-                    switch (_c1)
+                    switch (Tick4(agent, sender, data))
                     {
                         case BehaveResult.Success:
                             Reset3(agent, sender, data);
