@@ -3,7 +3,7 @@ using Behave.Runtime;
 
 public partial class BTBehaviourLibraryPetsC1T0 : Behave.Runtime.Tree
 {
-    // 18:BehaviourLibraryPets:Idle
+    // 18:Decorator:WhilePlayerNotInRange
     private BehaveResult Tick18(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
     {
         // Marks this node as ticked so a later Reset18 does real work. Reset18 returns at once
@@ -147,11 +147,11 @@ public partial class BTBehaviourLibraryPetsC1T0 : Behave.Runtime.Tree
         rst19 = false;
     }
 
-    // 20:Action:Calculate next behaviour
+    // 20:Action:Stop
     private BehaveResult Tick20(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
     {
         rst20 = true;
-        var r = sender.TickAgent(agent, 1, init20, sender, "", 0f, data); // GetBehaviour
+        var r = sender.TickAgent(agent, 1, init20, sender, "", 0f, data); // Stop
         sender.LastTickedAction = 1;
         // Any finished result (Success or Failure) makes the next tick of action 1 a fresh start.
         init20 = !(r == BehaveResult.Running);
@@ -180,13 +180,13 @@ public partial class BTBehaviourLibraryPetsC1T0 : Behave.Runtime.Tree
         rst20 = false;
     }
 
-    // 21:Action:idle
+    // 21:Action:StartAnimation
     private BehaveResult Tick21(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
     {
         rst21 = true;
         // Action 2 gets "idle" as its string argument. Reset21 passes the same string to
         // ResetAgent.
-        var r = sender.TickAgent(agent, 2, init21, sender, "idle", 0f, data); // Square
+        var r = sender.TickAgent(agent, 2, init21, sender, "idle", 0f, data); // StartAnimation
         sender.LastTickedAction = 2;
         init21 = !(r == BehaveResult.Running);
         if(r == BehaveResult.Success)
@@ -214,11 +214,11 @@ public partial class BTBehaviourLibraryPetsC1T0 : Behave.Runtime.Tree
         rst21 = false;
     }
 
-    // 22:Action:Submerge if ducking
+    // 22:Action:FacePlayer
     private BehaveResult Tick22(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
     {
         rst22 = true;
-        var r = sender.TickAgent(agent, 18, init22, sender, "", 0f, data); // SubmergeDucks
+        var r = sender.TickAgent(agent, 18, init22, sender, "", 0f, data); // FacePlayer
         sender.LastTickedAction = 18;
         init22 = !(r == BehaveResult.Running);
         if(r == BehaveResult.Success)
@@ -279,7 +279,7 @@ public partial class BTBehaviourLibraryPetsC1T0 : Behave.Runtime.Tree
             return BehaveResult.Running;
 
         // A decorator failure is reported as Success, so the enclosing sequence in Tick24 moves on
-        // to the Attack subtree.
+        // to the SpiderWander subtree.
         case BehaveResult.Failure:
             {
                 Reset23(agent, sender, data);
@@ -340,7 +340,7 @@ public partial class BTBehaviourLibraryPetsC1T0 : Behave.Runtime.Tree
         {
         case BehaveResult.Success:
            idx24++;
-            // idx24 reaching 2 means both the While node and the Attack subtree succeeded.
+            // idx24 reaching 2 means both the While node and the SpiderWander subtree succeeded.
             if(idx24 >= 2)
             {
                 Reset24(agent, sender, data);
@@ -367,13 +367,13 @@ public partial class BTBehaviourLibraryPetsC1T0 : Behave.Runtime.Tree
         rst24 = false;
     }
 
-    // 25:Tree:BehaviourLibraryPets:Attack
+    // 25:Tree:BehaviourLibraryPets:SpiderWander
     private BehaveResult Tick25(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
     {
         rst25 = true;
         var r = ref25.Tick(agent, sender, data);
         // After every tick, activeContext is copied from the subtree, so this tree reports the
-        // context the Attack subtree is in.
+        // context the SpiderWander subtree is in.
         activeContext = (BLBehaviourLibraryPets.ContextType)ref25.ActiveContext;
         switch(r)
         {
@@ -404,7 +404,7 @@ public partial class BTBehaviourLibraryPetsC1T0 : Behave.Runtime.Tree
         rst25 = false;
     }
 
-    // 26:Selector:Attack
+    // 26:Sequence:Sequence
     private BehaveResult Tick26(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
     {
         rst26 = true;
@@ -448,13 +448,13 @@ public partial class BTBehaviourLibraryPetsC1T0 : Behave.Runtime.Tree
         rst26 = false;
     }
 
-    // 27:Condition:Stuck long
+    // 27:Decorator:WhileNotHealth
     private BehaveResult Tick27(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
     {
         rst27 = true;
         // Decorator 38 is given 0.2f as its float argument. Reset27 passes the same value to
         // ResetAgent.
-        var r = sender.TickAgent(agent, 38, init27, sender, "", 0.2f, data); // StuckLong
+        var r = sender.TickAgent(agent, 38, init27, sender, "", 0.2f, data); // WhileNotHealth
         sender.LastTickedDecorator = 38;
         switch(r)
         {
@@ -486,7 +486,7 @@ public partial class BTBehaviourLibraryPetsC1T0 : Behave.Runtime.Tree
             }
 
         case BehaveResult.Running:
-            // While decorator 38 reports Running, a finished UnderAttack subtree is reset and runs
+            // While decorator 38 reports Running, a finished SpiderEvadeEnemy subtree is reset and runs
             // again next tick.
             switch(Tick29(agent, sender, data))
             {
@@ -524,12 +524,12 @@ public partial class BTBehaviourLibraryPetsC1T0 : Behave.Runtime.Tree
         rst27 = false;
     }
 
-    // 28:Condition:Stuck
+    // 28:Decorator:WhileHealth
     private BehaveResult Tick28(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
     {
         rst28 = true;
         // Decorator 39 wraps Tick14 here, using the same While rules as the other decorator nodes.
-        var r = sender.TickAgent(agent, 39, init28, sender, "", 0.2f, data); // Stuck
+        var r = sender.TickAgent(agent, 39, init28, sender, "", 0.2f, data); // WhileHealth
         sender.LastTickedDecorator = 39;
         switch(r)
         {
@@ -597,12 +597,12 @@ public partial class BTBehaviourLibraryPetsC1T0 : Behave.Runtime.Tree
         rst28 = false;
     }
 
-    // 29:Tree:BehaviourLibraryPets:UnderAttack
+    // 29:Tree:BehaviourLibraryPets:SpiderEvadeEnemy
     private BehaveResult Tick29(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
     {
         rst29 = true;
         var r = ref29.Tick(agent, sender, data);
-        // As with ref25, activeContext follows the UnderAttack subtree after every tick.
+        // As with ref25, activeContext follows the SpiderEvadeEnemy subtree after every tick.
         activeContext = (BLBehaviourLibraryPets.ContextType)ref29.ActiveContext;
         switch(r)
         {
