@@ -1556,7 +1556,7 @@ private ResetForwardProperty DRFPDuration;
 	
 	#region C1Selector.F0QB8KMMEDJPNFN4UMQB4
 	
-		// Control Name: Selector - Context: 1 - Tick: 2 - Selector
+		// Control Name: Selector - Context: 1 - Tick: 1 - Selector
 		int idx0=0;
 		/// <summary>
 		/// Each node has an rst flag, set when its Tick runs and cleared by its Reset. The flag
@@ -1966,7 +1966,7 @@ private ResetForwardProperty DRFPDuration;
 	#endregion
 	#region C1Action.F0QB8KX2CBFT1OGUPDT4P
 	
-		// Control Name: Action - Context: 1 - Tick: 10 - Action
+		// Control Name: Action - Context: 1 - Tick: 11 - Action
 		private BehaveResult Tick10(IAgent agent,Tree sender,object data)
 	{
 		rst10 = true;
