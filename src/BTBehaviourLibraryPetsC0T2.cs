@@ -1762,7 +1762,7 @@ public class BTBehaviourLibraryPetsC0T2 : Tree
 				case BehaveResult.Failure: { Reset0(agent, sender, data); return BehaveResult.Failure; }
 				default: return BehaveResult.Running;
 			}}
-			//Action [Start Animation] (((3)))
+			//Decorator [Duration] (((3)))
 			case 2: { var result = Tick2(agent, sender, data); switch(result)
 			{
 				// After the last step succeeds, idx0 reaches 3 and the sequence succeeds
@@ -1823,7 +1823,7 @@ public class BTBehaviourLibraryPetsC0T2 : Tree
 		rst2 = true; var result = sender.TickAgent(agent, 30,  init2, sender, string.Empty, 2.000000f, data); sender.LastTickedDecorator = 30;
 		switch(result)
 		{
-			//Decorator [Duration] linked
+			//Action [Walk Rand Dir] linked
 			case BehaveResult.Success :
              { switch(Tick3(agent, sender, data))
 			 {
@@ -1892,7 +1892,7 @@ public class BTBehaviourLibraryPetsC0T2 : Tree
 				case BehaveResult.Failure: { Reset4(agent, sender, data); return BehaveResult.Failure; }
 				default: return BehaveResult.Running;
 			}}
-			//Action [Walk] (((4)3))
+			//Action [Idle] (((4)3))
 			case 1: { var result = Tick7(agent, sender, data); switch(result)
 			{
 				case BehaveResult.Success: { idx4++; if (idx4 >= 6) { Reset4(agent, sender, data); return BehaveResult.Success; } else { return Tick4(agent, sender, data); } }
@@ -1906,14 +1906,14 @@ public class BTBehaviourLibraryPetsC0T2 : Tree
 				case BehaveResult.Failure: { Reset4(agent, sender, data); return BehaveResult.Failure; }
 				default: return BehaveResult.Running;
 			}}
-			//Action [Start Animation] (((4)5))
+			//Action [Enable Breath] (((4)5))
 			case 3: { var result = Tick11(agent, sender, data); switch(result)
 			{
 				case BehaveResult.Success: { idx4++; if (idx4 >= 6) { Reset4(agent, sender, data); return BehaveResult.Success; } else { return Tick4(agent, sender, data); } }
 				case BehaveResult.Failure: { Reset4(agent, sender, data); return BehaveResult.Failure; }
 				default: return BehaveResult.Running;
 			}}
-			//Action [Enable Breath] (((4)6))
+			//Action [Wait] (((4)6))
 			case 4: { var result = Tick12(agent, sender, data); switch(result)
 			{
 				case BehaveResult.Success: { idx4++; if (idx4 >= 6) { Reset4(agent, sender, data); return BehaveResult.Success; } else { return Tick4(agent, sender, data); } }
