@@ -732,9 +732,9 @@ public class BTBehaviourLibraryPetsC0T2 : Tree
 
 		// Fallback when the node has no tick forward. An init forward, if one exists, has already
 		// run and not failed.
-		var __a = agent.Tick(sender, init);
+		var __result = agent.Tick(sender, init);
 		{ activeID = -1;
-		return __a; }
+		return __result; }
 	}
 
 	/// <summary>
