@@ -59,7 +59,7 @@ public class BTBehaviourLibraryPetsC4T2 : Tree
     {
         get
         {
-            return (int)this.lastTicked;
+            return this.lastTicked;
         }
     }
     
@@ -107,7 +107,7 @@ public class BTBehaviourLibraryPetsC4T2 : Tree
     }
 
     private float lastTickTime = 0;
-    private int lastTicked = (int)0;
+    private int lastTicked = 0;
     
     private int activeComponent = -1;
     
@@ -166,31 +166,31 @@ public class BTBehaviourLibraryPetsC4T2 : Tree
     /// <summary>
     /// Whether the init-task in each slot is necessary or not
     /// </summary>
-    private bool init1 = (bool)true;
+    private bool init1 = true;
     
-    private bool init2 = (bool)true;
+    private bool init2 = true;
     
-    private bool init3 = (bool)true;
+    private bool init3 = true;
     
-    private bool init4 = (bool)true;
+    private bool init4 = true;
     
-    private bool init6 = (bool)true;
+    private bool init6 = true;
     
-    private bool init7 = (bool)true;
+    private bool init7 = true;
     
-    private bool init8 = (bool)true;
+    private bool init8 = true;
     
-    private bool init9 = (bool)true;
+    private bool init9 = true;
     
-    private bool init10 = (bool)true;
+    private bool init10 = true;
     
-    private bool init11 = (bool)true;
+    private bool init11 = true;
     
-    private bool init12 = (bool)true;
+    private bool init12 = true;
     
-    private bool init13 = (bool)true;
+    private bool init13 = true;
     
-    private bool init14 = (bool)true;
+    private bool init14 = true;
 
     // Node state: the running child index of composite nodes and whether a node
     // needs resetting.
