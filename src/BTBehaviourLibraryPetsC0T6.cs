@@ -2218,15 +2218,11 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 		if( target != null )
 		{
 			Type targetType = target.GetType();
-			// These local names are reused as flags. stop means the init form takes only Tree,
-			// startAnimation means the tick form takes only Tree, and jump means the reset form
-			// takes only Tree. fly means the tick form comes from the property getter, and
-			// evadeTarget means the reset form comes from the property setter.
-			bool stop = false;
-			bool startAnimation = false;
-			bool jump = false;
-			bool fly = false;
-			bool evadeTarget = false;
+			bool shortInit = false;
+			bool shortTick = false;
+			bool shortReset = false;
+			bool propertyTick = false;
+			bool propertyReset = false;
 			System.Reflection.MethodInfo InitStopAction = targetType.GetMethod( "InitStopAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
 			if( ( InitStopAction == null ) || ( InitStopAction.ReturnType != typeof(BehaveResult) ) )
 			{
@@ -2249,7 +2245,7 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 				{
 					InitStopAction = null;
 				}
-				stop = ( InitStopAction != null );
+				shortInit = ( InitStopAction != null );
 			}
 			if( TickStopAction == null )
 			{
@@ -2258,7 +2254,7 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 				{
 					TickStopAction = null;
 				}
-				startAnimation = ( TickStopAction != null );
+				shortTick = ( TickStopAction != null );
 			}
 			if( ResetStopAction == null )
 			{
@@ -2267,7 +2263,7 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 				{
 					ResetStopAction = null;
 				}
-				jump = ( ResetStopAction != null );
+				shortReset = ( ResetStopAction != null );
 			}
 			// The property is consulted only for the tick or reset slots that no method filled.
 			System.Reflection.PropertyInfo StopAction = targetType.GetProperty( "StopAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, typeof(BehaveResult), new Type[]{  }, null );
@@ -2276,19 +2272,19 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 				if( TickStopAction == null )
 				{
 					TickStopAction = StopAction.GetGetMethod();
-					fly = true;
+					propertyTick = true;
 				}
 				if( ResetStopAction == null )
 				{
 					// For a read-only property, GetSetMethod returns null, and no reset forward is
 					// bound.
 					ResetStopAction = StopAction.GetSetMethod();
-					evadeTarget = true;
+					propertyReset = true;
 				}
 			}
 			if( InitStopAction != null )
 			{
-				if( stop )
+				if( shortInit )
 				{
 					SetInitForward( 1, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, InitStopAction ) );
 				}
@@ -2299,12 +2295,12 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			}
 			if( TickStopAction != null )
 			{
-				if( fly )
+				if( propertyTick )
 				{
 					SetTickForward( 1, (TickForwardProperty)System.Delegate.CreateDelegate( typeof(TickForwardProperty), target, TickStopAction ) );
 				}
 				else
-				if( startAnimation )
+				if( shortTick )
 				{
 					SetTickForward( 1, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, TickStopAction ) );
 				}
@@ -2315,12 +2311,12 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			}
 			if( ResetStopAction != null )
 			{
-				if( evadeTarget )
+				if( propertyReset )
 				{
 					SetResetForward( 1, (ResetForwardProperty)System.Delegate.CreateDelegate( typeof(ResetForwardProperty), target, ResetStopAction ) );
 				}
 				else
-				if( jump )
+				if( shortReset )
 				{
 					SetResetForward( 1, (ResetForwardShort)System.Delegate.CreateDelegate( typeof(ResetForwardShort), target, ResetStopAction ) );
 				}
@@ -2331,11 +2327,11 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			}
 			// The flags must be cleared before each next name, or a short-form choice would carry
 			// over and a delegate of the wrong type would be created.
-			stop = false;
-			startAnimation = false;
-			jump = false;
-			fly = false;
-			evadeTarget = false;
+			shortInit = false;
+			shortTick = false;
+			shortReset = false;
+			propertyTick = false;
+			propertyReset = false;
 			InitStopAction = targetType.GetMethod( "InitStartAnimationAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
 			if( ( InitStopAction == null ) || ( InitStopAction.ReturnType != typeof(BehaveResult) ) )
 			{
@@ -2358,7 +2354,7 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 				{
 					InitStopAction = null;
 				}
-				stop = ( InitStopAction != null );
+				shortInit = ( InitStopAction != null );
 			}
 			if( TickStopAction == null )
 			{
@@ -2367,7 +2363,7 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 				{
 					TickStopAction = null;
 				}
-				startAnimation = ( TickStopAction != null );
+				shortTick = ( TickStopAction != null );
 			}
 			if( ResetStopAction == null )
 			{
@@ -2376,7 +2372,7 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 				{
 					ResetStopAction = null;
 				}
-				jump = ( ResetStopAction != null );
+				shortReset = ( ResetStopAction != null );
 			}
 			StopAction = targetType.GetProperty( "StartAnimationAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, typeof(BehaveResult), new Type[]{  }, null );
 			if( StopAction != null )
@@ -2384,17 +2380,17 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 				if( TickStopAction == null )
 				{
 					TickStopAction = StopAction.GetGetMethod();
-					fly = true;
+					propertyTick = true;
 				}
 				if( ResetStopAction == null )
 				{
 					ResetStopAction = StopAction.GetSetMethod();
-					evadeTarget = true;
+					propertyReset = true;
 				}
 			}
 			if( InitStopAction != null )
 			{
-				if( stop )
+				if( shortInit )
 				{
 					SetInitForward( 2, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, InitStopAction ) );
 				}
@@ -2405,12 +2401,12 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			}
 			if( TickStopAction != null )
 			{
-				if( fly )
+				if( propertyTick )
 				{
 					SetTickForward( 2, (TickForwardProperty)System.Delegate.CreateDelegate( typeof(TickForwardProperty), target, TickStopAction ) );
 				}
 				else
-				if( startAnimation )
+				if( shortTick )
 				{
 					SetTickForward( 2, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, TickStopAction ) );
 				}
@@ -2421,12 +2417,12 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			}
 			if( ResetStopAction != null )
 			{
-				if( evadeTarget )
+				if( propertyReset )
 				{
 					SetResetForward( 2, (ResetForwardProperty)System.Delegate.CreateDelegate( typeof(ResetForwardProperty), target, ResetStopAction ) );
 				}
 				else
-				if( jump )
+				if( shortReset )
 				{
 					SetResetForward( 2, (ResetForwardShort)System.Delegate.CreateDelegate( typeof(ResetForwardShort), target, ResetStopAction ) );
 				}
@@ -2435,11 +2431,11 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 					SetResetForward( 2, (ResetForward)System.Delegate.CreateDelegate( typeof(ResetForward), target, ResetStopAction ) );
 				}
 			}
-			stop = false;
-			startAnimation = false;
-			jump = false;
-			fly = false;
-			evadeTarget = false;
+			shortInit = false;
+			shortTick = false;
+			shortReset = false;
+			propertyTick = false;
+			propertyReset = false;
 			InitStopAction = targetType.GetMethod( "InitJumpAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
 			if( ( InitStopAction == null ) || ( InitStopAction.ReturnType != typeof(BehaveResult) ) )
 			{
@@ -2462,7 +2458,7 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 				{
 					InitStopAction = null;
 				}
-				stop = ( InitStopAction != null );
+				shortInit = ( InitStopAction != null );
 			}
 			if( TickStopAction == null )
 			{
@@ -2471,7 +2467,7 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 				{
 					TickStopAction = null;
 				}
-				startAnimation = ( TickStopAction != null );
+				shortTick = ( TickStopAction != null );
 			}
 			if( ResetStopAction == null )
 			{
@@ -2480,7 +2476,7 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 				{
 					ResetStopAction = null;
 				}
-				jump = ( ResetStopAction != null );
+				shortReset = ( ResetStopAction != null );
 			}
 			StopAction = targetType.GetProperty( "JumpAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, typeof(BehaveResult), new Type[]{  }, null );
 			if( StopAction != null )
@@ -2488,17 +2484,17 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 				if( TickStopAction == null )
 				{
 					TickStopAction = StopAction.GetGetMethod();
-					fly = true;
+					propertyTick = true;
 				}
 				if( ResetStopAction == null )
 				{
 					ResetStopAction = StopAction.GetSetMethod();
-					evadeTarget = true;
+					propertyReset = true;
 				}
 			}
 			if( InitStopAction != null )
 			{
-				if( stop )
+				if( shortInit )
 				{
 					SetInitForward( 12, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, InitStopAction ) );
 				}
@@ -2509,12 +2505,12 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			}
 			if( TickStopAction != null )
 			{
-				if( fly )
+				if( propertyTick )
 				{
 					SetTickForward( 12, (TickForwardProperty)System.Delegate.CreateDelegate( typeof(TickForwardProperty), target, TickStopAction ) );
 				}
 				else
-				if( startAnimation )
+				if( shortTick )
 				{
 					SetTickForward( 12, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, TickStopAction ) );
 				}
@@ -2525,12 +2521,12 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			}
 			if( ResetStopAction != null )
 			{
-				if( evadeTarget )
+				if( propertyReset )
 				{
 					SetResetForward( 12, (ResetForwardProperty)System.Delegate.CreateDelegate( typeof(ResetForwardProperty), target, ResetStopAction ) );
 				}
 				else
-				if( jump )
+				if( shortReset )
 				{
 					SetResetForward( 12, (ResetForwardShort)System.Delegate.CreateDelegate( typeof(ResetForwardShort), target, ResetStopAction ) );
 				}
@@ -2539,11 +2535,11 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 					SetResetForward( 12, (ResetForward)System.Delegate.CreateDelegate( typeof(ResetForward), target, ResetStopAction ) );
 				}
 			}
-			stop = false;
-			startAnimation = false;
-			jump = false;
-			fly = false;
-			evadeTarget = false;
+			shortInit = false;
+			shortTick = false;
+			shortReset = false;
+			propertyTick = false;
+			propertyReset = false;
 			InitStopAction = targetType.GetMethod( "InitFlyAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
 			if( ( InitStopAction == null ) || ( InitStopAction.ReturnType != typeof(BehaveResult) ) )
 			{
@@ -2566,7 +2562,7 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 				{
 					InitStopAction = null;
 				}
-				stop = ( InitStopAction != null );
+				shortInit = ( InitStopAction != null );
 			}
 			if( TickStopAction == null )
 			{
@@ -2575,7 +2571,7 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 				{
 					TickStopAction = null;
 				}
-				startAnimation = ( TickStopAction != null );
+				shortTick = ( TickStopAction != null );
 			}
 			if( ResetStopAction == null )
 			{
@@ -2584,7 +2580,7 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 				{
 					ResetStopAction = null;
 				}
-				jump = ( ResetStopAction != null );
+				shortReset = ( ResetStopAction != null );
 			}
 			StopAction = targetType.GetProperty( "FlyAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, typeof(BehaveResult), new Type[]{  }, null );
 			if( StopAction != null )
@@ -2592,17 +2588,17 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 				if( TickStopAction == null )
 				{
 					TickStopAction = StopAction.GetGetMethod();
-					fly = true;
+					propertyTick = true;
 				}
 				if( ResetStopAction == null )
 				{
 					ResetStopAction = StopAction.GetSetMethod();
-					evadeTarget = true;
+					propertyReset = true;
 				}
 			}
 			if( InitStopAction != null )
 			{
-				if( stop )
+				if( shortInit )
 				{
 					SetInitForward( 13, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, InitStopAction ) );
 				}
@@ -2613,12 +2609,12 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			}
 			if( TickStopAction != null )
 			{
-				if( fly )
+				if( propertyTick )
 				{
 					SetTickForward( 13, (TickForwardProperty)System.Delegate.CreateDelegate( typeof(TickForwardProperty), target, TickStopAction ) );
 				}
 				else
-				if( startAnimation )
+				if( shortTick )
 				{
 					SetTickForward( 13, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, TickStopAction ) );
 				}
@@ -2629,12 +2625,12 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			}
 			if( ResetStopAction != null )
 			{
-				if( evadeTarget )
+				if( propertyReset )
 				{
 					SetResetForward( 13, (ResetForwardProperty)System.Delegate.CreateDelegate( typeof(ResetForwardProperty), target, ResetStopAction ) );
 				}
 				else
-				if( jump )
+				if( shortReset )
 				{
 					SetResetForward( 13, (ResetForwardShort)System.Delegate.CreateDelegate( typeof(ResetForwardShort), target, ResetStopAction ) );
 				}
@@ -2643,11 +2639,11 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 					SetResetForward( 13, (ResetForward)System.Delegate.CreateDelegate( typeof(ResetForward), target, ResetStopAction ) );
 				}
 			}
-			stop = false;
-			startAnimation = false;
-			jump = false;
-			fly = false;
-			evadeTarget = false;
+			shortInit = false;
+			shortTick = false;
+			shortReset = false;
+			propertyTick = false;
+			propertyReset = false;
 			InitStopAction = targetType.GetMethod( "InitEvadeTargetAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
 			if( ( InitStopAction == null ) || ( InitStopAction.ReturnType != typeof(BehaveResult) ) )
 			{
@@ -2670,7 +2666,7 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 				{
 					InitStopAction = null;
 				}
-				stop = ( InitStopAction != null );
+				shortInit = ( InitStopAction != null );
 			}
 			if( TickStopAction == null )
 			{
@@ -2679,7 +2675,7 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 				{
 					TickStopAction = null;
 				}
-				startAnimation = ( TickStopAction != null );
+				shortTick = ( TickStopAction != null );
 			}
 			if( ResetStopAction == null )
 			{
@@ -2688,7 +2684,7 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 				{
 					ResetStopAction = null;
 				}
-				jump = ( ResetStopAction != null );
+				shortReset = ( ResetStopAction != null );
 			}
 			StopAction = targetType.GetProperty( "EvadeTargetAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, typeof(BehaveResult), new Type[]{  }, null );
 			if( StopAction != null )
@@ -2696,17 +2692,17 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 				if( TickStopAction == null )
 				{
 					TickStopAction = StopAction.GetGetMethod();
-					fly = true;
+					propertyTick = true;
 				}
 				if( ResetStopAction == null )
 				{
 					ResetStopAction = StopAction.GetSetMethod();
-					evadeTarget = true;
+					propertyReset = true;
 				}
 			}
 			if( InitStopAction != null )
 			{
-				if( stop )
+				if( shortInit )
 				{
 					SetInitForward( 21, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, InitStopAction ) );
 				}
@@ -2717,12 +2713,12 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			}
 			if( TickStopAction != null )
 			{
-				if( fly )
+				if( propertyTick )
 				{
 					SetTickForward( 21, (TickForwardProperty)System.Delegate.CreateDelegate( typeof(TickForwardProperty), target, TickStopAction ) );
 				}
 				else
-				if( startAnimation )
+				if( shortTick )
 				{
 					SetTickForward( 21, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, TickStopAction ) );
 				}
@@ -2733,12 +2729,12 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			}
 			if( ResetStopAction != null )
 			{
-				if( evadeTarget )
+				if( propertyReset )
 				{
 					SetResetForward( 21, (ResetForwardProperty)System.Delegate.CreateDelegate( typeof(ResetForwardProperty), target, ResetStopAction ) );
 				}
 				else
-				if( jump )
+				if( shortReset )
 				{
 					SetResetForward( 21, (ResetForwardShort)System.Delegate.CreateDelegate( typeof(ResetForwardShort), target, ResetStopAction ) );
 				}
@@ -2747,11 +2743,11 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 					SetResetForward( 21, (ResetForward)System.Delegate.CreateDelegate( typeof(ResetForward), target, ResetStopAction ) );
 				}
 			}
-			stop = false;
-			startAnimation = false;
-			jump = false;
-			fly = false;
-			evadeTarget = false;
+			shortInit = false;
+			shortTick = false;
+			shortReset = false;
+			propertyTick = false;
+			propertyReset = false;
 			InitStopAction = targetType.GetMethod( "InitWaitAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
 			if( ( InitStopAction == null ) || ( InitStopAction.ReturnType != typeof(BehaveResult) ) )
 			{
@@ -2774,7 +2770,7 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 				{
 					InitStopAction = null;
 				}
-				stop = ( InitStopAction != null );
+				shortInit = ( InitStopAction != null );
 			}
 			if( TickStopAction == null )
 			{
@@ -2783,7 +2779,7 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 				{
 					TickStopAction = null;
 				}
-				startAnimation = ( TickStopAction != null );
+				shortTick = ( TickStopAction != null );
 			}
 			if( ResetStopAction == null )
 			{
@@ -2792,7 +2788,7 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 				{
 					ResetStopAction = null;
 				}
-				jump = ( ResetStopAction != null );
+				shortReset = ( ResetStopAction != null );
 			}
 			StopAction = targetType.GetProperty( "WaitAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, typeof(BehaveResult), new Type[]{  }, null );
 			if( StopAction != null )
@@ -2800,17 +2796,17 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 				if( TickStopAction == null )
 				{
 					TickStopAction = StopAction.GetGetMethod();
-					fly = true;
+					propertyTick = true;
 				}
 				if( ResetStopAction == null )
 				{
 					ResetStopAction = StopAction.GetSetMethod();
-					evadeTarget = true;
+					propertyReset = true;
 				}
 			}
 			if( InitStopAction != null )
 			{
-				if( stop )
+				if( shortInit )
 				{
 					SetInitForward( 6, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, InitStopAction ) );
 				}
@@ -2821,12 +2817,12 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			}
 			if( TickStopAction != null )
 			{
-				if( fly )
+				if( propertyTick )
 				{
 					SetTickForward( 6, (TickForwardProperty)System.Delegate.CreateDelegate( typeof(TickForwardProperty), target, TickStopAction ) );
 				}
 				else
-				if( startAnimation )
+				if( shortTick )
 				{
 					SetTickForward( 6, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, TickStopAction ) );
 				}
@@ -2837,12 +2833,12 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			}
 			if( ResetStopAction != null )
 			{
-				if( evadeTarget )
+				if( propertyReset )
 				{
 					SetResetForward( 6, (ResetForwardProperty)System.Delegate.CreateDelegate( typeof(ResetForwardProperty), target, ResetStopAction ) );
 				}
 				else
-				if( jump )
+				if( shortReset )
 				{
 					SetResetForward( 6, (ResetForwardShort)System.Delegate.CreateDelegate( typeof(ResetForwardShort), target, ResetStopAction ) );
 				}
@@ -2851,11 +2847,11 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 					SetResetForward( 6, (ResetForward)System.Delegate.CreateDelegate( typeof(ResetForward), target, ResetStopAction ) );
 				}
 			}
-			stop = false;
-			startAnimation = false;
-			jump = false;
-			fly = false;
-			evadeTarget = false;
+			shortInit = false;
+			shortTick = false;
+			shortReset = false;
+			propertyTick = false;
+			propertyReset = false;
 			InitStopAction = targetType.GetMethod( "InitEnableBreathAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
 			if( ( InitStopAction == null ) || ( InitStopAction.ReturnType != typeof(BehaveResult) ) )
 			{
@@ -2878,7 +2874,7 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 				{
 					InitStopAction = null;
 				}
-				stop = ( InitStopAction != null );
+				shortInit = ( InitStopAction != null );
 			}
 			if( TickStopAction == null )
 			{
@@ -2887,7 +2883,7 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 				{
 					TickStopAction = null;
 				}
-				startAnimation = ( TickStopAction != null );
+				shortTick = ( TickStopAction != null );
 			}
 			if( ResetStopAction == null )
 			{
@@ -2896,7 +2892,7 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 				{
 					ResetStopAction = null;
 				}
-				jump = ( ResetStopAction != null );
+				shortReset = ( ResetStopAction != null );
 			}
 			StopAction = targetType.GetProperty( "EnableBreathAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, typeof(BehaveResult), new Type[]{  }, null );
 			if( StopAction != null )
@@ -2904,17 +2900,17 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 				if( TickStopAction == null )
 				{
 					TickStopAction = StopAction.GetGetMethod();
-					fly = true;
+					propertyTick = true;
 				}
 				if( ResetStopAction == null )
 				{
 					ResetStopAction = StopAction.GetSetMethod();
-					evadeTarget = true;
+					propertyReset = true;
 				}
 			}
 			if( InitStopAction != null )
 			{
-				if( stop )
+				if( shortInit )
 				{
 					SetInitForward( 10, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, InitStopAction ) );
 				}
@@ -2925,12 +2921,12 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			}
 			if( TickStopAction != null )
 			{
-				if( fly )
+				if( propertyTick )
 				{
 					SetTickForward( 10, (TickForwardProperty)System.Delegate.CreateDelegate( typeof(TickForwardProperty), target, TickStopAction ) );
 				}
 				else
-				if( startAnimation )
+				if( shortTick )
 				{
 					SetTickForward( 10, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, TickStopAction ) );
 				}
@@ -2941,12 +2937,12 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			}
 			if( ResetStopAction != null )
 			{
-				if( evadeTarget )
+				if( propertyReset )
 				{
 					SetResetForward( 10, (ResetForwardProperty)System.Delegate.CreateDelegate( typeof(ResetForwardProperty), target, ResetStopAction ) );
 				}
 				else
-				if( jump )
+				if( shortReset )
 				{
 					SetResetForward( 10, (ResetForwardShort)System.Delegate.CreateDelegate( typeof(ResetForwardShort), target, ResetStopAction ) );
 				}
@@ -2955,11 +2951,11 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 					SetResetForward( 10, (ResetForward)System.Delegate.CreateDelegate( typeof(ResetForward), target, ResetStopAction ) );
 				}
 			}
-			stop = false;
-			startAnimation = false;
-			jump = false;
-			fly = false;
-			evadeTarget = false;
+			shortInit = false;
+			shortTick = false;
+			shortReset = false;
+			propertyTick = false;
+			propertyReset = false;
 			InitStopAction = targetType.GetMethod( "InitAttackAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
 			if( ( InitStopAction == null ) || ( InitStopAction.ReturnType != typeof(BehaveResult) ) )
 			{
@@ -2982,7 +2978,7 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 				{
 					InitStopAction = null;
 				}
-				stop = ( InitStopAction != null );
+				shortInit = ( InitStopAction != null );
 			}
 			if( TickStopAction == null )
 			{
@@ -2991,7 +2987,7 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 				{
 					TickStopAction = null;
 				}
-				startAnimation = ( TickStopAction != null );
+				shortTick = ( TickStopAction != null );
 			}
 			if( ResetStopAction == null )
 			{
@@ -3000,7 +2996,7 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 				{
 					ResetStopAction = null;
 				}
-				jump = ( ResetStopAction != null );
+				shortReset = ( ResetStopAction != null );
 			}
 			StopAction = targetType.GetProperty( "AttackAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, typeof(BehaveResult), new Type[]{  }, null );
 			if( StopAction != null )
@@ -3008,17 +3004,17 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 				if( TickStopAction == null )
 				{
 					TickStopAction = StopAction.GetGetMethod();
-					fly = true;
+					propertyTick = true;
 				}
 				if( ResetStopAction == null )
 				{
 					ResetStopAction = StopAction.GetSetMethod();
-					evadeTarget = true;
+					propertyReset = true;
 				}
 			}
 			if( InitStopAction != null )
 			{
-				if( stop )
+				if( shortInit )
 				{
 					SetInitForward( 20, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, InitStopAction ) );
 				}
@@ -3029,12 +3025,12 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			}
 			if( TickStopAction != null )
 			{
-				if( fly )
+				if( propertyTick )
 				{
 					SetTickForward( 20, (TickForwardProperty)System.Delegate.CreateDelegate( typeof(TickForwardProperty), target, TickStopAction ) );
 				}
 				else
-				if( startAnimation )
+				if( shortTick )
 				{
 					SetTickForward( 20, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, TickStopAction ) );
 				}
@@ -3045,12 +3041,12 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			}
 			if( ResetStopAction != null )
 			{
-				if( evadeTarget )
+				if( propertyReset )
 				{
 					SetResetForward( 20, (ResetForwardProperty)System.Delegate.CreateDelegate( typeof(ResetForwardProperty), target, ResetStopAction ) );
 				}
 				else
-				if( jump )
+				if( shortReset )
 				{
 					SetResetForward( 20, (ResetForwardShort)System.Delegate.CreateDelegate( typeof(ResetForwardShort), target, ResetStopAction ) );
 				}
@@ -3059,11 +3055,11 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 					SetResetForward( 20, (ResetForward)System.Delegate.CreateDelegate( typeof(ResetForward), target, ResetStopAction ) );
 				}
 			}
-			stop = false;
-			startAnimation = false;
-			jump = false;
-			fly = false;
-			evadeTarget = false;
+			shortInit = false;
+			shortTick = false;
+			shortReset = false;
+			propertyTick = false;
+			propertyReset = false;
 			InitStopAction = targetType.GetMethod( "InitPetExperienceAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
 			if( ( InitStopAction == null ) || ( InitStopAction.ReturnType != typeof(BehaveResult) ) )
 			{
@@ -3086,7 +3082,7 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 				{
 					InitStopAction = null;
 				}
-				stop = ( InitStopAction != null );
+				shortInit = ( InitStopAction != null );
 			}
 			if( TickStopAction == null )
 			{
@@ -3095,7 +3091,7 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 				{
 					TickStopAction = null;
 				}
-				startAnimation = ( TickStopAction != null );
+				shortTick = ( TickStopAction != null );
 			}
 			if( ResetStopAction == null )
 			{
@@ -3104,7 +3100,7 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 				{
 					ResetStopAction = null;
 				}
-				jump = ( ResetStopAction != null );
+				shortReset = ( ResetStopAction != null );
 			}
 			StopAction = targetType.GetProperty( "PetExperienceAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, typeof(BehaveResult), new Type[]{  }, null );
 			if( StopAction != null )
@@ -3112,17 +3108,17 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 				if( TickStopAction == null )
 				{
 					TickStopAction = StopAction.GetGetMethod();
-					fly = true;
+					propertyTick = true;
 				}
 				if( ResetStopAction == null )
 				{
 					ResetStopAction = StopAction.GetSetMethod();
-					evadeTarget = true;
+					propertyReset = true;
 				}
 			}
 			if( InitStopAction != null )
 			{
-				if( stop )
+				if( shortInit )
 				{
 					SetInitForward( 22, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, InitStopAction ) );
 				}
@@ -3133,12 +3129,12 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			}
 			if( TickStopAction != null )
 			{
-				if( fly )
+				if( propertyTick )
 				{
 					SetTickForward( 22, (TickForwardProperty)System.Delegate.CreateDelegate( typeof(TickForwardProperty), target, TickStopAction ) );
 				}
 				else
-				if( startAnimation )
+				if( shortTick )
 				{
 					SetTickForward( 22, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, TickStopAction ) );
 				}
@@ -3149,12 +3145,12 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			}
 			if( ResetStopAction != null )
 			{
-				if( evadeTarget )
+				if( propertyReset )
 				{
 					SetResetForward( 22, (ResetForwardProperty)System.Delegate.CreateDelegate( typeof(ResetForwardProperty), target, ResetStopAction ) );
 				}
 				else
-				if( jump )
+				if( shortReset )
 				{
 					SetResetForward( 22, (ResetForwardShort)System.Delegate.CreateDelegate( typeof(ResetForwardShort), target, ResetStopAction ) );
 				}
@@ -3163,11 +3159,11 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 					SetResetForward( 22, (ResetForward)System.Delegate.CreateDelegate( typeof(ResetForward), target, ResetStopAction ) );
 				}
 			}
-			stop = false;
-			startAnimation = false;
-			jump = false;
-			fly = false;
-			evadeTarget = false;
+			shortInit = false;
+			shortTick = false;
+			shortReset = false;
+			propertyTick = false;
+			propertyReset = false;
 			InitStopAction = targetType.GetMethod( "InitDurationDecorator", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
 			if( ( InitStopAction == null ) || ( InitStopAction.ReturnType != typeof(BehaveResult) ) )
 			{
@@ -3190,7 +3186,7 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 				{
 					InitStopAction = null;
 				}
-				stop = ( InitStopAction != null );
+				shortInit = ( InitStopAction != null );
 			}
 			if( TickStopAction == null )
 			{
@@ -3199,7 +3195,7 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 				{
 					TickStopAction = null;
 				}
-				startAnimation = ( TickStopAction != null );
+				shortTick = ( TickStopAction != null );
 			}
 			if( ResetStopAction == null )
 			{
@@ -3208,7 +3204,7 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 				{
 					ResetStopAction = null;
 				}
-				jump = ( ResetStopAction != null );
+				shortReset = ( ResetStopAction != null );
 			}
 			StopAction = targetType.GetProperty( "DurationDecorator", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, typeof(BehaveResult), new Type[]{  }, null );
 			if( StopAction != null )
@@ -3216,17 +3212,17 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 				if( TickStopAction == null )
 				{
 					TickStopAction = StopAction.GetGetMethod();
-					fly = true;
+					propertyTick = true;
 				}
 				if( ResetStopAction == null )
 				{
 					ResetStopAction = StopAction.GetSetMethod();
-					evadeTarget = true;
+					propertyReset = true;
 				}
 			}
 			if( InitStopAction != null )
 			{
-				if( stop )
+				if( shortInit )
 				{
 					SetInitForward( 30, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, InitStopAction ) );
 				}
@@ -3237,12 +3233,12 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			}
 			if( TickStopAction != null )
 			{
-				if( fly )
+				if( propertyTick )
 				{
 					SetTickForward( 30, (TickForwardProperty)System.Delegate.CreateDelegate( typeof(TickForwardProperty), target, TickStopAction ) );
 				}
 				else
-				if( startAnimation )
+				if( shortTick )
 				{
 					SetTickForward( 30, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, TickStopAction ) );
 				}
@@ -3253,12 +3249,12 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			}
 			if( ResetStopAction != null )
 			{
-				if( evadeTarget )
+				if( propertyReset )
 				{
 					SetResetForward( 30, (ResetForwardProperty)System.Delegate.CreateDelegate( typeof(ResetForwardProperty), target, ResetStopAction ) );
 				}
 				else
-				if( jump )
+				if( shortReset )
 				{
 					SetResetForward( 30, (ResetForwardShort)System.Delegate.CreateDelegate( typeof(ResetForwardShort), target, ResetStopAction ) );
 				}
@@ -3267,11 +3263,11 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 					SetResetForward( 30, (ResetForward)System.Delegate.CreateDelegate( typeof(ResetForward), target, ResetStopAction ) );
 				}
 			}
-			stop = false;
-			startAnimation = false;
-			jump = false;
-			fly = false;
-			evadeTarget = false;
+			shortInit = false;
+			shortTick = false;
+			shortReset = false;
+			propertyTick = false;
+			propertyReset = false;
 			InitStopAction = targetType.GetMethod( "InitIfRandomDecorator", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
 			if( ( InitStopAction == null ) || ( InitStopAction.ReturnType != typeof(BehaveResult) ) )
 			{
@@ -3294,7 +3290,7 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 				{
 					InitStopAction = null;
 				}
-				stop = ( InitStopAction != null );
+				shortInit = ( InitStopAction != null );
 			}
 			if( TickStopAction == null )
 			{
@@ -3303,7 +3299,7 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 				{
 					TickStopAction = null;
 				}
-				startAnimation = ( TickStopAction != null );
+				shortTick = ( TickStopAction != null );
 			}
 			if( ResetStopAction == null )
 			{
@@ -3312,7 +3308,7 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 				{
 					ResetStopAction = null;
 				}
-				jump = ( ResetStopAction != null );
+				shortReset = ( ResetStopAction != null );
 			}
 			StopAction = targetType.GetProperty( "IfRandomDecorator", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, typeof(BehaveResult), new Type[]{  }, null );
 			if( StopAction != null )
@@ -3320,17 +3316,17 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 				if( TickStopAction == null )
 				{
 					TickStopAction = StopAction.GetGetMethod();
-					fly = true;
+					propertyTick = true;
 				}
 				if( ResetStopAction == null )
 				{
 					ResetStopAction = StopAction.GetSetMethod();
-					evadeTarget = true;
+					propertyReset = true;
 				}
 			}
 			if( InitStopAction != null )
 			{
-				if( stop )
+				if( shortInit )
 				{
 					SetInitForward( 36, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, InitStopAction ) );
 				}
@@ -3341,12 +3337,12 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			}
 			if( TickStopAction != null )
 			{
-				if( fly )
+				if( propertyTick )
 				{
 					SetTickForward( 36, (TickForwardProperty)System.Delegate.CreateDelegate( typeof(TickForwardProperty), target, TickStopAction ) );
 				}
 				else
-				if( startAnimation )
+				if( shortTick )
 				{
 					SetTickForward( 36, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, TickStopAction ) );
 				}
@@ -3357,12 +3353,12 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			}
 			if( ResetStopAction != null )
 			{
-				if( evadeTarget )
+				if( propertyReset )
 				{
 					SetResetForward( 36, (ResetForwardProperty)System.Delegate.CreateDelegate( typeof(ResetForwardProperty), target, ResetStopAction ) );
 				}
 				else
-				if( jump )
+				if( shortReset )
 				{
 					SetResetForward( 36, (ResetForwardShort)System.Delegate.CreateDelegate( typeof(ResetForwardShort), target, ResetStopAction ) );
 				}
