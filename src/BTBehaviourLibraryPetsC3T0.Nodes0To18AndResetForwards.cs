@@ -255,11 +255,11 @@ public partial class BTBehaviourLibraryPetsC3T0 : Behave.Runtime.Tree
 								// init1 tells the decorator whether this is its first tick since
 								// the last reset. It is true after a reset and false once the
 								// branch has returned Running.
-								Behave.Runtime.BehaveResult resultof9 = sender.TickAgent(agent, 26, this.init1, sender, string.Empty, 0, data);
+								Behave.Runtime.BehaveResult resultof26 = sender.TickAgent(agent, 26, this.init1, sender, string.Empty, 0, data);
 								// Recorded after the tick, so it names the decorator that has just
 								// been evaluated.
 								sender.LastTickedDecorator = 26;
-								switch (resultof9)
+								switch (resultof26)
 								{
 										case Behave.Runtime.BehaveResult.Success:
 												switch (this.Tick2(agent, sender, data))

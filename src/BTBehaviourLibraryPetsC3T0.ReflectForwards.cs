@@ -25,11 +25,11 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 			System.Reflection.MethodInfo methodInfo3;
 			System.Reflection.PropertyInfo propertyInfo;
 			// Each flag records which form a handler was found by, and so picks the delegate type
-			// used to bind it below. decoratorShortHand is for init, hasFastGet and usesProperty
+			// used to bind it below. initShortHand is for init, hasFastGet and usesProperty
 			// are for tick, and hasFastReset and usesPropertyReset are for reset. When all are
 			// false, the five-argument form was found and the plain TickForward or ResetForward
 			// type is used.
-			bool decoratorShortHand = false;
+			bool initShortHand = false;
 			bool hasFastGet = false;
 			bool hasFastReset = false;
 			bool usesProperty = false;
@@ -90,9 +90,9 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo = null;
 				}
-				// Despite its name, this flag marks the (Tree) form of the init handler for every
+				// This flag marks the (Tree) form of the init handler for every
 				// node, actions as well as decorators.
-				decoratorShortHand = (methodInfo != null);
+				initShortHand = (methodInfo != null);
 			}
 			if (methodInfo2 == null)
 			{
@@ -149,7 +149,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 			// for init, matching the lookups above.
 			if (methodInfo != null)
 			{
-				if (decoratorShortHand)
+				if (initShortHand)
 				{
 					// The delegate type must fit the form the method was found by.
 					// Delegate.CreateDelegate throws ArgumentException when the method's
@@ -216,7 +216,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 			// That method would be wrapped as TickForwardShort, and CreateDelegate would throw.
 			// The MethodInfo and PropertyInfo locals need no reset because each block assigns them
 			// before reading them.
-			decoratorShortHand = false;
+			initShortHand = false;
 			hasFastGet = false;
 			hasFastReset = false;
 			usesProperty = false;
@@ -271,7 +271,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo = null;
 				}
-				decoratorShortHand = (methodInfo != null);
+				initShortHand = (methodInfo != null);
 			}
 			if (methodInfo2 == null)
 			{
@@ -316,7 +316,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 			}
 			if (methodInfo != null)
 			{
-				if (decoratorShortHand)
+				if (initShortHand)
 				{
 					this.SetInitForward(2, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
 				}
@@ -355,7 +355,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 					this.SetResetForward(2, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, methodInfo3));
 				}
 			}
-			decoratorShortHand = false;
+			initShortHand = false;
 			hasFastGet = false;
 			hasFastReset = false;
 			usesProperty = false;
@@ -409,7 +409,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo = null;
 				}
-				decoratorShortHand = (methodInfo != null);
+				initShortHand = (methodInfo != null);
 			}
 			if (methodInfo2 == null)
 			{
@@ -454,7 +454,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 			}
 			if (methodInfo != null)
 			{
-				if (decoratorShortHand)
+				if (initShortHand)
 				{
 					this.SetInitForward(6, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
 				}
@@ -496,7 +496,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 			// If WaitAction's reset came from its setter, usesPropertyReset left true would bind a
 			// five-argument ResetWalkRandomDirAction as ResetForwardProperty. That is the delegate
 			// type a one-argument setter fits, so CreateDelegate would throw.
-			decoratorShortHand = false;
+			initShortHand = false;
 			hasFastGet = false;
 			hasFastReset = false;
 			usesProperty = false;
@@ -550,7 +550,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo = null;
 				}
-				decoratorShortHand = (methodInfo != null);
+				initShortHand = (methodInfo != null);
 			}
 			if (methodInfo2 == null)
 			{
@@ -593,7 +593,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 			}
 			if (methodInfo != null)
 			{
-				if (decoratorShortHand)
+				if (initShortHand)
 				{
 					this.SetInitForward(9, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
 				}
@@ -632,7 +632,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 					this.SetResetForward(9, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, methodInfo3));
 				}
 			}
-			decoratorShortHand = false;
+			initShortHand = false;
 			hasFastGet = false;
 			hasFastReset = false;
 			usesProperty = false;
@@ -685,7 +685,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo = null;
 				}
-				decoratorShortHand = (methodInfo != null);
+				initShortHand = (methodInfo != null);
 			}
 			if (methodInfo2 == null)
 			{
@@ -727,7 +727,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 			}
 			if (methodInfo != null)
 			{
-				if (decoratorShortHand)
+				if (initShortHand)
 				{
 					this.SetInitForward(21, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
 				}
@@ -766,7 +766,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 					this.SetResetForward(21, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, methodInfo3));
 				}
 			}
-			decoratorShortHand = false;
+			initShortHand = false;
 			hasFastGet = false;
 			hasFastReset = false;
 			usesProperty = false;
@@ -820,7 +820,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo = null;
 				}
-				decoratorShortHand = (methodInfo != null);
+				initShortHand = (methodInfo != null);
 			}
 			if (methodInfo2 == null)
 			{
@@ -862,7 +862,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 			}
 			if (methodInfo != null)
 			{
-				if (decoratorShortHand)
+				if (initShortHand)
 				{
 					this.SetInitForward(14, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
 				}
@@ -901,7 +901,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 					this.SetResetForward(14, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, methodInfo3));
 				}
 			}
-			decoratorShortHand = false;
+			initShortHand = false;
 			hasFastGet = false;
 			hasFastReset = false;
 			usesProperty = false;
@@ -955,7 +955,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo = null;
 				}
-				decoratorShortHand = (methodInfo != null);
+				initShortHand = (methodInfo != null);
 			}
 			if (methodInfo2 == null)
 			{
@@ -997,7 +997,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 			}
 			if (methodInfo != null)
 			{
-				if (decoratorShortHand)
+				if (initShortHand)
 				{
 					this.SetInitForward(3, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
 				}
@@ -1036,7 +1036,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 					this.SetResetForward(3, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, methodInfo3));
 				}
 			}
-			decoratorShortHand = false;
+			initShortHand = false;
 			hasFastGet = false;
 			hasFastReset = false;
 			usesProperty = false;
@@ -1089,7 +1089,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo = null;
 				}
-				decoratorShortHand = (methodInfo != null);
+				initShortHand = (methodInfo != null);
 			}
 			if (methodInfo2 == null)
 			{
@@ -1131,7 +1131,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 			}
 			if (methodInfo != null)
 			{
-				if (decoratorShortHand)
+				if (initShortHand)
 				{
 					this.SetInitForward(15, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
 				}
@@ -1170,7 +1170,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 					this.SetResetForward(15, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, methodInfo3));
 				}
 			}
-			decoratorShortHand = false;
+			initShortHand = false;
 			hasFastGet = false;
 			hasFastReset = false;
 			usesProperty = false;
@@ -1223,7 +1223,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo = null;
 				}
-				decoratorShortHand = (methodInfo != null);
+				initShortHand = (methodInfo != null);
 			}
 			if (methodInfo2 == null)
 			{
@@ -1265,7 +1265,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 			}
 			if (methodInfo != null)
 			{
-				if (decoratorShortHand)
+				if (initShortHand)
 				{
 					this.SetInitForward(4, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
 				}
@@ -1304,7 +1304,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 					this.SetResetForward(4, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, methodInfo3));
 				}
 			}
-			decoratorShortHand = false;
+			initShortHand = false;
 			hasFastGet = false;
 			hasFastReset = false;
 			usesProperty = false;
@@ -1358,7 +1358,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo = null;
 				}
-				decoratorShortHand = (methodInfo != null);
+				initShortHand = (methodInfo != null);
 			}
 			if (methodInfo2 == null)
 			{
@@ -1400,7 +1400,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 			}
 			if (methodInfo != null)
 			{
-				if (decoratorShortHand)
+				if (initShortHand)
 				{
 					this.SetInitForward(5, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
 				}
@@ -1439,7 +1439,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 					this.SetResetForward(5, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, methodInfo3));
 				}
 			}
-			decoratorShortHand = false;
+			initShortHand = false;
 			hasFastGet = false;
 			hasFastReset = false;
 			usesProperty = false;
@@ -1492,7 +1492,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo = null;
 				}
-				decoratorShortHand = (methodInfo != null);
+				initShortHand = (methodInfo != null);
 			}
 			if (methodInfo2 == null)
 			{
@@ -1534,7 +1534,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 			}
 			if (methodInfo != null)
 			{
-				if (decoratorShortHand)
+				if (initShortHand)
 				{
 					this.SetInitForward(7, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
 				}
@@ -1573,7 +1573,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 					this.SetResetForward(7, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, methodInfo3));
 				}
 			}
-			decoratorShortHand = false;
+			initShortHand = false;
 			hasFastGet = false;
 			hasFastReset = false;
 			usesProperty = false;
@@ -1625,7 +1625,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo = null;
 				}
-				decoratorShortHand = (methodInfo != null);
+				initShortHand = (methodInfo != null);
 			}
 			if (methodInfo2 == null)
 			{
@@ -1667,7 +1667,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 			}
 			if (methodInfo != null)
 			{
-				if (decoratorShortHand)
+				if (initShortHand)
 				{
 					this.SetInitForward(18, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
 				}
@@ -1710,7 +1710,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 			// tick came from its getter, usesProperty left true would bind
 			// TickDurationDecorator(Tree) as TickForwardProperty. A method taking a Tree does not
 			// fit the no-argument getter delegate, so CreateDelegate would throw.
-			decoratorShortHand = false;
+			initShortHand = false;
 			hasFastGet = false;
 			hasFastReset = false;
 			usesProperty = false;
@@ -1764,7 +1764,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo = null;
 				}
-				decoratorShortHand = (methodInfo != null);
+				initShortHand = (methodInfo != null);
 			}
 			if (methodInfo2 == null)
 			{
@@ -1806,7 +1806,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 			}
 			if (methodInfo != null)
 			{
-				if (decoratorShortHand)
+				if (initShortHand)
 				{
 					this.SetInitForward(30, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
 				}
@@ -1845,7 +1845,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 					this.SetResetForward(30, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, methodInfo3));
 				}
 			}
-			decoratorShortHand = false;
+			initShortHand = false;
 			hasFastGet = false;
 			hasFastReset = false;
 			usesProperty = false;
@@ -1899,7 +1899,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo = null;
 				}
-				decoratorShortHand = (methodInfo != null);
+				initShortHand = (methodInfo != null);
 			}
 			if (methodInfo2 == null)
 			{
@@ -1941,7 +1941,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 			}
 			if (methodInfo != null)
 			{
-				if (decoratorShortHand)
+				if (initShortHand)
 				{
 					this.SetInitForward(26, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
 				}
@@ -1980,7 +1980,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 					this.SetResetForward(26, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, methodInfo3));
 				}
 			}
-			decoratorShortHand = false;
+			initShortHand = false;
 			hasFastGet = false;
 			hasFastReset = false;
 			usesProperty = false;
@@ -2034,7 +2034,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo = null;
 				}
-				decoratorShortHand = (methodInfo != null);
+				initShortHand = (methodInfo != null);
 			}
 			if (methodInfo2 == null)
 			{
@@ -2076,7 +2076,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 			}
 			if (methodInfo != null)
 			{
-				if (decoratorShortHand)
+				if (initShortHand)
 				{
 					this.SetInitForward(29, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
 				}
@@ -2115,7 +2115,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 					this.SetResetForward(29, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, methodInfo3));
 				}
 			}
-			decoratorShortHand = false;
+			initShortHand = false;
 			hasFastGet = false;
 			hasFastReset = false;
 			usesProperty = false;
@@ -2168,7 +2168,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo = null;
 				}
-				decoratorShortHand = (methodInfo != null);
+				initShortHand = (methodInfo != null);
 			}
 			if (methodInfo2 == null)
 			{
@@ -2210,7 +2210,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 			}
 			if (methodInfo != null)
 			{
-				if (decoratorShortHand)
+				if (initShortHand)
 				{
 					this.SetInitForward(31, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
 				}
@@ -2249,7 +2249,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 					this.SetResetForward(31, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, methodInfo3));
 				}
 			}
-			decoratorShortHand = false;
+			initShortHand = false;
 			hasFastGet = false;
 			hasFastReset = false;
 			usesProperty = false;
@@ -2303,7 +2303,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo = null;
 				}
-				decoratorShortHand = (methodInfo != null);
+				initShortHand = (methodInfo != null);
 			}
 			if (methodInfo2 == null)
 			{
@@ -2345,7 +2345,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 			}
 			if (methodInfo != null)
 			{
-				if (decoratorShortHand)
+				if (initShortHand)
 				{
 					this.SetInitForward(34, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
 				}
@@ -2384,7 +2384,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 					this.SetResetForward(34, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, methodInfo3));
 				}
 			}
-			decoratorShortHand = false;
+			initShortHand = false;
 			hasFastGet = false;
 			hasFastReset = false;
 			usesProperty = false;
@@ -2437,7 +2437,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo = null;
 				}
-				decoratorShortHand = (methodInfo != null);
+				initShortHand = (methodInfo != null);
 			}
 			if (methodInfo2 == null)
 			{
@@ -2479,7 +2479,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 			}
 			if (methodInfo != null)
 			{
-				if (decoratorShortHand)
+				if (initShortHand)
 				{
 					this.SetInitForward(35, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
 				}
@@ -2518,7 +2518,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 					this.SetResetForward(35, (ResetForward)System.Delegate.CreateDelegate(typeof(ResetForward), target, methodInfo3));
 				}
 			}
-			decoratorShortHand = false;
+			initShortHand = false;
 			hasFastGet = false;
 			hasFastReset = false;
 			usesProperty = false;
@@ -2571,7 +2571,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo = null;
 				}
-				decoratorShortHand = (methodInfo != null);
+				initShortHand = (methodInfo != null);
 			}
 			if (methodInfo2 == null)
 			{
@@ -2613,7 +2613,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 			}
 			if (methodInfo != null)
 			{
-				if (decoratorShortHand)
+				if (initShortHand)
 				{
 					this.SetInitForward(40, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo));
 				}

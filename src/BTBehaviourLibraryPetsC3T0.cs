@@ -162,15 +162,15 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree {
 		activeContext = (BLBehaviourLibraryPets.ContextType)sender.ActiveContext;
 		lastTickTime = Resources.Time;
 		
-		var success = this.Tick0 (agent, sender, data);
+		var result = this.Tick0 (agent, sender, data);
 		// A parent that ticks this tree as a reference owns its reset; resetting here on its
 		// behalf would clear state the parent still expects to reset itself. Running results are
 		// never reset, so a long action keeps its progress across ticks.
-		if ((success != BehaveResult.Running) && (sender == this))
+		if ((result != BehaveResult.Running) && (sender == this))
 		{
 			this.Reset (agent, sender, data);
 		}
-		return success;
+		return result;
 	}
 	
 	/// <summary>
