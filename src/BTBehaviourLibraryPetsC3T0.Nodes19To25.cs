@@ -3,7 +3,7 @@ using Behave.Runtime;
 
 public partial class BTBehaviourLibraryPetsC3T0 : Behave.Runtime.Tree {
     /// <summary>
-    /// Timed decorator 29 (30f passed to TickAgent) around child 20. A decorator Failure is
+    /// Decorator 29 (30f passed to TickAgent) around child 20. A decorator Failure is
     /// returned as Success, so a decorator that does not fire never fails its parent.
     /// </summary>
     private BehaveResult Tick19( IAgent agent, Tree sender, object data )
@@ -35,7 +35,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Behave.Runtime.Tree {
                 return BehaveResult.Failure;
                 }
             }
-            // Later ticks of the same run reach TickAgent with init19 false, so timing state is
+            // Later ticks of the same run reach TickAgent with init19 false, so decorator state is
             // not restarted.
             init19 = false;
             break;
@@ -190,7 +190,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Behave.Runtime.Tree {
         rst23 = false;
     }
     /// <summary>
-    /// Same pattern as Tick19 with decorator 34, time value 7f and child 14.
+    /// Same pattern as Tick19 with decorator 34, value 7f and child 14.
     /// </summary>
     private BehaveResult Tick24( IAgent agent, Tree sender, object data )
     {
@@ -244,7 +244,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Behave.Runtime.Tree {
         rst24 = false;
     }
     /// <summary>
-    /// Same pattern as Tick19 with decorator 40 and child 15. The time value passed here is 0f.
+    /// Same pattern as Tick19 with decorator 40 and child 15. The value passed here is 0f.
     /// </summary>
     private BehaveResult Tick25( IAgent agent, Tree sender, object data )
     {

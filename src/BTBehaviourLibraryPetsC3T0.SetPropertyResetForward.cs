@@ -70,7 +70,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Behave.Runtime.Tree {
 				if(reset != null) ARFFacePlayer = null;
 				if(reset != null) ARFSFacePlayer = null;
 			break;
-			// Ids 30 and up fill DRF fields and lower ids fill ARF fields. Cases are not in
+			// Ids 26 and up fill DRF fields and lower ids fill ARF fields. Cases are not in
 			// numeric order, so search the whole switch before adding an id.
 			case 30:
 				DRFPDuration = reset;

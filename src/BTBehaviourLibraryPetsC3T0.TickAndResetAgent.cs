@@ -833,7 +833,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
     /// <summary>
     /// Resets node id through its first attached reset hook, or through agent.Reset when none is
     /// attached. The same priority applies as in TickAgent: full signature, then sender-only, then
-    /// parameterless.
+    /// property.
     /// </summary>
     public override void ResetAgent(IAgent agent, int id, Tree sender, string stringParameter, float floatParameter, System.Object data)
     {
@@ -859,7 +859,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
                 }
                 else if(this.ARFPStop != null)
                 {
-                    // The parameterless reset variant always receives BehaveResult.Success. It is
+                    // The property reset variant always receives BehaveResult.Success. It is
                     // a fixed argument here, not the node's last tick result.
                     this.ARFPStop(BehaveResult.Success);
                     this.activeID = -1;
@@ -1116,7 +1116,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
                 }
                 else if(this.DRFPDuration != null)
                 {
-                    // As with actions, the parameterless decorator reset always gets Success.
+                    // As with actions, the property decorator reset always gets Success.
                     this.DRFPDuration(BehaveResult.Success);
                     this.activeID = -1;
                     return;

@@ -119,7 +119,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree {
 	}
 		
 	/// <summary>
-	/// Backs TickInit; nothing shown here ever sets it.
+	/// Backs TickInit; TickAgent sets it.
 	/// </summary>
 	private bool m_Init;
 	
