@@ -18,7 +18,7 @@ public class BTBehaviourLibraryPetsC0T4 : Behave.Runtime.Tree
 		base.Init(agent);
 		if(reflectAgent) {
 			// Reflection runs after base.Init, so forwards found here go onto an initialised tree.
-			ReflectForwards(agent as object);
+			ReflectForwards(agent);
 		}
 	}
 	internal BTBehaviourLibraryPetsC0T4(Behave.Runtime.IAgent agent) : this(agent, true) { }
@@ -187,9 +187,7 @@ public class BTBehaviourLibraryPetsC0T4 : Behave.Runtime.Tree
 	public override void Reset(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data) {
 		lastTickedAction = BLBehaviourLibraryPets.ActionType.Unknown;
 		lastTickedDecorator = BLBehaviourLibraryPets.DecoratorType.Unknown;
-		// ContextType.Unknown is cast to the type it already has, so this is a plain reset to
-		// Unknown.
-		activeContext = (BLBehaviourLibraryPets.ContextType)BLBehaviourLibraryPets.ContextType.Unknown;
+		activeContext = BLBehaviourLibraryPets.ContextType.Unknown;
 		Reset6(agent, sender, data);
 	}
 	
