@@ -3,9 +3,8 @@ using Behave.Runtime;
 public partial class BTBehaviourLibraryPetsC4T0 : Tree
 {
     /// <summary>
-    /// Clears every cached action and decorator handler reference, so the next tick looks each one
-    /// up again. Each handler appears once per context name variant, and all variants are cleared
-    /// together so that no context keeps a stale handler.
+    /// Clears every action and decorator forward, so TickAgent and ResetAgent fall through to the
+    /// agent.
     /// </summary>
     public override void ResetForwards()
     {

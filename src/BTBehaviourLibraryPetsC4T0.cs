@@ -415,8 +415,7 @@ public partial class BTBehaviourLibraryPetsC4T0 : Behave.Runtime.Tree
         get{ return activeComponent;}
     }
     /// <summary>
-    /// This returns m_Init, and nothing shown here ever assigns it, so it reads false unless other
-    /// code sets it.
+    /// This returns m_Init, which TickAgent sets to the init flag of the node it ticks.
     /// </summary>
     public override bool TickInit
     {
