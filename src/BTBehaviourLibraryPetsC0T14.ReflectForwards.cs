@@ -27,7 +27,7 @@ if(m1==null||m1.ReturnType!=typeof(void)){m1=null;}
 if(mi==null){mi=t.GetMethod("InitStartAnimationAction",System.Reflection.BindingFlags.Public|System.Reflection.BindingFlags.Instance|System.Reflection.BindingFlags.InvokeMethod,null,new System.Type[]{typeof(Behave.Runtime.Tree)},null);
 if(mi==null||mi.ReturnType!=typeof(Behave.Runtime.BehaveResult)){mi=null;}
 // mic is assigned only inside this branch. When the full form was found, it keeps whatever value
-// it already had, which is why line 39 clears it before the next step.
+// it already had, which is why it is cleared before the next step.
 mic=mi!=null;}
 if(m0==null){m0=t.GetMethod("TickStartAnimationAction",System.Reflection.BindingFlags.Public|System.Reflection.BindingFlags.Instance|System.Reflection.BindingFlags.InvokeMethod,null,new System.Type[]{typeof(Behave.Runtime.Tree)},null);
 if(m0==null||m0.ReturnType!=typeof(Behave.Runtime.BehaveResult)){m0=null;}
