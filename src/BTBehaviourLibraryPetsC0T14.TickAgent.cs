@@ -19,11 +19,10 @@ public partial class BTBehaviourLibraryPetsC0T14 : Behave.Runtime.Tree
 				// Every path that returns result assigns it first. The starting Success is never
 				// returned as it stands.
 				BehaveResult result = BehaveResult.Success;
-				int aiid = id;
 				// Case ids are distinct constants, so the order of the cases below has no effect
 				// on which one runs. A new node needs its own case, or it will reach agent.Tick
 				// through default.
-				switch (aiid)
+				switch (id)
 				{
 					case 2:	
 						 // init is true only on the tick that starts the node. The init handlers
