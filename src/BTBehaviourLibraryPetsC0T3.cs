@@ -2681,7 +2681,7 @@ public class BTBehaviourLibraryPetsC0T3 : Behave.Runtime.Tree
       MethodInfo initMethod;
       MethodInfo tickMethod;
       MethodInfo resetMethod;
-      PropertyInfo stopActionProp;
+      PropertyInfo prop;
       // noParams_N records that the sender-only overload was chosen, so the short delegate type is
       // created. isProp_N records that a property accessor was chosen. All five flags are cleared
       // before each name is processed, so one ID's choice cannot leak into the next.
@@ -2758,17 +2758,17 @@ public class BTBehaviourLibraryPetsC0T3 : Behave.Runtime.Tree
       }
       // A property without a getter or setter makes GetGetMethod or GetSetMethod return null. That
       // slot then stays unbound, because the non-null checks below skip it.
-      stopActionProp = objType.GetProperty("StopAction", (BindingFlags.Instance | (BindingFlags.Public | BindingFlags.InvokeMethod)), null, typeof(Behave.Runtime.BehaveResult), new Type[0], null);
-      if ((stopActionProp != null))
+      prop = objType.GetProperty("StopAction", (BindingFlags.Instance | (BindingFlags.Public | BindingFlags.InvokeMethod)), null, typeof(Behave.Runtime.BehaveResult), new Type[0], null);
+      if ((prop != null))
       {
         if ((tickMethod == null))
         {
-          tickMethod = stopActionProp.GetGetMethod();
+          tickMethod = prop.GetGetMethod();
           isProp_0 = true;
         }
         if ((resetMethod == null))
         {
-          resetMethod = stopActionProp.GetSetMethod();
+          resetMethod = prop.GetSetMethod();
           isProp_1 = true;
         }
       }
@@ -2893,17 +2893,17 @@ public class BTBehaviourLibraryPetsC0T3 : Behave.Runtime.Tree
         }
         noParams_2 = (resetMethod != null);
       }
-      stopActionProp = objType.GetProperty("StartAnimationAction", (BindingFlags.Instance | (BindingFlags.Public | BindingFlags.InvokeMethod)), null, typeof(Behave.Runtime.BehaveResult), new Type[0], null);
-      if ((stopActionProp != null))
+      prop = objType.GetProperty("StartAnimationAction", (BindingFlags.Instance | (BindingFlags.Public | BindingFlags.InvokeMethod)), null, typeof(Behave.Runtime.BehaveResult), new Type[0], null);
+      if ((prop != null))
       {
         if ((tickMethod == null))
         {
-          tickMethod = stopActionProp.GetGetMethod();
+          tickMethod = prop.GetGetMethod();
           isProp_0 = true;
         }
         if ((resetMethod == null))
         {
-          resetMethod = stopActionProp.GetSetMethod();
+          resetMethod = prop.GetSetMethod();
           isProp_1 = true;
         }
       }
@@ -3025,17 +3025,17 @@ public class BTBehaviourLibraryPetsC0T3 : Behave.Runtime.Tree
         }
         noParams_2 = (resetMethod != null);
       }
-      stopActionProp = objType.GetProperty("WaitAction", (BindingFlags.Instance | (BindingFlags.Public | BindingFlags.InvokeMethod)), null, typeof(Behave.Runtime.BehaveResult), new Type[0], null);
-      if ((stopActionProp != null))
+      prop = objType.GetProperty("WaitAction", (BindingFlags.Instance | (BindingFlags.Public | BindingFlags.InvokeMethod)), null, typeof(Behave.Runtime.BehaveResult), new Type[0], null);
+      if ((prop != null))
       {
         if ((tickMethod == null))
         {
-          tickMethod = stopActionProp.GetGetMethod();
+          tickMethod = prop.GetGetMethod();
           isProp_0 = true;
         }
         if ((resetMethod == null))
         {
-          resetMethod = stopActionProp.GetSetMethod();
+          resetMethod = prop.GetSetMethod();
           isProp_1 = true;
         }
       }
@@ -3157,17 +3157,17 @@ public class BTBehaviourLibraryPetsC0T3 : Behave.Runtime.Tree
         }
         noParams_2 = (resetMethod != null);
       }
-      stopActionProp = objType.GetProperty("EnableBreathAction", (BindingFlags.Instance | (BindingFlags.Public | BindingFlags.InvokeMethod)), null, typeof(Behave.Runtime.BehaveResult), new Type[0], null);
-      if ((stopActionProp != null))
+      prop = objType.GetProperty("EnableBreathAction", (BindingFlags.Instance | (BindingFlags.Public | BindingFlags.InvokeMethod)), null, typeof(Behave.Runtime.BehaveResult), new Type[0], null);
+      if ((prop != null))
       {
         if ((tickMethod == null))
         {
-          tickMethod = stopActionProp.GetGetMethod();
+          tickMethod = prop.GetGetMethod();
           isProp_0 = true;
         }
         if ((resetMethod == null))
         {
-          resetMethod = stopActionProp.GetSetMethod();
+          resetMethod = prop.GetSetMethod();
           isProp_1 = true;
         }
       }
@@ -3289,17 +3289,17 @@ public class BTBehaviourLibraryPetsC0T3 : Behave.Runtime.Tree
         }
         noParams_2 = (resetMethod != null);
       }
-      stopActionProp = objType.GetProperty("AttackAction", (BindingFlags.Instance | (BindingFlags.Public | BindingFlags.InvokeMethod)), null, typeof(Behave.Runtime.BehaveResult), new Type[0], null);
-      if ((stopActionProp != null))
+      prop = objType.GetProperty("AttackAction", (BindingFlags.Instance | (BindingFlags.Public | BindingFlags.InvokeMethod)), null, typeof(Behave.Runtime.BehaveResult), new Type[0], null);
+      if ((prop != null))
       {
         if ((tickMethod == null))
         {
-          tickMethod = stopActionProp.GetGetMethod();
+          tickMethod = prop.GetGetMethod();
           isProp_0 = true;
         }
         if ((resetMethod == null))
         {
-          resetMethod = stopActionProp.GetSetMethod();
+          resetMethod = prop.GetSetMethod();
           isProp_1 = true;
         }
       }
@@ -3421,17 +3421,17 @@ public class BTBehaviourLibraryPetsC0T3 : Behave.Runtime.Tree
         }
         noParams_2 = (resetMethod != null);
       }
-      stopActionProp = objType.GetProperty("PetExperienceAction", (BindingFlags.Instance | (BindingFlags.Public | BindingFlags.InvokeMethod)), null, typeof(Behave.Runtime.BehaveResult), new Type[0], null);
-      if ((stopActionProp != null))
+      prop = objType.GetProperty("PetExperienceAction", (BindingFlags.Instance | (BindingFlags.Public | BindingFlags.InvokeMethod)), null, typeof(Behave.Runtime.BehaveResult), new Type[0], null);
+      if ((prop != null))
       {
         if ((tickMethod == null))
         {
-          tickMethod = stopActionProp.GetGetMethod();
+          tickMethod = prop.GetGetMethod();
           isProp_0 = true;
         }
         if ((resetMethod == null))
         {
-          resetMethod = stopActionProp.GetSetMethod();
+          resetMethod = prop.GetSetMethod();
           isProp_1 = true;
         }
       }
@@ -3553,17 +3553,17 @@ public class BTBehaviourLibraryPetsC0T3 : Behave.Runtime.Tree
         }
         noParams_2 = (resetMethod != null);
       }
-      stopActionProp = objType.GetProperty("JumpAction", (BindingFlags.Instance | (BindingFlags.Public | BindingFlags.InvokeMethod)), null, typeof(Behave.Runtime.BehaveResult), new Type[0], null);
-      if ((stopActionProp != null))
+      prop = objType.GetProperty("JumpAction", (BindingFlags.Instance | (BindingFlags.Public | BindingFlags.InvokeMethod)), null, typeof(Behave.Runtime.BehaveResult), new Type[0], null);
+      if ((prop != null))
       {
         if ((tickMethod == null))
         {
-          tickMethod = stopActionProp.GetGetMethod();
+          tickMethod = prop.GetGetMethod();
           isProp_0 = true;
         }
         if ((resetMethod == null))
         {
-          resetMethod = stopActionProp.GetSetMethod();
+          resetMethod = prop.GetSetMethod();
           isProp_1 = true;
         }
       }
@@ -3685,17 +3685,17 @@ public class BTBehaviourLibraryPetsC0T3 : Behave.Runtime.Tree
         }
         noParams_2 = (resetMethod != null);
       }
-      stopActionProp = objType.GetProperty("FlyAction", (BindingFlags.Instance | (BindingFlags.Public | BindingFlags.InvokeMethod)), null, typeof(Behave.Runtime.BehaveResult), new Type[0], null);
-      if ((stopActionProp != null))
+      prop = objType.GetProperty("FlyAction", (BindingFlags.Instance | (BindingFlags.Public | BindingFlags.InvokeMethod)), null, typeof(Behave.Runtime.BehaveResult), new Type[0], null);
+      if ((prop != null))
       {
         if ((tickMethod == null))
         {
-          tickMethod = stopActionProp.GetGetMethod();
+          tickMethod = prop.GetGetMethod();
           isProp_0 = true;
         }
         if ((resetMethod == null))
         {
-          resetMethod = stopActionProp.GetSetMethod();
+          resetMethod = prop.GetSetMethod();
           isProp_1 = true;
         }
       }
@@ -3817,17 +3817,17 @@ public class BTBehaviourLibraryPetsC0T3 : Behave.Runtime.Tree
         }
         noParams_2 = (resetMethod != null);
       }
-      stopActionProp = objType.GetProperty("EvadeTargetAction", (BindingFlags.Instance | (BindingFlags.Public | BindingFlags.InvokeMethod)), null, typeof(Behave.Runtime.BehaveResult), new Type[0], null);
-      if ((stopActionProp != null))
+      prop = objType.GetProperty("EvadeTargetAction", (BindingFlags.Instance | (BindingFlags.Public | BindingFlags.InvokeMethod)), null, typeof(Behave.Runtime.BehaveResult), new Type[0], null);
+      if ((prop != null))
       {
         if ((tickMethod == null))
         {
-          tickMethod = stopActionProp.GetGetMethod();
+          tickMethod = prop.GetGetMethod();
           isProp_0 = true;
         }
         if ((resetMethod == null))
         {
-          resetMethod = stopActionProp.GetSetMethod();
+          resetMethod = prop.GetSetMethod();
           isProp_1 = true;
         }
       }
@@ -3949,17 +3949,17 @@ public class BTBehaviourLibraryPetsC0T3 : Behave.Runtime.Tree
         }
         noParams_2 = (resetMethod != null);
       }
-      stopActionProp = objType.GetProperty("DragonSeekTargetAction", (BindingFlags.Instance | (BindingFlags.Public | BindingFlags.InvokeMethod)), null, typeof(Behave.Runtime.BehaveResult), new Type[0], null);
-      if ((stopActionProp != null))
+      prop = objType.GetProperty("DragonSeekTargetAction", (BindingFlags.Instance | (BindingFlags.Public | BindingFlags.InvokeMethod)), null, typeof(Behave.Runtime.BehaveResult), new Type[0], null);
+      if ((prop != null))
       {
         if ((tickMethod == null))
         {
-          tickMethod = stopActionProp.GetGetMethod();
+          tickMethod = prop.GetGetMethod();
           isProp_0 = true;
         }
         if ((resetMethod == null))
         {
-          resetMethod = stopActionProp.GetSetMethod();
+          resetMethod = prop.GetSetMethod();
           isProp_1 = true;
         }
       }
@@ -4081,17 +4081,17 @@ public class BTBehaviourLibraryPetsC0T3 : Behave.Runtime.Tree
         }
         noParams_2 = (resetMethod != null);
       }
-      stopActionProp = objType.GetProperty("IfRandomDecorator", (BindingFlags.Instance | (BindingFlags.Public | BindingFlags.InvokeMethod)), null, typeof(Behave.Runtime.BehaveResult), new Type[0], null);
-      if ((stopActionProp != null))
+      prop = objType.GetProperty("IfRandomDecorator", (BindingFlags.Instance | (BindingFlags.Public | BindingFlags.InvokeMethod)), null, typeof(Behave.Runtime.BehaveResult), new Type[0], null);
+      if ((prop != null))
       {
         if ((tickMethod == null))
         {
-          tickMethod = stopActionProp.GetGetMethod();
+          tickMethod = prop.GetGetMethod();
           isProp_0 = true;
         }
         if ((resetMethod == null))
         {
-          resetMethod = stopActionProp.GetSetMethod();
+          resetMethod = prop.GetSetMethod();
           isProp_1 = true;
         }
       }
@@ -4213,17 +4213,17 @@ public class BTBehaviourLibraryPetsC0T3 : Behave.Runtime.Tree
         }
         noParams_2 = (resetMethod != null);
       }
-      stopActionProp = objType.GetProperty("DurationDecorator", (BindingFlags.Instance | (BindingFlags.Public | BindingFlags.InvokeMethod)), null, typeof(Behave.Runtime.BehaveResult), new Type[0], null);
-      if ((stopActionProp != null))
+      prop = objType.GetProperty("DurationDecorator", (BindingFlags.Instance | (BindingFlags.Public | BindingFlags.InvokeMethod)), null, typeof(Behave.Runtime.BehaveResult), new Type[0], null);
+      if ((prop != null))
       {
         if ((tickMethod == null))
         {
-          tickMethod = stopActionProp.GetGetMethod();
+          tickMethod = prop.GetGetMethod();
           isProp_0 = true;
         }
         if ((resetMethod == null))
         {
-          resetMethod = stopActionProp.GetSetMethod();
+          resetMethod = prop.GetSetMethod();
           isProp_1 = true;
         }
       }
@@ -4345,17 +4345,17 @@ public class BTBehaviourLibraryPetsC0T3 : Behave.Runtime.Tree
         }
         noParams_2 = (resetMethod != null);
       }
-      stopActionProp = objType.GetProperty("IfMobHighDecorator", (BindingFlags.Instance | (BindingFlags.Public | BindingFlags.InvokeMethod)), null, typeof(Behave.Runtime.BehaveResult), new Type[0], null);
-      if ((stopActionProp != null))
+      prop = objType.GetProperty("IfMobHighDecorator", (BindingFlags.Instance | (BindingFlags.Public | BindingFlags.InvokeMethod)), null, typeof(Behave.Runtime.BehaveResult), new Type[0], null);
+      if ((prop != null))
       {
         if ((tickMethod == null))
         {
-          tickMethod = stopActionProp.GetGetMethod();
+          tickMethod = prop.GetGetMethod();
           isProp_0 = true;
         }
         if ((resetMethod == null))
         {
-          resetMethod = stopActionProp.GetSetMethod();
+          resetMethod = prop.GetSetMethod();
           isProp_1 = true;
         }
       }
