@@ -4632,7 +4632,7 @@ public class BTBehaviourLibraryPetsC0T3 : Behave.Runtime.Tree
   {
     rst1 = true;
     Behave.Runtime.BehaveResult instance0;
-    instance0 = sender.TickAgent(agent, 2, init1, sender, "Run", ((float)(0f)), data);
+    instance0 = sender.TickAgent(agent, 2, init1, sender, "Run", 0f, data);
     sender.LastTickedAction = 2;
     // The next tick passes init only after this one finished; while Running, init stays false.
     init1 = (instance0 != Behave.Runtime.BehaveResult.Running);
@@ -4656,7 +4656,7 @@ public class BTBehaviourLibraryPetsC0T3 : Behave.Runtime.Tree
       return;
     }
     init1 = true;
-    sender.ResetAgent(agent, 2, sender, "Run", ((float)(0f)), data);
+    sender.ResetAgent(agent, 2, sender, "Run", 0f, data);
     rst1 = false;
   }
 
@@ -4739,7 +4739,7 @@ public class BTBehaviourLibraryPetsC0T3 : Behave.Runtime.Tree
   {
     rst4 = true;
     Behave.Runtime.BehaveResult instance3;
-    instance3 = sender.TickAgent(agent, 37, init4, sender, System.String.Empty, ((float)(0f)), data);
+    instance3 = sender.TickAgent(agent, 37, init4, sender, System.String.Empty, 0f, data);
     sender.LastTickedDecorator = 37;
     switch (instance3)
     {
@@ -4789,7 +4789,7 @@ public class BTBehaviourLibraryPetsC0T3 : Behave.Runtime.Tree
       return;
     }
     init4 = true;
-    sender.ResetAgent(agent, 37, sender, System.String.Empty, ((float)(0f)), data);
+    sender.ResetAgent(agent, 37, sender, System.String.Empty, 0f, data);
     this.Reset7(agent, sender, data);
     rst4 = false;
   }
@@ -4801,7 +4801,7 @@ public class BTBehaviourLibraryPetsC0T3 : Behave.Runtime.Tree
   {
     rst5 = true;
     Behave.Runtime.BehaveResult instance4;
-    instance4 = sender.TickAgent(agent, 13, init5, sender, System.String.Empty, ((float)(0f)), data);
+    instance4 = sender.TickAgent(agent, 13, init5, sender, System.String.Empty, 0f, data);
     sender.LastTickedAction = 13;
     init5 = (instance4 != Behave.Runtime.BehaveResult.Running);
     if ((instance4 == Behave.Runtime.BehaveResult.Success))
@@ -4824,7 +4824,7 @@ public class BTBehaviourLibraryPetsC0T3 : Behave.Runtime.Tree
       return;
     }
     init5 = true;
-    sender.ResetAgent(agent, 13, sender, System.String.Empty, ((float)(0f)), data);
+    sender.ResetAgent(agent, 13, sender, System.String.Empty, 0f, data);
     rst5 = false;
   }
 
@@ -4835,7 +4835,7 @@ public class BTBehaviourLibraryPetsC0T3 : Behave.Runtime.Tree
   {
     rst6 = true;
     Behave.Runtime.BehaveResult instance5;
-    instance5 = sender.TickAgent(agent, 12, init6, sender, System.String.Empty, ((float)(0f)), data);
+    instance5 = sender.TickAgent(agent, 12, init6, sender, System.String.Empty, 0f, data);
     sender.LastTickedAction = 12;
     init6 = (instance5 != Behave.Runtime.BehaveResult.Running);
     if ((instance5 == Behave.Runtime.BehaveResult.Success))
@@ -4858,7 +4858,7 @@ public class BTBehaviourLibraryPetsC0T3 : Behave.Runtime.Tree
       return;
     }
     init6 = true;
-    sender.ResetAgent(agent, 12, sender, System.String.Empty, ((float)(0f)), data);
+    sender.ResetAgent(agent, 12, sender, System.String.Empty, 0f, data);
     rst6 = false;
   }
 
