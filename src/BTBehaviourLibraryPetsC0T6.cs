@@ -2223,106 +2223,106 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			bool shortReset = false;
 			bool propertyTick = false;
 			bool propertyReset = false;
-			System.Reflection.MethodInfo InitStopAction = targetType.GetMethod( "InitStopAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
-			if( ( InitStopAction == null ) || ( InitStopAction.ReturnType != typeof(BehaveResult) ) )
+			System.Reflection.MethodInfo initMethod = targetType.GetMethod( "InitStopAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
+			if( ( initMethod == null ) || ( initMethod.ReturnType != typeof(BehaveResult) ) )
 			{
-				InitStopAction = null;
+				initMethod = null;
 			}
-			System.Reflection.MethodInfo TickStopAction = targetType.GetMethod( "TickStopAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
-			if( ( TickStopAction == null ) || ( TickStopAction.ReturnType != typeof(BehaveResult) ) )
+			System.Reflection.MethodInfo tickMethod = targetType.GetMethod( "TickStopAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
+			if( ( tickMethod == null ) || ( tickMethod.ReturnType != typeof(BehaveResult) ) )
 			{
-				TickStopAction = null;
+				tickMethod = null;
 			}
-			System.Reflection.MethodInfo ResetStopAction = targetType.GetMethod( "ResetStopAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
-			if( ( ResetStopAction == null ) || ( ResetStopAction.ReturnType != typeof(void) ) )
+			System.Reflection.MethodInfo resetMethod = targetType.GetMethod( "ResetStopAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
+			if( ( resetMethod == null ) || ( resetMethod.ReturnType != typeof(void) ) )
 			{
-				ResetStopAction = null;
+				resetMethod = null;
 			}
-			if( InitStopAction == null )
+			if( initMethod == null )
 			{
-				InitStopAction = targetType.GetMethod( "InitStopAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
-				if( ( InitStopAction == null ) || ( InitStopAction.ReturnType != typeof(BehaveResult) ) )
+				initMethod = targetType.GetMethod( "InitStopAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
+				if( ( initMethod == null ) || ( initMethod.ReturnType != typeof(BehaveResult) ) )
 				{
-					InitStopAction = null;
+					initMethod = null;
 				}
-				shortInit = ( InitStopAction != null );
+				shortInit = ( initMethod != null );
 			}
-			if( TickStopAction == null )
+			if( tickMethod == null )
 			{
-				TickStopAction = targetType.GetMethod( "TickStopAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
-				if( ( TickStopAction == null ) || ( TickStopAction.ReturnType != typeof(BehaveResult) ) )
+				tickMethod = targetType.GetMethod( "TickStopAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
+				if( ( tickMethod == null ) || ( tickMethod.ReturnType != typeof(BehaveResult) ) )
 				{
-					TickStopAction = null;
+					tickMethod = null;
 				}
-				shortTick = ( TickStopAction != null );
+				shortTick = ( tickMethod != null );
 			}
-			if( ResetStopAction == null )
+			if( resetMethod == null )
 			{
-				ResetStopAction = targetType.GetMethod( "ResetStopAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
-				if( ( ResetStopAction == null ) || ( ResetStopAction.ReturnType != typeof(void) ) )
+				resetMethod = targetType.GetMethod( "ResetStopAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
+				if( ( resetMethod == null ) || ( resetMethod.ReturnType != typeof(void) ) )
 				{
-					ResetStopAction = null;
+					resetMethod = null;
 				}
-				shortReset = ( ResetStopAction != null );
+				shortReset = ( resetMethod != null );
 			}
 			// The property is consulted only for the tick or reset slots that no method filled.
-			System.Reflection.PropertyInfo StopAction = targetType.GetProperty( "StopAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, typeof(BehaveResult), new Type[]{  }, null );
-			if( StopAction != null )
+			System.Reflection.PropertyInfo property = targetType.GetProperty( "StopAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, typeof(BehaveResult), new Type[]{  }, null );
+			if( property != null )
 			{
-				if( TickStopAction == null )
+				if( tickMethod == null )
 				{
-					TickStopAction = StopAction.GetGetMethod();
+					tickMethod = property.GetGetMethod();
 					propertyTick = true;
 				}
-				if( ResetStopAction == null )
+				if( resetMethod == null )
 				{
 					// For a read-only property, GetSetMethod returns null, and no reset forward is
 					// bound.
-					ResetStopAction = StopAction.GetSetMethod();
+					resetMethod = property.GetSetMethod();
 					propertyReset = true;
 				}
 			}
-			if( InitStopAction != null )
+			if( initMethod != null )
 			{
 				if( shortInit )
 				{
-					SetInitForward( 1, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, InitStopAction ) );
+					SetInitForward( 1, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, initMethod ) );
 				}
 				else
 				{
-					SetInitForward( 1, (TickForward)System.Delegate.CreateDelegate( typeof(TickForward), target, InitStopAction ) );
+					SetInitForward( 1, (TickForward)System.Delegate.CreateDelegate( typeof(TickForward), target, initMethod ) );
 				}
 			}
-			if( TickStopAction != null )
+			if( tickMethod != null )
 			{
 				if( propertyTick )
 				{
-					SetTickForward( 1, (TickForwardProperty)System.Delegate.CreateDelegate( typeof(TickForwardProperty), target, TickStopAction ) );
+					SetTickForward( 1, (TickForwardProperty)System.Delegate.CreateDelegate( typeof(TickForwardProperty), target, tickMethod ) );
 				}
 				else
 				if( shortTick )
 				{
-					SetTickForward( 1, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, TickStopAction ) );
+					SetTickForward( 1, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, tickMethod ) );
 				}
 				else
 				{
-					SetTickForward( 1, (TickForward)System.Delegate.CreateDelegate( typeof(TickForward), target, TickStopAction ) );
+					SetTickForward( 1, (TickForward)System.Delegate.CreateDelegate( typeof(TickForward), target, tickMethod ) );
 				}
 			}
-			if( ResetStopAction != null )
+			if( resetMethod != null )
 			{
 				if( propertyReset )
 				{
-					SetResetForward( 1, (ResetForwardProperty)System.Delegate.CreateDelegate( typeof(ResetForwardProperty), target, ResetStopAction ) );
+					SetResetForward( 1, (ResetForwardProperty)System.Delegate.CreateDelegate( typeof(ResetForwardProperty), target, resetMethod ) );
 				}
 				else
 				if( shortReset )
 				{
-					SetResetForward( 1, (ResetForwardShort)System.Delegate.CreateDelegate( typeof(ResetForwardShort), target, ResetStopAction ) );
+					SetResetForward( 1, (ResetForwardShort)System.Delegate.CreateDelegate( typeof(ResetForwardShort), target, resetMethod ) );
 				}
 				else
 				{
-					SetResetForward( 1, (ResetForward)System.Delegate.CreateDelegate( typeof(ResetForward), target, ResetStopAction ) );
+					SetResetForward( 1, (ResetForward)System.Delegate.CreateDelegate( typeof(ResetForward), target, resetMethod ) );
 				}
 			}
 			// The flags must be cleared before each next name, or a short-form choice would carry
@@ -2332,103 +2332,103 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			shortReset = false;
 			propertyTick = false;
 			propertyReset = false;
-			InitStopAction = targetType.GetMethod( "InitStartAnimationAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
-			if( ( InitStopAction == null ) || ( InitStopAction.ReturnType != typeof(BehaveResult) ) )
+			initMethod = targetType.GetMethod( "InitStartAnimationAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
+			if( ( initMethod == null ) || ( initMethod.ReturnType != typeof(BehaveResult) ) )
 			{
-				InitStopAction = null;
+				initMethod = null;
 			}
-			TickStopAction = targetType.GetMethod( "TickStartAnimationAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
-			if( ( TickStopAction == null ) || ( TickStopAction.ReturnType != typeof(BehaveResult) ) )
+			tickMethod = targetType.GetMethod( "TickStartAnimationAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
+			if( ( tickMethod == null ) || ( tickMethod.ReturnType != typeof(BehaveResult) ) )
 			{
-				TickStopAction = null;
+				tickMethod = null;
 			}
-			ResetStopAction = targetType.GetMethod( "ResetStartAnimationAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
-			if( ( ResetStopAction == null ) || ( ResetStopAction.ReturnType != typeof(void) ) )
+			resetMethod = targetType.GetMethod( "ResetStartAnimationAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
+			if( ( resetMethod == null ) || ( resetMethod.ReturnType != typeof(void) ) )
 			{
-				ResetStopAction = null;
+				resetMethod = null;
 			}
-			if( InitStopAction == null )
+			if( initMethod == null )
 			{
-				InitStopAction = targetType.GetMethod( "InitStartAnimationAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
-				if( ( InitStopAction == null ) || ( InitStopAction.ReturnType != typeof(BehaveResult) ) )
+				initMethod = targetType.GetMethod( "InitStartAnimationAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
+				if( ( initMethod == null ) || ( initMethod.ReturnType != typeof(BehaveResult) ) )
 				{
-					InitStopAction = null;
+					initMethod = null;
 				}
-				shortInit = ( InitStopAction != null );
+				shortInit = ( initMethod != null );
 			}
-			if( TickStopAction == null )
+			if( tickMethod == null )
 			{
-				TickStopAction = targetType.GetMethod( "TickStartAnimationAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
-				if( ( TickStopAction == null ) || ( TickStopAction.ReturnType != typeof(BehaveResult) ) )
+				tickMethod = targetType.GetMethod( "TickStartAnimationAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
+				if( ( tickMethod == null ) || ( tickMethod.ReturnType != typeof(BehaveResult) ) )
 				{
-					TickStopAction = null;
+					tickMethod = null;
 				}
-				shortTick = ( TickStopAction != null );
+				shortTick = ( tickMethod != null );
 			}
-			if( ResetStopAction == null )
+			if( resetMethod == null )
 			{
-				ResetStopAction = targetType.GetMethod( "ResetStartAnimationAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
-				if( ( ResetStopAction == null ) || ( ResetStopAction.ReturnType != typeof(void) ) )
+				resetMethod = targetType.GetMethod( "ResetStartAnimationAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
+				if( ( resetMethod == null ) || ( resetMethod.ReturnType != typeof(void) ) )
 				{
-					ResetStopAction = null;
+					resetMethod = null;
 				}
-				shortReset = ( ResetStopAction != null );
+				shortReset = ( resetMethod != null );
 			}
-			StopAction = targetType.GetProperty( "StartAnimationAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, typeof(BehaveResult), new Type[]{  }, null );
-			if( StopAction != null )
+			property = targetType.GetProperty( "StartAnimationAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, typeof(BehaveResult), new Type[]{  }, null );
+			if( property != null )
 			{
-				if( TickStopAction == null )
+				if( tickMethod == null )
 				{
-					TickStopAction = StopAction.GetGetMethod();
+					tickMethod = property.GetGetMethod();
 					propertyTick = true;
 				}
-				if( ResetStopAction == null )
+				if( resetMethod == null )
 				{
-					ResetStopAction = StopAction.GetSetMethod();
+					resetMethod = property.GetSetMethod();
 					propertyReset = true;
 				}
 			}
-			if( InitStopAction != null )
+			if( initMethod != null )
 			{
 				if( shortInit )
 				{
-					SetInitForward( 2, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, InitStopAction ) );
+					SetInitForward( 2, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, initMethod ) );
 				}
 				else
 				{
-					SetInitForward( 2, (TickForward)System.Delegate.CreateDelegate( typeof(TickForward), target, InitStopAction ) );
+					SetInitForward( 2, (TickForward)System.Delegate.CreateDelegate( typeof(TickForward), target, initMethod ) );
 				}
 			}
-			if( TickStopAction != null )
+			if( tickMethod != null )
 			{
 				if( propertyTick )
 				{
-					SetTickForward( 2, (TickForwardProperty)System.Delegate.CreateDelegate( typeof(TickForwardProperty), target, TickStopAction ) );
+					SetTickForward( 2, (TickForwardProperty)System.Delegate.CreateDelegate( typeof(TickForwardProperty), target, tickMethod ) );
 				}
 				else
 				if( shortTick )
 				{
-					SetTickForward( 2, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, TickStopAction ) );
+					SetTickForward( 2, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, tickMethod ) );
 				}
 				else
 				{
-					SetTickForward( 2, (TickForward)System.Delegate.CreateDelegate( typeof(TickForward), target, TickStopAction ) );
+					SetTickForward( 2, (TickForward)System.Delegate.CreateDelegate( typeof(TickForward), target, tickMethod ) );
 				}
 			}
-			if( ResetStopAction != null )
+			if( resetMethod != null )
 			{
 				if( propertyReset )
 				{
-					SetResetForward( 2, (ResetForwardProperty)System.Delegate.CreateDelegate( typeof(ResetForwardProperty), target, ResetStopAction ) );
+					SetResetForward( 2, (ResetForwardProperty)System.Delegate.CreateDelegate( typeof(ResetForwardProperty), target, resetMethod ) );
 				}
 				else
 				if( shortReset )
 				{
-					SetResetForward( 2, (ResetForwardShort)System.Delegate.CreateDelegate( typeof(ResetForwardShort), target, ResetStopAction ) );
+					SetResetForward( 2, (ResetForwardShort)System.Delegate.CreateDelegate( typeof(ResetForwardShort), target, resetMethod ) );
 				}
 				else
 				{
-					SetResetForward( 2, (ResetForward)System.Delegate.CreateDelegate( typeof(ResetForward), target, ResetStopAction ) );
+					SetResetForward( 2, (ResetForward)System.Delegate.CreateDelegate( typeof(ResetForward), target, resetMethod ) );
 				}
 			}
 			shortInit = false;
@@ -2436,103 +2436,103 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			shortReset = false;
 			propertyTick = false;
 			propertyReset = false;
-			InitStopAction = targetType.GetMethod( "InitJumpAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
-			if( ( InitStopAction == null ) || ( InitStopAction.ReturnType != typeof(BehaveResult) ) )
+			initMethod = targetType.GetMethod( "InitJumpAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
+			if( ( initMethod == null ) || ( initMethod.ReturnType != typeof(BehaveResult) ) )
 			{
-				InitStopAction = null;
+				initMethod = null;
 			}
-			TickStopAction = targetType.GetMethod( "TickJumpAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
-			if( ( TickStopAction == null ) || ( TickStopAction.ReturnType != typeof(BehaveResult) ) )
+			tickMethod = targetType.GetMethod( "TickJumpAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
+			if( ( tickMethod == null ) || ( tickMethod.ReturnType != typeof(BehaveResult) ) )
 			{
-				TickStopAction = null;
+				tickMethod = null;
 			}
-			ResetStopAction = targetType.GetMethod( "ResetJumpAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
-			if( ( ResetStopAction == null ) || ( ResetStopAction.ReturnType != typeof(void) ) )
+			resetMethod = targetType.GetMethod( "ResetJumpAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
+			if( ( resetMethod == null ) || ( resetMethod.ReturnType != typeof(void) ) )
 			{
-				ResetStopAction = null;
+				resetMethod = null;
 			}
-			if( InitStopAction == null )
+			if( initMethod == null )
 			{
-				InitStopAction = targetType.GetMethod( "InitJumpAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
-				if( ( InitStopAction == null ) || ( InitStopAction.ReturnType != typeof(BehaveResult) ) )
+				initMethod = targetType.GetMethod( "InitJumpAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
+				if( ( initMethod == null ) || ( initMethod.ReturnType != typeof(BehaveResult) ) )
 				{
-					InitStopAction = null;
+					initMethod = null;
 				}
-				shortInit = ( InitStopAction != null );
+				shortInit = ( initMethod != null );
 			}
-			if( TickStopAction == null )
+			if( tickMethod == null )
 			{
-				TickStopAction = targetType.GetMethod( "TickJumpAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
-				if( ( TickStopAction == null ) || ( TickStopAction.ReturnType != typeof(BehaveResult) ) )
+				tickMethod = targetType.GetMethod( "TickJumpAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
+				if( ( tickMethod == null ) || ( tickMethod.ReturnType != typeof(BehaveResult) ) )
 				{
-					TickStopAction = null;
+					tickMethod = null;
 				}
-				shortTick = ( TickStopAction != null );
+				shortTick = ( tickMethod != null );
 			}
-			if( ResetStopAction == null )
+			if( resetMethod == null )
 			{
-				ResetStopAction = targetType.GetMethod( "ResetJumpAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
-				if( ( ResetStopAction == null ) || ( ResetStopAction.ReturnType != typeof(void) ) )
+				resetMethod = targetType.GetMethod( "ResetJumpAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
+				if( ( resetMethod == null ) || ( resetMethod.ReturnType != typeof(void) ) )
 				{
-					ResetStopAction = null;
+					resetMethod = null;
 				}
-				shortReset = ( ResetStopAction != null );
+				shortReset = ( resetMethod != null );
 			}
-			StopAction = targetType.GetProperty( "JumpAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, typeof(BehaveResult), new Type[]{  }, null );
-			if( StopAction != null )
+			property = targetType.GetProperty( "JumpAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, typeof(BehaveResult), new Type[]{  }, null );
+			if( property != null )
 			{
-				if( TickStopAction == null )
+				if( tickMethod == null )
 				{
-					TickStopAction = StopAction.GetGetMethod();
+					tickMethod = property.GetGetMethod();
 					propertyTick = true;
 				}
-				if( ResetStopAction == null )
+				if( resetMethod == null )
 				{
-					ResetStopAction = StopAction.GetSetMethod();
+					resetMethod = property.GetSetMethod();
 					propertyReset = true;
 				}
 			}
-			if( InitStopAction != null )
+			if( initMethod != null )
 			{
 				if( shortInit )
 				{
-					SetInitForward( 12, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, InitStopAction ) );
+					SetInitForward( 12, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, initMethod ) );
 				}
 				else
 				{
-					SetInitForward( 12, (TickForward)System.Delegate.CreateDelegate( typeof(TickForward), target, InitStopAction ) );
+					SetInitForward( 12, (TickForward)System.Delegate.CreateDelegate( typeof(TickForward), target, initMethod ) );
 				}
 			}
-			if( TickStopAction != null )
+			if( tickMethod != null )
 			{
 				if( propertyTick )
 				{
-					SetTickForward( 12, (TickForwardProperty)System.Delegate.CreateDelegate( typeof(TickForwardProperty), target, TickStopAction ) );
+					SetTickForward( 12, (TickForwardProperty)System.Delegate.CreateDelegate( typeof(TickForwardProperty), target, tickMethod ) );
 				}
 				else
 				if( shortTick )
 				{
-					SetTickForward( 12, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, TickStopAction ) );
+					SetTickForward( 12, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, tickMethod ) );
 				}
 				else
 				{
-					SetTickForward( 12, (TickForward)System.Delegate.CreateDelegate( typeof(TickForward), target, TickStopAction ) );
+					SetTickForward( 12, (TickForward)System.Delegate.CreateDelegate( typeof(TickForward), target, tickMethod ) );
 				}
 			}
-			if( ResetStopAction != null )
+			if( resetMethod != null )
 			{
 				if( propertyReset )
 				{
-					SetResetForward( 12, (ResetForwardProperty)System.Delegate.CreateDelegate( typeof(ResetForwardProperty), target, ResetStopAction ) );
+					SetResetForward( 12, (ResetForwardProperty)System.Delegate.CreateDelegate( typeof(ResetForwardProperty), target, resetMethod ) );
 				}
 				else
 				if( shortReset )
 				{
-					SetResetForward( 12, (ResetForwardShort)System.Delegate.CreateDelegate( typeof(ResetForwardShort), target, ResetStopAction ) );
+					SetResetForward( 12, (ResetForwardShort)System.Delegate.CreateDelegate( typeof(ResetForwardShort), target, resetMethod ) );
 				}
 				else
 				{
-					SetResetForward( 12, (ResetForward)System.Delegate.CreateDelegate( typeof(ResetForward), target, ResetStopAction ) );
+					SetResetForward( 12, (ResetForward)System.Delegate.CreateDelegate( typeof(ResetForward), target, resetMethod ) );
 				}
 			}
 			shortInit = false;
@@ -2540,103 +2540,103 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			shortReset = false;
 			propertyTick = false;
 			propertyReset = false;
-			InitStopAction = targetType.GetMethod( "InitFlyAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
-			if( ( InitStopAction == null ) || ( InitStopAction.ReturnType != typeof(BehaveResult) ) )
+			initMethod = targetType.GetMethod( "InitFlyAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
+			if( ( initMethod == null ) || ( initMethod.ReturnType != typeof(BehaveResult) ) )
 			{
-				InitStopAction = null;
+				initMethod = null;
 			}
-			TickStopAction = targetType.GetMethod( "TickFlyAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
-			if( ( TickStopAction == null ) || ( TickStopAction.ReturnType != typeof(BehaveResult) ) )
+			tickMethod = targetType.GetMethod( "TickFlyAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
+			if( ( tickMethod == null ) || ( tickMethod.ReturnType != typeof(BehaveResult) ) )
 			{
-				TickStopAction = null;
+				tickMethod = null;
 			}
-			ResetStopAction = targetType.GetMethod( "ResetFlyAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
-			if( ( ResetStopAction == null ) || ( ResetStopAction.ReturnType != typeof(void) ) )
+			resetMethod = targetType.GetMethod( "ResetFlyAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
+			if( ( resetMethod == null ) || ( resetMethod.ReturnType != typeof(void) ) )
 			{
-				ResetStopAction = null;
+				resetMethod = null;
 			}
-			if( InitStopAction == null )
+			if( initMethod == null )
 			{
-				InitStopAction = targetType.GetMethod( "InitFlyAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
-				if( ( InitStopAction == null ) || ( InitStopAction.ReturnType != typeof(BehaveResult) ) )
+				initMethod = targetType.GetMethod( "InitFlyAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
+				if( ( initMethod == null ) || ( initMethod.ReturnType != typeof(BehaveResult) ) )
 				{
-					InitStopAction = null;
+					initMethod = null;
 				}
-				shortInit = ( InitStopAction != null );
+				shortInit = ( initMethod != null );
 			}
-			if( TickStopAction == null )
+			if( tickMethod == null )
 			{
-				TickStopAction = targetType.GetMethod( "TickFlyAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
-				if( ( TickStopAction == null ) || ( TickStopAction.ReturnType != typeof(BehaveResult) ) )
+				tickMethod = targetType.GetMethod( "TickFlyAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
+				if( ( tickMethod == null ) || ( tickMethod.ReturnType != typeof(BehaveResult) ) )
 				{
-					TickStopAction = null;
+					tickMethod = null;
 				}
-				shortTick = ( TickStopAction != null );
+				shortTick = ( tickMethod != null );
 			}
-			if( ResetStopAction == null )
+			if( resetMethod == null )
 			{
-				ResetStopAction = targetType.GetMethod( "ResetFlyAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
-				if( ( ResetStopAction == null ) || ( ResetStopAction.ReturnType != typeof(void) ) )
+				resetMethod = targetType.GetMethod( "ResetFlyAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
+				if( ( resetMethod == null ) || ( resetMethod.ReturnType != typeof(void) ) )
 				{
-					ResetStopAction = null;
+					resetMethod = null;
 				}
-				shortReset = ( ResetStopAction != null );
+				shortReset = ( resetMethod != null );
 			}
-			StopAction = targetType.GetProperty( "FlyAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, typeof(BehaveResult), new Type[]{  }, null );
-			if( StopAction != null )
+			property = targetType.GetProperty( "FlyAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, typeof(BehaveResult), new Type[]{  }, null );
+			if( property != null )
 			{
-				if( TickStopAction == null )
+				if( tickMethod == null )
 				{
-					TickStopAction = StopAction.GetGetMethod();
+					tickMethod = property.GetGetMethod();
 					propertyTick = true;
 				}
-				if( ResetStopAction == null )
+				if( resetMethod == null )
 				{
-					ResetStopAction = StopAction.GetSetMethod();
+					resetMethod = property.GetSetMethod();
 					propertyReset = true;
 				}
 			}
-			if( InitStopAction != null )
+			if( initMethod != null )
 			{
 				if( shortInit )
 				{
-					SetInitForward( 13, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, InitStopAction ) );
+					SetInitForward( 13, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, initMethod ) );
 				}
 				else
 				{
-					SetInitForward( 13, (TickForward)System.Delegate.CreateDelegate( typeof(TickForward), target, InitStopAction ) );
+					SetInitForward( 13, (TickForward)System.Delegate.CreateDelegate( typeof(TickForward), target, initMethod ) );
 				}
 			}
-			if( TickStopAction != null )
+			if( tickMethod != null )
 			{
 				if( propertyTick )
 				{
-					SetTickForward( 13, (TickForwardProperty)System.Delegate.CreateDelegate( typeof(TickForwardProperty), target, TickStopAction ) );
+					SetTickForward( 13, (TickForwardProperty)System.Delegate.CreateDelegate( typeof(TickForwardProperty), target, tickMethod ) );
 				}
 				else
 				if( shortTick )
 				{
-					SetTickForward( 13, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, TickStopAction ) );
+					SetTickForward( 13, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, tickMethod ) );
 				}
 				else
 				{
-					SetTickForward( 13, (TickForward)System.Delegate.CreateDelegate( typeof(TickForward), target, TickStopAction ) );
+					SetTickForward( 13, (TickForward)System.Delegate.CreateDelegate( typeof(TickForward), target, tickMethod ) );
 				}
 			}
-			if( ResetStopAction != null )
+			if( resetMethod != null )
 			{
 				if( propertyReset )
 				{
-					SetResetForward( 13, (ResetForwardProperty)System.Delegate.CreateDelegate( typeof(ResetForwardProperty), target, ResetStopAction ) );
+					SetResetForward( 13, (ResetForwardProperty)System.Delegate.CreateDelegate( typeof(ResetForwardProperty), target, resetMethod ) );
 				}
 				else
 				if( shortReset )
 				{
-					SetResetForward( 13, (ResetForwardShort)System.Delegate.CreateDelegate( typeof(ResetForwardShort), target, ResetStopAction ) );
+					SetResetForward( 13, (ResetForwardShort)System.Delegate.CreateDelegate( typeof(ResetForwardShort), target, resetMethod ) );
 				}
 				else
 				{
-					SetResetForward( 13, (ResetForward)System.Delegate.CreateDelegate( typeof(ResetForward), target, ResetStopAction ) );
+					SetResetForward( 13, (ResetForward)System.Delegate.CreateDelegate( typeof(ResetForward), target, resetMethod ) );
 				}
 			}
 			shortInit = false;
@@ -2644,103 +2644,103 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			shortReset = false;
 			propertyTick = false;
 			propertyReset = false;
-			InitStopAction = targetType.GetMethod( "InitEvadeTargetAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
-			if( ( InitStopAction == null ) || ( InitStopAction.ReturnType != typeof(BehaveResult) ) )
+			initMethod = targetType.GetMethod( "InitEvadeTargetAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
+			if( ( initMethod == null ) || ( initMethod.ReturnType != typeof(BehaveResult) ) )
 			{
-				InitStopAction = null;
+				initMethod = null;
 			}
-			TickStopAction = targetType.GetMethod( "TickEvadeTargetAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
-			if( ( TickStopAction == null ) || ( TickStopAction.ReturnType != typeof(BehaveResult) ) )
+			tickMethod = targetType.GetMethod( "TickEvadeTargetAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
+			if( ( tickMethod == null ) || ( tickMethod.ReturnType != typeof(BehaveResult) ) )
 			{
-				TickStopAction = null;
+				tickMethod = null;
 			}
-			ResetStopAction = targetType.GetMethod( "ResetEvadeTargetAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
-			if( ( ResetStopAction == null ) || ( ResetStopAction.ReturnType != typeof(void) ) )
+			resetMethod = targetType.GetMethod( "ResetEvadeTargetAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
+			if( ( resetMethod == null ) || ( resetMethod.ReturnType != typeof(void) ) )
 			{
-				ResetStopAction = null;
+				resetMethod = null;
 			}
-			if( InitStopAction == null )
+			if( initMethod == null )
 			{
-				InitStopAction = targetType.GetMethod( "InitEvadeTargetAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
-				if( ( InitStopAction == null ) || ( InitStopAction.ReturnType != typeof(BehaveResult) ) )
+				initMethod = targetType.GetMethod( "InitEvadeTargetAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
+				if( ( initMethod == null ) || ( initMethod.ReturnType != typeof(BehaveResult) ) )
 				{
-					InitStopAction = null;
+					initMethod = null;
 				}
-				shortInit = ( InitStopAction != null );
+				shortInit = ( initMethod != null );
 			}
-			if( TickStopAction == null )
+			if( tickMethod == null )
 			{
-				TickStopAction = targetType.GetMethod( "TickEvadeTargetAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
-				if( ( TickStopAction == null ) || ( TickStopAction.ReturnType != typeof(BehaveResult) ) )
+				tickMethod = targetType.GetMethod( "TickEvadeTargetAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
+				if( ( tickMethod == null ) || ( tickMethod.ReturnType != typeof(BehaveResult) ) )
 				{
-					TickStopAction = null;
+					tickMethod = null;
 				}
-				shortTick = ( TickStopAction != null );
+				shortTick = ( tickMethod != null );
 			}
-			if( ResetStopAction == null )
+			if( resetMethod == null )
 			{
-				ResetStopAction = targetType.GetMethod( "ResetEvadeTargetAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
-				if( ( ResetStopAction == null ) || ( ResetStopAction.ReturnType != typeof(void) ) )
+				resetMethod = targetType.GetMethod( "ResetEvadeTargetAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
+				if( ( resetMethod == null ) || ( resetMethod.ReturnType != typeof(void) ) )
 				{
-					ResetStopAction = null;
+					resetMethod = null;
 				}
-				shortReset = ( ResetStopAction != null );
+				shortReset = ( resetMethod != null );
 			}
-			StopAction = targetType.GetProperty( "EvadeTargetAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, typeof(BehaveResult), new Type[]{  }, null );
-			if( StopAction != null )
+			property = targetType.GetProperty( "EvadeTargetAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, typeof(BehaveResult), new Type[]{  }, null );
+			if( property != null )
 			{
-				if( TickStopAction == null )
+				if( tickMethod == null )
 				{
-					TickStopAction = StopAction.GetGetMethod();
+					tickMethod = property.GetGetMethod();
 					propertyTick = true;
 				}
-				if( ResetStopAction == null )
+				if( resetMethod == null )
 				{
-					ResetStopAction = StopAction.GetSetMethod();
+					resetMethod = property.GetSetMethod();
 					propertyReset = true;
 				}
 			}
-			if( InitStopAction != null )
+			if( initMethod != null )
 			{
 				if( shortInit )
 				{
-					SetInitForward( 21, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, InitStopAction ) );
+					SetInitForward( 21, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, initMethod ) );
 				}
 				else
 				{
-					SetInitForward( 21, (TickForward)System.Delegate.CreateDelegate( typeof(TickForward), target, InitStopAction ) );
+					SetInitForward( 21, (TickForward)System.Delegate.CreateDelegate( typeof(TickForward), target, initMethod ) );
 				}
 			}
-			if( TickStopAction != null )
+			if( tickMethod != null )
 			{
 				if( propertyTick )
 				{
-					SetTickForward( 21, (TickForwardProperty)System.Delegate.CreateDelegate( typeof(TickForwardProperty), target, TickStopAction ) );
+					SetTickForward( 21, (TickForwardProperty)System.Delegate.CreateDelegate( typeof(TickForwardProperty), target, tickMethod ) );
 				}
 				else
 				if( shortTick )
 				{
-					SetTickForward( 21, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, TickStopAction ) );
+					SetTickForward( 21, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, tickMethod ) );
 				}
 				else
 				{
-					SetTickForward( 21, (TickForward)System.Delegate.CreateDelegate( typeof(TickForward), target, TickStopAction ) );
+					SetTickForward( 21, (TickForward)System.Delegate.CreateDelegate( typeof(TickForward), target, tickMethod ) );
 				}
 			}
-			if( ResetStopAction != null )
+			if( resetMethod != null )
 			{
 				if( propertyReset )
 				{
-					SetResetForward( 21, (ResetForwardProperty)System.Delegate.CreateDelegate( typeof(ResetForwardProperty), target, ResetStopAction ) );
+					SetResetForward( 21, (ResetForwardProperty)System.Delegate.CreateDelegate( typeof(ResetForwardProperty), target, resetMethod ) );
 				}
 				else
 				if( shortReset )
 				{
-					SetResetForward( 21, (ResetForwardShort)System.Delegate.CreateDelegate( typeof(ResetForwardShort), target, ResetStopAction ) );
+					SetResetForward( 21, (ResetForwardShort)System.Delegate.CreateDelegate( typeof(ResetForwardShort), target, resetMethod ) );
 				}
 				else
 				{
-					SetResetForward( 21, (ResetForward)System.Delegate.CreateDelegate( typeof(ResetForward), target, ResetStopAction ) );
+					SetResetForward( 21, (ResetForward)System.Delegate.CreateDelegate( typeof(ResetForward), target, resetMethod ) );
 				}
 			}
 			shortInit = false;
@@ -2748,103 +2748,103 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			shortReset = false;
 			propertyTick = false;
 			propertyReset = false;
-			InitStopAction = targetType.GetMethod( "InitWaitAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
-			if( ( InitStopAction == null ) || ( InitStopAction.ReturnType != typeof(BehaveResult) ) )
+			initMethod = targetType.GetMethod( "InitWaitAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
+			if( ( initMethod == null ) || ( initMethod.ReturnType != typeof(BehaveResult) ) )
 			{
-				InitStopAction = null;
+				initMethod = null;
 			}
-			TickStopAction = targetType.GetMethod( "TickWaitAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
-			if( ( TickStopAction == null ) || ( TickStopAction.ReturnType != typeof(BehaveResult) ) )
+			tickMethod = targetType.GetMethod( "TickWaitAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
+			if( ( tickMethod == null ) || ( tickMethod.ReturnType != typeof(BehaveResult) ) )
 			{
-				TickStopAction = null;
+				tickMethod = null;
 			}
-			ResetStopAction = targetType.GetMethod( "ResetWaitAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
-			if( ( ResetStopAction == null ) || ( ResetStopAction.ReturnType != typeof(void) ) )
+			resetMethod = targetType.GetMethod( "ResetWaitAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
+			if( ( resetMethod == null ) || ( resetMethod.ReturnType != typeof(void) ) )
 			{
-				ResetStopAction = null;
+				resetMethod = null;
 			}
-			if( InitStopAction == null )
+			if( initMethod == null )
 			{
-				InitStopAction = targetType.GetMethod( "InitWaitAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
-				if( ( InitStopAction == null ) || ( InitStopAction.ReturnType != typeof(BehaveResult) ) )
+				initMethod = targetType.GetMethod( "InitWaitAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
+				if( ( initMethod == null ) || ( initMethod.ReturnType != typeof(BehaveResult) ) )
 				{
-					InitStopAction = null;
+					initMethod = null;
 				}
-				shortInit = ( InitStopAction != null );
+				shortInit = ( initMethod != null );
 			}
-			if( TickStopAction == null )
+			if( tickMethod == null )
 			{
-				TickStopAction = targetType.GetMethod( "TickWaitAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
-				if( ( TickStopAction == null ) || ( TickStopAction.ReturnType != typeof(BehaveResult) ) )
+				tickMethod = targetType.GetMethod( "TickWaitAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
+				if( ( tickMethod == null ) || ( tickMethod.ReturnType != typeof(BehaveResult) ) )
 				{
-					TickStopAction = null;
+					tickMethod = null;
 				}
-				shortTick = ( TickStopAction != null );
+				shortTick = ( tickMethod != null );
 			}
-			if( ResetStopAction == null )
+			if( resetMethod == null )
 			{
-				ResetStopAction = targetType.GetMethod( "ResetWaitAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
-				if( ( ResetStopAction == null ) || ( ResetStopAction.ReturnType != typeof(void) ) )
+				resetMethod = targetType.GetMethod( "ResetWaitAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
+				if( ( resetMethod == null ) || ( resetMethod.ReturnType != typeof(void) ) )
 				{
-					ResetStopAction = null;
+					resetMethod = null;
 				}
-				shortReset = ( ResetStopAction != null );
+				shortReset = ( resetMethod != null );
 			}
-			StopAction = targetType.GetProperty( "WaitAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, typeof(BehaveResult), new Type[]{  }, null );
-			if( StopAction != null )
+			property = targetType.GetProperty( "WaitAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, typeof(BehaveResult), new Type[]{  }, null );
+			if( property != null )
 			{
-				if( TickStopAction == null )
+				if( tickMethod == null )
 				{
-					TickStopAction = StopAction.GetGetMethod();
+					tickMethod = property.GetGetMethod();
 					propertyTick = true;
 				}
-				if( ResetStopAction == null )
+				if( resetMethod == null )
 				{
-					ResetStopAction = StopAction.GetSetMethod();
+					resetMethod = property.GetSetMethod();
 					propertyReset = true;
 				}
 			}
-			if( InitStopAction != null )
+			if( initMethod != null )
 			{
 				if( shortInit )
 				{
-					SetInitForward( 6, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, InitStopAction ) );
+					SetInitForward( 6, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, initMethod ) );
 				}
 				else
 				{
-					SetInitForward( 6, (TickForward)System.Delegate.CreateDelegate( typeof(TickForward), target, InitStopAction ) );
+					SetInitForward( 6, (TickForward)System.Delegate.CreateDelegate( typeof(TickForward), target, initMethod ) );
 				}
 			}
-			if( TickStopAction != null )
+			if( tickMethod != null )
 			{
 				if( propertyTick )
 				{
-					SetTickForward( 6, (TickForwardProperty)System.Delegate.CreateDelegate( typeof(TickForwardProperty), target, TickStopAction ) );
+					SetTickForward( 6, (TickForwardProperty)System.Delegate.CreateDelegate( typeof(TickForwardProperty), target, tickMethod ) );
 				}
 				else
 				if( shortTick )
 				{
-					SetTickForward( 6, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, TickStopAction ) );
+					SetTickForward( 6, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, tickMethod ) );
 				}
 				else
 				{
-					SetTickForward( 6, (TickForward)System.Delegate.CreateDelegate( typeof(TickForward), target, TickStopAction ) );
+					SetTickForward( 6, (TickForward)System.Delegate.CreateDelegate( typeof(TickForward), target, tickMethod ) );
 				}
 			}
-			if( ResetStopAction != null )
+			if( resetMethod != null )
 			{
 				if( propertyReset )
 				{
-					SetResetForward( 6, (ResetForwardProperty)System.Delegate.CreateDelegate( typeof(ResetForwardProperty), target, ResetStopAction ) );
+					SetResetForward( 6, (ResetForwardProperty)System.Delegate.CreateDelegate( typeof(ResetForwardProperty), target, resetMethod ) );
 				}
 				else
 				if( shortReset )
 				{
-					SetResetForward( 6, (ResetForwardShort)System.Delegate.CreateDelegate( typeof(ResetForwardShort), target, ResetStopAction ) );
+					SetResetForward( 6, (ResetForwardShort)System.Delegate.CreateDelegate( typeof(ResetForwardShort), target, resetMethod ) );
 				}
 				else
 				{
-					SetResetForward( 6, (ResetForward)System.Delegate.CreateDelegate( typeof(ResetForward), target, ResetStopAction ) );
+					SetResetForward( 6, (ResetForward)System.Delegate.CreateDelegate( typeof(ResetForward), target, resetMethod ) );
 				}
 			}
 			shortInit = false;
@@ -2852,103 +2852,103 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			shortReset = false;
 			propertyTick = false;
 			propertyReset = false;
-			InitStopAction = targetType.GetMethod( "InitEnableBreathAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
-			if( ( InitStopAction == null ) || ( InitStopAction.ReturnType != typeof(BehaveResult) ) )
+			initMethod = targetType.GetMethod( "InitEnableBreathAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
+			if( ( initMethod == null ) || ( initMethod.ReturnType != typeof(BehaveResult) ) )
 			{
-				InitStopAction = null;
+				initMethod = null;
 			}
-			TickStopAction = targetType.GetMethod( "TickEnableBreathAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
-			if( ( TickStopAction == null ) || ( TickStopAction.ReturnType != typeof(BehaveResult) ) )
+			tickMethod = targetType.GetMethod( "TickEnableBreathAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
+			if( ( tickMethod == null ) || ( tickMethod.ReturnType != typeof(BehaveResult) ) )
 			{
-				TickStopAction = null;
+				tickMethod = null;
 			}
-			ResetStopAction = targetType.GetMethod( "ResetEnableBreathAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
-			if( ( ResetStopAction == null ) || ( ResetStopAction.ReturnType != typeof(void) ) )
+			resetMethod = targetType.GetMethod( "ResetEnableBreathAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
+			if( ( resetMethod == null ) || ( resetMethod.ReturnType != typeof(void) ) )
 			{
-				ResetStopAction = null;
+				resetMethod = null;
 			}
-			if( InitStopAction == null )
+			if( initMethod == null )
 			{
-				InitStopAction = targetType.GetMethod( "InitEnableBreathAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
-				if( ( InitStopAction == null ) || ( InitStopAction.ReturnType != typeof(BehaveResult) ) )
+				initMethod = targetType.GetMethod( "InitEnableBreathAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
+				if( ( initMethod == null ) || ( initMethod.ReturnType != typeof(BehaveResult) ) )
 				{
-					InitStopAction = null;
+					initMethod = null;
 				}
-				shortInit = ( InitStopAction != null );
+				shortInit = ( initMethod != null );
 			}
-			if( TickStopAction == null )
+			if( tickMethod == null )
 			{
-				TickStopAction = targetType.GetMethod( "TickEnableBreathAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
-				if( ( TickStopAction == null ) || ( TickStopAction.ReturnType != typeof(BehaveResult) ) )
+				tickMethod = targetType.GetMethod( "TickEnableBreathAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
+				if( ( tickMethod == null ) || ( tickMethod.ReturnType != typeof(BehaveResult) ) )
 				{
-					TickStopAction = null;
+					tickMethod = null;
 				}
-				shortTick = ( TickStopAction != null );
+				shortTick = ( tickMethod != null );
 			}
-			if( ResetStopAction == null )
+			if( resetMethod == null )
 			{
-				ResetStopAction = targetType.GetMethod( "ResetEnableBreathAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
-				if( ( ResetStopAction == null ) || ( ResetStopAction.ReturnType != typeof(void) ) )
+				resetMethod = targetType.GetMethod( "ResetEnableBreathAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
+				if( ( resetMethod == null ) || ( resetMethod.ReturnType != typeof(void) ) )
 				{
-					ResetStopAction = null;
+					resetMethod = null;
 				}
-				shortReset = ( ResetStopAction != null );
+				shortReset = ( resetMethod != null );
 			}
-			StopAction = targetType.GetProperty( "EnableBreathAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, typeof(BehaveResult), new Type[]{  }, null );
-			if( StopAction != null )
+			property = targetType.GetProperty( "EnableBreathAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, typeof(BehaveResult), new Type[]{  }, null );
+			if( property != null )
 			{
-				if( TickStopAction == null )
+				if( tickMethod == null )
 				{
-					TickStopAction = StopAction.GetGetMethod();
+					tickMethod = property.GetGetMethod();
 					propertyTick = true;
 				}
-				if( ResetStopAction == null )
+				if( resetMethod == null )
 				{
-					ResetStopAction = StopAction.GetSetMethod();
+					resetMethod = property.GetSetMethod();
 					propertyReset = true;
 				}
 			}
-			if( InitStopAction != null )
+			if( initMethod != null )
 			{
 				if( shortInit )
 				{
-					SetInitForward( 10, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, InitStopAction ) );
+					SetInitForward( 10, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, initMethod ) );
 				}
 				else
 				{
-					SetInitForward( 10, (TickForward)System.Delegate.CreateDelegate( typeof(TickForward), target, InitStopAction ) );
+					SetInitForward( 10, (TickForward)System.Delegate.CreateDelegate( typeof(TickForward), target, initMethod ) );
 				}
 			}
-			if( TickStopAction != null )
+			if( tickMethod != null )
 			{
 				if( propertyTick )
 				{
-					SetTickForward( 10, (TickForwardProperty)System.Delegate.CreateDelegate( typeof(TickForwardProperty), target, TickStopAction ) );
+					SetTickForward( 10, (TickForwardProperty)System.Delegate.CreateDelegate( typeof(TickForwardProperty), target, tickMethod ) );
 				}
 				else
 				if( shortTick )
 				{
-					SetTickForward( 10, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, TickStopAction ) );
+					SetTickForward( 10, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, tickMethod ) );
 				}
 				else
 				{
-					SetTickForward( 10, (TickForward)System.Delegate.CreateDelegate( typeof(TickForward), target, TickStopAction ) );
+					SetTickForward( 10, (TickForward)System.Delegate.CreateDelegate( typeof(TickForward), target, tickMethod ) );
 				}
 			}
-			if( ResetStopAction != null )
+			if( resetMethod != null )
 			{
 				if( propertyReset )
 				{
-					SetResetForward( 10, (ResetForwardProperty)System.Delegate.CreateDelegate( typeof(ResetForwardProperty), target, ResetStopAction ) );
+					SetResetForward( 10, (ResetForwardProperty)System.Delegate.CreateDelegate( typeof(ResetForwardProperty), target, resetMethod ) );
 				}
 				else
 				if( shortReset )
 				{
-					SetResetForward( 10, (ResetForwardShort)System.Delegate.CreateDelegate( typeof(ResetForwardShort), target, ResetStopAction ) );
+					SetResetForward( 10, (ResetForwardShort)System.Delegate.CreateDelegate( typeof(ResetForwardShort), target, resetMethod ) );
 				}
 				else
 				{
-					SetResetForward( 10, (ResetForward)System.Delegate.CreateDelegate( typeof(ResetForward), target, ResetStopAction ) );
+					SetResetForward( 10, (ResetForward)System.Delegate.CreateDelegate( typeof(ResetForward), target, resetMethod ) );
 				}
 			}
 			shortInit = false;
@@ -2956,103 +2956,103 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			shortReset = false;
 			propertyTick = false;
 			propertyReset = false;
-			InitStopAction = targetType.GetMethod( "InitAttackAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
-			if( ( InitStopAction == null ) || ( InitStopAction.ReturnType != typeof(BehaveResult) ) )
+			initMethod = targetType.GetMethod( "InitAttackAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
+			if( ( initMethod == null ) || ( initMethod.ReturnType != typeof(BehaveResult) ) )
 			{
-				InitStopAction = null;
+				initMethod = null;
 			}
-			TickStopAction = targetType.GetMethod( "TickAttackAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
-			if( ( TickStopAction == null ) || ( TickStopAction.ReturnType != typeof(BehaveResult) ) )
+			tickMethod = targetType.GetMethod( "TickAttackAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
+			if( ( tickMethod == null ) || ( tickMethod.ReturnType != typeof(BehaveResult) ) )
 			{
-				TickStopAction = null;
+				tickMethod = null;
 			}
-			ResetStopAction = targetType.GetMethod( "ResetAttackAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
-			if( ( ResetStopAction == null ) || ( ResetStopAction.ReturnType != typeof(void) ) )
+			resetMethod = targetType.GetMethod( "ResetAttackAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
+			if( ( resetMethod == null ) || ( resetMethod.ReturnType != typeof(void) ) )
 			{
-				ResetStopAction = null;
+				resetMethod = null;
 			}
-			if( InitStopAction == null )
+			if( initMethod == null )
 			{
-				InitStopAction = targetType.GetMethod( "InitAttackAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
-				if( ( InitStopAction == null ) || ( InitStopAction.ReturnType != typeof(BehaveResult) ) )
+				initMethod = targetType.GetMethod( "InitAttackAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
+				if( ( initMethod == null ) || ( initMethod.ReturnType != typeof(BehaveResult) ) )
 				{
-					InitStopAction = null;
+					initMethod = null;
 				}
-				shortInit = ( InitStopAction != null );
+				shortInit = ( initMethod != null );
 			}
-			if( TickStopAction == null )
+			if( tickMethod == null )
 			{
-				TickStopAction = targetType.GetMethod( "TickAttackAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
-				if( ( TickStopAction == null ) || ( TickStopAction.ReturnType != typeof(BehaveResult) ) )
+				tickMethod = targetType.GetMethod( "TickAttackAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
+				if( ( tickMethod == null ) || ( tickMethod.ReturnType != typeof(BehaveResult) ) )
 				{
-					TickStopAction = null;
+					tickMethod = null;
 				}
-				shortTick = ( TickStopAction != null );
+				shortTick = ( tickMethod != null );
 			}
-			if( ResetStopAction == null )
+			if( resetMethod == null )
 			{
-				ResetStopAction = targetType.GetMethod( "ResetAttackAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
-				if( ( ResetStopAction == null ) || ( ResetStopAction.ReturnType != typeof(void) ) )
+				resetMethod = targetType.GetMethod( "ResetAttackAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
+				if( ( resetMethod == null ) || ( resetMethod.ReturnType != typeof(void) ) )
 				{
-					ResetStopAction = null;
+					resetMethod = null;
 				}
-				shortReset = ( ResetStopAction != null );
+				shortReset = ( resetMethod != null );
 			}
-			StopAction = targetType.GetProperty( "AttackAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, typeof(BehaveResult), new Type[]{  }, null );
-			if( StopAction != null )
+			property = targetType.GetProperty( "AttackAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, typeof(BehaveResult), new Type[]{  }, null );
+			if( property != null )
 			{
-				if( TickStopAction == null )
+				if( tickMethod == null )
 				{
-					TickStopAction = StopAction.GetGetMethod();
+					tickMethod = property.GetGetMethod();
 					propertyTick = true;
 				}
-				if( ResetStopAction == null )
+				if( resetMethod == null )
 				{
-					ResetStopAction = StopAction.GetSetMethod();
+					resetMethod = property.GetSetMethod();
 					propertyReset = true;
 				}
 			}
-			if( InitStopAction != null )
+			if( initMethod != null )
 			{
 				if( shortInit )
 				{
-					SetInitForward( 20, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, InitStopAction ) );
+					SetInitForward( 20, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, initMethod ) );
 				}
 				else
 				{
-					SetInitForward( 20, (TickForward)System.Delegate.CreateDelegate( typeof(TickForward), target, InitStopAction ) );
+					SetInitForward( 20, (TickForward)System.Delegate.CreateDelegate( typeof(TickForward), target, initMethod ) );
 				}
 			}
-			if( TickStopAction != null )
+			if( tickMethod != null )
 			{
 				if( propertyTick )
 				{
-					SetTickForward( 20, (TickForwardProperty)System.Delegate.CreateDelegate( typeof(TickForwardProperty), target, TickStopAction ) );
+					SetTickForward( 20, (TickForwardProperty)System.Delegate.CreateDelegate( typeof(TickForwardProperty), target, tickMethod ) );
 				}
 				else
 				if( shortTick )
 				{
-					SetTickForward( 20, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, TickStopAction ) );
+					SetTickForward( 20, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, tickMethod ) );
 				}
 				else
 				{
-					SetTickForward( 20, (TickForward)System.Delegate.CreateDelegate( typeof(TickForward), target, TickStopAction ) );
+					SetTickForward( 20, (TickForward)System.Delegate.CreateDelegate( typeof(TickForward), target, tickMethod ) );
 				}
 			}
-			if( ResetStopAction != null )
+			if( resetMethod != null )
 			{
 				if( propertyReset )
 				{
-					SetResetForward( 20, (ResetForwardProperty)System.Delegate.CreateDelegate( typeof(ResetForwardProperty), target, ResetStopAction ) );
+					SetResetForward( 20, (ResetForwardProperty)System.Delegate.CreateDelegate( typeof(ResetForwardProperty), target, resetMethod ) );
 				}
 				else
 				if( shortReset )
 				{
-					SetResetForward( 20, (ResetForwardShort)System.Delegate.CreateDelegate( typeof(ResetForwardShort), target, ResetStopAction ) );
+					SetResetForward( 20, (ResetForwardShort)System.Delegate.CreateDelegate( typeof(ResetForwardShort), target, resetMethod ) );
 				}
 				else
 				{
-					SetResetForward( 20, (ResetForward)System.Delegate.CreateDelegate( typeof(ResetForward), target, ResetStopAction ) );
+					SetResetForward( 20, (ResetForward)System.Delegate.CreateDelegate( typeof(ResetForward), target, resetMethod ) );
 				}
 			}
 			shortInit = false;
@@ -3060,103 +3060,103 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			shortReset = false;
 			propertyTick = false;
 			propertyReset = false;
-			InitStopAction = targetType.GetMethod( "InitPetExperienceAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
-			if( ( InitStopAction == null ) || ( InitStopAction.ReturnType != typeof(BehaveResult) ) )
+			initMethod = targetType.GetMethod( "InitPetExperienceAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
+			if( ( initMethod == null ) || ( initMethod.ReturnType != typeof(BehaveResult) ) )
 			{
-				InitStopAction = null;
+				initMethod = null;
 			}
-			TickStopAction = targetType.GetMethod( "TickPetExperienceAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
-			if( ( TickStopAction == null ) || ( TickStopAction.ReturnType != typeof(BehaveResult) ) )
+			tickMethod = targetType.GetMethod( "TickPetExperienceAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
+			if( ( tickMethod == null ) || ( tickMethod.ReturnType != typeof(BehaveResult) ) )
 			{
-				TickStopAction = null;
+				tickMethod = null;
 			}
-			ResetStopAction = targetType.GetMethod( "ResetPetExperienceAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
-			if( ( ResetStopAction == null ) || ( ResetStopAction.ReturnType != typeof(void) ) )
+			resetMethod = targetType.GetMethod( "ResetPetExperienceAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
+			if( ( resetMethod == null ) || ( resetMethod.ReturnType != typeof(void) ) )
 			{
-				ResetStopAction = null;
+				resetMethod = null;
 			}
-			if( InitStopAction == null )
+			if( initMethod == null )
 			{
-				InitStopAction = targetType.GetMethod( "InitPetExperienceAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
-				if( ( InitStopAction == null ) || ( InitStopAction.ReturnType != typeof(BehaveResult) ) )
+				initMethod = targetType.GetMethod( "InitPetExperienceAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
+				if( ( initMethod == null ) || ( initMethod.ReturnType != typeof(BehaveResult) ) )
 				{
-					InitStopAction = null;
+					initMethod = null;
 				}
-				shortInit = ( InitStopAction != null );
+				shortInit = ( initMethod != null );
 			}
-			if( TickStopAction == null )
+			if( tickMethod == null )
 			{
-				TickStopAction = targetType.GetMethod( "TickPetExperienceAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
-				if( ( TickStopAction == null ) || ( TickStopAction.ReturnType != typeof(BehaveResult) ) )
+				tickMethod = targetType.GetMethod( "TickPetExperienceAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
+				if( ( tickMethod == null ) || ( tickMethod.ReturnType != typeof(BehaveResult) ) )
 				{
-					TickStopAction = null;
+					tickMethod = null;
 				}
-				shortTick = ( TickStopAction != null );
+				shortTick = ( tickMethod != null );
 			}
-			if( ResetStopAction == null )
+			if( resetMethod == null )
 			{
-				ResetStopAction = targetType.GetMethod( "ResetPetExperienceAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
-				if( ( ResetStopAction == null ) || ( ResetStopAction.ReturnType != typeof(void) ) )
+				resetMethod = targetType.GetMethod( "ResetPetExperienceAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
+				if( ( resetMethod == null ) || ( resetMethod.ReturnType != typeof(void) ) )
 				{
-					ResetStopAction = null;
+					resetMethod = null;
 				}
-				shortReset = ( ResetStopAction != null );
+				shortReset = ( resetMethod != null );
 			}
-			StopAction = targetType.GetProperty( "PetExperienceAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, typeof(BehaveResult), new Type[]{  }, null );
-			if( StopAction != null )
+			property = targetType.GetProperty( "PetExperienceAction", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, typeof(BehaveResult), new Type[]{  }, null );
+			if( property != null )
 			{
-				if( TickStopAction == null )
+				if( tickMethod == null )
 				{
-					TickStopAction = StopAction.GetGetMethod();
+					tickMethod = property.GetGetMethod();
 					propertyTick = true;
 				}
-				if( ResetStopAction == null )
+				if( resetMethod == null )
 				{
-					ResetStopAction = StopAction.GetSetMethod();
+					resetMethod = property.GetSetMethod();
 					propertyReset = true;
 				}
 			}
-			if( InitStopAction != null )
+			if( initMethod != null )
 			{
 				if( shortInit )
 				{
-					SetInitForward( 22, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, InitStopAction ) );
+					SetInitForward( 22, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, initMethod ) );
 				}
 				else
 				{
-					SetInitForward( 22, (TickForward)System.Delegate.CreateDelegate( typeof(TickForward), target, InitStopAction ) );
+					SetInitForward( 22, (TickForward)System.Delegate.CreateDelegate( typeof(TickForward), target, initMethod ) );
 				}
 			}
-			if( TickStopAction != null )
+			if( tickMethod != null )
 			{
 				if( propertyTick )
 				{
-					SetTickForward( 22, (TickForwardProperty)System.Delegate.CreateDelegate( typeof(TickForwardProperty), target, TickStopAction ) );
+					SetTickForward( 22, (TickForwardProperty)System.Delegate.CreateDelegate( typeof(TickForwardProperty), target, tickMethod ) );
 				}
 				else
 				if( shortTick )
 				{
-					SetTickForward( 22, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, TickStopAction ) );
+					SetTickForward( 22, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, tickMethod ) );
 				}
 				else
 				{
-					SetTickForward( 22, (TickForward)System.Delegate.CreateDelegate( typeof(TickForward), target, TickStopAction ) );
+					SetTickForward( 22, (TickForward)System.Delegate.CreateDelegate( typeof(TickForward), target, tickMethod ) );
 				}
 			}
-			if( ResetStopAction != null )
+			if( resetMethod != null )
 			{
 				if( propertyReset )
 				{
-					SetResetForward( 22, (ResetForwardProperty)System.Delegate.CreateDelegate( typeof(ResetForwardProperty), target, ResetStopAction ) );
+					SetResetForward( 22, (ResetForwardProperty)System.Delegate.CreateDelegate( typeof(ResetForwardProperty), target, resetMethod ) );
 				}
 				else
 				if( shortReset )
 				{
-					SetResetForward( 22, (ResetForwardShort)System.Delegate.CreateDelegate( typeof(ResetForwardShort), target, ResetStopAction ) );
+					SetResetForward( 22, (ResetForwardShort)System.Delegate.CreateDelegate( typeof(ResetForwardShort), target, resetMethod ) );
 				}
 				else
 				{
-					SetResetForward( 22, (ResetForward)System.Delegate.CreateDelegate( typeof(ResetForward), target, ResetStopAction ) );
+					SetResetForward( 22, (ResetForward)System.Delegate.CreateDelegate( typeof(ResetForward), target, resetMethod ) );
 				}
 			}
 			shortInit = false;
@@ -3164,103 +3164,103 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			shortReset = false;
 			propertyTick = false;
 			propertyReset = false;
-			InitStopAction = targetType.GetMethod( "InitDurationDecorator", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
-			if( ( InitStopAction == null ) || ( InitStopAction.ReturnType != typeof(BehaveResult) ) )
+			initMethod = targetType.GetMethod( "InitDurationDecorator", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
+			if( ( initMethod == null ) || ( initMethod.ReturnType != typeof(BehaveResult) ) )
 			{
-				InitStopAction = null;
+				initMethod = null;
 			}
-			TickStopAction = targetType.GetMethod( "TickDurationDecorator", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
-			if( ( TickStopAction == null ) || ( TickStopAction.ReturnType != typeof(BehaveResult) ) )
+			tickMethod = targetType.GetMethod( "TickDurationDecorator", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
+			if( ( tickMethod == null ) || ( tickMethod.ReturnType != typeof(BehaveResult) ) )
 			{
-				TickStopAction = null;
+				tickMethod = null;
 			}
-			ResetStopAction = targetType.GetMethod( "ResetDurationDecorator", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
-			if( ( ResetStopAction == null ) || ( ResetStopAction.ReturnType != typeof(void) ) )
+			resetMethod = targetType.GetMethod( "ResetDurationDecorator", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
+			if( ( resetMethod == null ) || ( resetMethod.ReturnType != typeof(void) ) )
 			{
-				ResetStopAction = null;
+				resetMethod = null;
 			}
-			if( InitStopAction == null )
+			if( initMethod == null )
 			{
-				InitStopAction = targetType.GetMethod( "InitDurationDecorator", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
-				if( ( InitStopAction == null ) || ( InitStopAction.ReturnType != typeof(BehaveResult) ) )
+				initMethod = targetType.GetMethod( "InitDurationDecorator", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
+				if( ( initMethod == null ) || ( initMethod.ReturnType != typeof(BehaveResult) ) )
 				{
-					InitStopAction = null;
+					initMethod = null;
 				}
-				shortInit = ( InitStopAction != null );
+				shortInit = ( initMethod != null );
 			}
-			if( TickStopAction == null )
+			if( tickMethod == null )
 			{
-				TickStopAction = targetType.GetMethod( "TickDurationDecorator", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
-				if( ( TickStopAction == null ) || ( TickStopAction.ReturnType != typeof(BehaveResult) ) )
+				tickMethod = targetType.GetMethod( "TickDurationDecorator", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
+				if( ( tickMethod == null ) || ( tickMethod.ReturnType != typeof(BehaveResult) ) )
 				{
-					TickStopAction = null;
+					tickMethod = null;
 				}
-				shortTick = ( TickStopAction != null );
+				shortTick = ( tickMethod != null );
 			}
-			if( ResetStopAction == null )
+			if( resetMethod == null )
 			{
-				ResetStopAction = targetType.GetMethod( "ResetDurationDecorator", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
-				if( ( ResetStopAction == null ) || ( ResetStopAction.ReturnType != typeof(void) ) )
+				resetMethod = targetType.GetMethod( "ResetDurationDecorator", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
+				if( ( resetMethod == null ) || ( resetMethod.ReturnType != typeof(void) ) )
 				{
-					ResetStopAction = null;
+					resetMethod = null;
 				}
-				shortReset = ( ResetStopAction != null );
+				shortReset = ( resetMethod != null );
 			}
-			StopAction = targetType.GetProperty( "DurationDecorator", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, typeof(BehaveResult), new Type[]{  }, null );
-			if( StopAction != null )
+			property = targetType.GetProperty( "DurationDecorator", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, typeof(BehaveResult), new Type[]{  }, null );
+			if( property != null )
 			{
-				if( TickStopAction == null )
+				if( tickMethod == null )
 				{
-					TickStopAction = StopAction.GetGetMethod();
+					tickMethod = property.GetGetMethod();
 					propertyTick = true;
 				}
-				if( ResetStopAction == null )
+				if( resetMethod == null )
 				{
-					ResetStopAction = StopAction.GetSetMethod();
+					resetMethod = property.GetSetMethod();
 					propertyReset = true;
 				}
 			}
-			if( InitStopAction != null )
+			if( initMethod != null )
 			{
 				if( shortInit )
 				{
-					SetInitForward( 30, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, InitStopAction ) );
+					SetInitForward( 30, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, initMethod ) );
 				}
 				else
 				{
-					SetInitForward( 30, (TickForward)System.Delegate.CreateDelegate( typeof(TickForward), target, InitStopAction ) );
+					SetInitForward( 30, (TickForward)System.Delegate.CreateDelegate( typeof(TickForward), target, initMethod ) );
 				}
 			}
-			if( TickStopAction != null )
+			if( tickMethod != null )
 			{
 				if( propertyTick )
 				{
-					SetTickForward( 30, (TickForwardProperty)System.Delegate.CreateDelegate( typeof(TickForwardProperty), target, TickStopAction ) );
+					SetTickForward( 30, (TickForwardProperty)System.Delegate.CreateDelegate( typeof(TickForwardProperty), target, tickMethod ) );
 				}
 				else
 				if( shortTick )
 				{
-					SetTickForward( 30, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, TickStopAction ) );
+					SetTickForward( 30, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, tickMethod ) );
 				}
 				else
 				{
-					SetTickForward( 30, (TickForward)System.Delegate.CreateDelegate( typeof(TickForward), target, TickStopAction ) );
+					SetTickForward( 30, (TickForward)System.Delegate.CreateDelegate( typeof(TickForward), target, tickMethod ) );
 				}
 			}
-			if( ResetStopAction != null )
+			if( resetMethod != null )
 			{
 				if( propertyReset )
 				{
-					SetResetForward( 30, (ResetForwardProperty)System.Delegate.CreateDelegate( typeof(ResetForwardProperty), target, ResetStopAction ) );
+					SetResetForward( 30, (ResetForwardProperty)System.Delegate.CreateDelegate( typeof(ResetForwardProperty), target, resetMethod ) );
 				}
 				else
 				if( shortReset )
 				{
-					SetResetForward( 30, (ResetForwardShort)System.Delegate.CreateDelegate( typeof(ResetForwardShort), target, ResetStopAction ) );
+					SetResetForward( 30, (ResetForwardShort)System.Delegate.CreateDelegate( typeof(ResetForwardShort), target, resetMethod ) );
 				}
 				else
 				{
-					SetResetForward( 30, (ResetForward)System.Delegate.CreateDelegate( typeof(ResetForward), target, ResetStopAction ) );
+					SetResetForward( 30, (ResetForward)System.Delegate.CreateDelegate( typeof(ResetForward), target, resetMethod ) );
 				}
 			}
 			shortInit = false;
@@ -3268,103 +3268,103 @@ public class BTBehaviourLibraryPetsC0T6 : Tree
 			shortReset = false;
 			propertyTick = false;
 			propertyReset = false;
-			InitStopAction = targetType.GetMethod( "InitIfRandomDecorator", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
-			if( ( InitStopAction == null ) || ( InitStopAction.ReturnType != typeof(BehaveResult) ) )
+			initMethod = targetType.GetMethod( "InitIfRandomDecorator", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
+			if( ( initMethod == null ) || ( initMethod.ReturnType != typeof(BehaveResult) ) )
 			{
-				InitStopAction = null;
+				initMethod = null;
 			}
-			TickStopAction = targetType.GetMethod( "TickIfRandomDecorator", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
-			if( ( TickStopAction == null ) || ( TickStopAction.ReturnType != typeof(BehaveResult) ) )
+			tickMethod = targetType.GetMethod( "TickIfRandomDecorator", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
+			if( ( tickMethod == null ) || ( tickMethod.ReturnType != typeof(BehaveResult) ) )
 			{
-				TickStopAction = null;
+				tickMethod = null;
 			}
-			ResetStopAction = targetType.GetMethod( "ResetIfRandomDecorator", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
-			if( ( ResetStopAction == null ) || ( ResetStopAction.ReturnType != typeof(void) ) )
+			resetMethod = targetType.GetMethod( "ResetIfRandomDecorator", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree), typeof(string), typeof(float), typeof(IAgent), typeof(object) }, null );
+			if( ( resetMethod == null ) || ( resetMethod.ReturnType != typeof(void) ) )
 			{
-				ResetStopAction = null;
+				resetMethod = null;
 			}
-			if( InitStopAction == null )
+			if( initMethod == null )
 			{
-				InitStopAction = targetType.GetMethod( "InitIfRandomDecorator", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
-				if( ( InitStopAction == null ) || ( InitStopAction.ReturnType != typeof(BehaveResult) ) )
+				initMethod = targetType.GetMethod( "InitIfRandomDecorator", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
+				if( ( initMethod == null ) || ( initMethod.ReturnType != typeof(BehaveResult) ) )
 				{
-					InitStopAction = null;
+					initMethod = null;
 				}
-				shortInit = ( InitStopAction != null );
+				shortInit = ( initMethod != null );
 			}
-			if( TickStopAction == null )
+			if( tickMethod == null )
 			{
-				TickStopAction = targetType.GetMethod( "TickIfRandomDecorator", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
-				if( ( TickStopAction == null ) || ( TickStopAction.ReturnType != typeof(BehaveResult) ) )
+				tickMethod = targetType.GetMethod( "TickIfRandomDecorator", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
+				if( ( tickMethod == null ) || ( tickMethod.ReturnType != typeof(BehaveResult) ) )
 				{
-					TickStopAction = null;
+					tickMethod = null;
 				}
-				shortTick = ( TickStopAction != null );
+				shortTick = ( tickMethod != null );
 			}
-			if( ResetStopAction == null )
+			if( resetMethod == null )
 			{
-				ResetStopAction = targetType.GetMethod( "ResetIfRandomDecorator", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
-				if( ( ResetStopAction == null ) || ( ResetStopAction.ReturnType != typeof(void) ) )
+				resetMethod = targetType.GetMethod( "ResetIfRandomDecorator", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, new Type[]{ typeof(Tree) }, null );
+				if( ( resetMethod == null ) || ( resetMethod.ReturnType != typeof(void) ) )
 				{
-					ResetStopAction = null;
+					resetMethod = null;
 				}
-				shortReset = ( ResetStopAction != null );
+				shortReset = ( resetMethod != null );
 			}
-			StopAction = targetType.GetProperty( "IfRandomDecorator", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, typeof(BehaveResult), new Type[]{  }, null );
-			if( StopAction != null )
+			property = targetType.GetProperty( "IfRandomDecorator", System.Reflection.BindingFlags.InvokeMethod | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance, null, typeof(BehaveResult), new Type[]{  }, null );
+			if( property != null )
 			{
-				if( TickStopAction == null )
+				if( tickMethod == null )
 				{
-					TickStopAction = StopAction.GetGetMethod();
+					tickMethod = property.GetGetMethod();
 					propertyTick = true;
 				}
-				if( ResetStopAction == null )
+				if( resetMethod == null )
 				{
-					ResetStopAction = StopAction.GetSetMethod();
+					resetMethod = property.GetSetMethod();
 					propertyReset = true;
 				}
 			}
-			if( InitStopAction != null )
+			if( initMethod != null )
 			{
 				if( shortInit )
 				{
-					SetInitForward( 36, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, InitStopAction ) );
+					SetInitForward( 36, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, initMethod ) );
 				}
 				else
 				{
-					SetInitForward( 36, (TickForward)System.Delegate.CreateDelegate( typeof(TickForward), target, InitStopAction ) );
+					SetInitForward( 36, (TickForward)System.Delegate.CreateDelegate( typeof(TickForward), target, initMethod ) );
 				}
 			}
-			if( TickStopAction != null )
+			if( tickMethod != null )
 			{
 				if( propertyTick )
 				{
-					SetTickForward( 36, (TickForwardProperty)System.Delegate.CreateDelegate( typeof(TickForwardProperty), target, TickStopAction ) );
+					SetTickForward( 36, (TickForwardProperty)System.Delegate.CreateDelegate( typeof(TickForwardProperty), target, tickMethod ) );
 				}
 				else
 				if( shortTick )
 				{
-					SetTickForward( 36, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, TickStopAction ) );
+					SetTickForward( 36, (TickForwardShort)System.Delegate.CreateDelegate( typeof(TickForwardShort), target, tickMethod ) );
 				}
 				else
 				{
-					SetTickForward( 36, (TickForward)System.Delegate.CreateDelegate( typeof(TickForward), target, TickStopAction ) );
+					SetTickForward( 36, (TickForward)System.Delegate.CreateDelegate( typeof(TickForward), target, tickMethod ) );
 				}
 			}
-			if( ResetStopAction != null )
+			if( resetMethod != null )
 			{
 				if( propertyReset )
 				{
-					SetResetForward( 36, (ResetForwardProperty)System.Delegate.CreateDelegate( typeof(ResetForwardProperty), target, ResetStopAction ) );
+					SetResetForward( 36, (ResetForwardProperty)System.Delegate.CreateDelegate( typeof(ResetForwardProperty), target, resetMethod ) );
 				}
 				else
 				if( shortReset )
 				{
-					SetResetForward( 36, (ResetForwardShort)System.Delegate.CreateDelegate( typeof(ResetForwardShort), target, ResetStopAction ) );
+					SetResetForward( 36, (ResetForwardShort)System.Delegate.CreateDelegate( typeof(ResetForwardShort), target, resetMethod ) );
 				}
 				else
 				{
-					SetResetForward( 36, (ResetForward)System.Delegate.CreateDelegate( typeof(ResetForward), target, ResetStopAction ) );
+					SetResetForward( 36, (ResetForward)System.Delegate.CreateDelegate( typeof(ResetForward), target, resetMethod ) );
 				}
 			}
 		}
