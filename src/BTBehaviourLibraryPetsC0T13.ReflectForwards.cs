@@ -25,10 +25,10 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             // True only when the one-parameter Init overload was the one found. The binding step
             // then wraps it as TickForwardShort instead of the five-parameter TickForward.
             bool _shortForward = false;
-            // Despite the name, this holds the tick method from whichever source supplied it: the
+            // Holds the tick method from whichever source supplied it: the
             // full method, the short method, or the property getter.
-            global::System.Reflection.MethodInfo _forwardFromProperty;
-            bool _shortForwardFromProperty = false;
+            global::System.Reflection.MethodInfo _tickForward;
+            bool _shortTickForward = false;
             global::System.Reflection.MethodInfo _resetForward;
             bool _shortResetForward = false;
 
@@ -48,10 +48,10 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             // than BehaveResult is dropped, and the short form is then tried in its place.
             if (_forward == null || _forward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forward = null;
             // TickStopAction
-            _forwardFromProperty = _type.GetMethod("TickStopAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
+            _tickForward = _type.GetMethod("TickStopAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
             // The tick method must also return BehaveResult. With the wrong return type it counts
             // as absent, and the short form, then the getter, may take its place.
-            if (_forwardFromProperty == null || _forwardFromProperty.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forwardFromProperty = null;
+            if (_tickForward == null || _tickForward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _tickForward = null;
             // ResetStopAction
             _resetForward = _type.GetMethod("ResetStopAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
             // Reset must return void. A ResetStopAction returning a value is treated as absent
@@ -69,13 +69,13 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
                 _shortForward = (_forward != null);
             }
             // Same precedence for tick: full form, then short form, then the property getter.
-            if (_forwardFromProperty == null)
+            if (_tickForward == null)
             {
-                _forwardFromProperty = _type.GetMethod("TickStopAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree)}, null);
-                if (_forwardFromProperty == null || _forwardFromProperty.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forwardFromProperty = null;
+                _tickForward = _type.GetMethod("TickStopAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree)}, null);
+                if (_tickForward == null || _tickForward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _tickForward = null;
                 // Stays false when the short tick is missing too, which leaves the way open for
                 // the property getter below.
-                _shortForwardFromProperty = (_forwardFromProperty != null);
+                _shortTickForward = (_tickForward != null);
             }
             // Reset follows the same order, with the property setter as the last resort.
             if (_resetForward == null)
@@ -93,13 +93,13 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             {
                 // Init has no property fallback. An agent that offers only a StopAction property
                 // gets tick and reset bound, but no init.
-                if (_forwardFromProperty == null)
+                if (_tickForward == null)
                 {
                     // GetGetMethod() without arguments returns the getter only when it is public,
                     // and null otherwise. The flag below is set even in that case, which does no
                     // harm, because the binding step tests the method for null before it looks at
                     // the flag.
-                    _forwardFromProperty = _prop.GetGetMethod();
+                    _tickForward = _prop.GetGetMethod();
                     _propertyForward = true;
                 }
                 // Tick and reset are filled independently, so they may come from different
@@ -133,26 +133,26 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             }
             // A null here means no tick was found in any of the three forms. The slot is then left
             // as it was.
-            if (_forwardFromProperty != null)
+            if (_tickForward != null)
             {
                 // The property flag and the short flag are never both true for one handler,
                 // because the getter is taken only after both method forms came back null. The
                 // order of these two tests therefore does not change the result.
                 if (_propertyForward)
                 {
-                    SetTickForward(1, (global::Behave.Runtime.TickForwardProperty)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardProperty), target, _forwardFromProperty));
+                    SetTickForward(1, (global::Behave.Runtime.TickForwardProperty)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardProperty), target, _tickForward));
                 }
                 else
                 {
-                    if (_shortForwardFromProperty)
+                    if (_shortTickForward)
                     {
                         // Only the Tree reaches a short tick. The name, float, agent and data
                         // arguments of the full form are not passed to it.
-                        SetTickForward(1, (global::Behave.Runtime.TickForwardShort)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardShort), target, _forwardFromProperty));
+                        SetTickForward(1, (global::Behave.Runtime.TickForwardShort)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardShort), target, _tickForward));
                     }
                     else
                     {
-                        SetTickForward(1, (global::Behave.Runtime.TickForward)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForward), target, _forwardFromProperty));
+                        SetTickForward(1, (global::Behave.Runtime.TickForward)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForward), target, _tickForward));
                     }
                 }
             }
@@ -184,7 +184,7 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             // CreateDelegate would throw. The MethodInfo and PropertyInfo variables need no
             // clearing, because each block assigns all of them unconditionally at its start.
             _shortForward = false;
-            _shortForwardFromProperty = false; 
+            _shortTickForward = false; 
             _shortResetForward = false;
             _propertyForward = false;
             _propertyResetForward = false;
@@ -195,8 +195,8 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             // the lookup on to the one-parameter form.
             if (_forward == null || _forward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forward = null;
             // TickStartAnimationAction
-            _forwardFromProperty = _type.GetMethod("TickStartAnimationAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
-            if (_forwardFromProperty == null || _forwardFromProperty.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forwardFromProperty = null;
+            _tickForward = _type.GetMethod("TickStartAnimationAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
+            if (_tickForward == null || _tickForward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _tickForward = null;
             // ResetStartAnimationAction
             _resetForward = _type.GetMethod("ResetStartAnimationAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
             // ResetStartAnimationAction must return void in either form, or the property setter is
@@ -211,11 +211,11 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
                 // StartAnimationAction's own lookup.
                 _shortForward = (_forward != null);
             }
-            if (_forwardFromProperty == null)
+            if (_tickForward == null)
             {
-                _forwardFromProperty = _type.GetMethod("TickStartAnimationAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree)}, null);
-                if (_forwardFromProperty == null || _forwardFromProperty.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forwardFromProperty = null;
-                _shortForwardFromProperty = (_forwardFromProperty != null);
+                _tickForward = _type.GetMethod("TickStartAnimationAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree)}, null);
+                if (_tickForward == null || _tickForward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _tickForward = null;
+                _shortTickForward = (_tickForward != null);
             }
             if (_resetForward == null)
             {
@@ -228,9 +228,9 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             _prop = _type.GetProperty("StartAnimationAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, typeof(global::Behave.Runtime.BehaveResult), new global::System.Type[] {}, null);
             if (_prop != null)
             {
-                if (_forwardFromProperty == null)
+                if (_tickForward == null)
                 {
-                    _forwardFromProperty = _prop.GetGetMethod();
+                    _tickForward = _prop.GetGetMethod();
                     _propertyForward = true;
                 }
                 if (_resetForward == null)
@@ -254,23 +254,23 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
                     SetInitForward(2, (global::Behave.Runtime.TickForward)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForward), target, _forward));
                 }
             }
-            if (_forwardFromProperty != null)
+            if (_tickForward != null)
             {
                 if (_propertyForward)
                 {
                     // Getter path: TickForwardProperty takes no arguments, so the tree passes none
                     // of its tick context to a property-based handler.
-                    SetTickForward(2, (global::Behave.Runtime.TickForwardProperty)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardProperty), target, _forwardFromProperty));
+                    SetTickForward(2, (global::Behave.Runtime.TickForwardProperty)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardProperty), target, _tickForward));
                 }
                 else
                 {
-                    if (_shortForwardFromProperty)
+                    if (_shortTickForward)
                     {
-                        SetTickForward(2, (global::Behave.Runtime.TickForwardShort)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardShort), target, _forwardFromProperty));
+                        SetTickForward(2, (global::Behave.Runtime.TickForwardShort)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardShort), target, _tickForward));
                     }
                     else
                     {
-                        SetTickForward(2, (global::Behave.Runtime.TickForward)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForward), target, _forwardFromProperty));
+                        SetTickForward(2, (global::Behave.Runtime.TickForward)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForward), target, _tickForward));
                     }
                 }
             }
@@ -298,7 +298,7 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             // Cleared for the same reason as after StopAction: stale flags would mislabel the
             // shape of WaitAction's methods.
             _shortForward = false;
-            _shortForwardFromProperty = false; 
+            _shortTickForward = false; 
             _shortResetForward = false;
             _propertyForward = false;
             _propertyResetForward = false;
@@ -308,8 +308,8 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             // rather than bound.
             if (_forward == null || _forward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forward = null;
             // TickWaitAction
-            _forwardFromProperty = _type.GetMethod("TickWaitAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
-            if (_forwardFromProperty == null || _forwardFromProperty.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forwardFromProperty = null;
+            _tickForward = _type.GetMethod("TickWaitAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
+            if (_tickForward == null || _tickForward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _tickForward = null;
             // ResetWaitAction
             _resetForward = _type.GetMethod("ResetWaitAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
             if (_resetForward == null || _resetForward.ReturnType != typeof(void)) _resetForward = null;
@@ -325,11 +325,11 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             // t) and a public BehaveResult WaitAction { get; set; } ends up with a short tick in
             // slot 6 and the setter as reset. The getter is ignored because the tick slot is
             // already filled, and no init is bound.
-            if (_forwardFromProperty == null)
+            if (_tickForward == null)
             {
-                _forwardFromProperty = _type.GetMethod("TickWaitAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree)}, null);
-                if (_forwardFromProperty == null || _forwardFromProperty.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forwardFromProperty = null;
-                _shortForwardFromProperty = (_forwardFromProperty != null);
+                _tickForward = _type.GetMethod("TickWaitAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree)}, null);
+                if (_tickForward == null || _tickForward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _tickForward = null;
+                _shortTickForward = (_tickForward != null);
             }
             if (_resetForward == null)
             {
@@ -342,9 +342,9 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             _prop = _type.GetProperty("WaitAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, typeof(global::Behave.Runtime.BehaveResult), new global::System.Type[] {}, null);
             if (_prop != null)
             {
-                if (_forwardFromProperty == null)
+                if (_tickForward == null)
                 {
-                    _forwardFromProperty = _prop.GetGetMethod();
+                    _tickForward = _prop.GetGetMethod();
                     _propertyForward = true;
                 }
                 if (_resetForward == null)
@@ -366,21 +366,21 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
                     SetInitForward(6, (global::Behave.Runtime.TickForward)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForward), target, _forward));
                 }
             }
-            if (_forwardFromProperty != null)
+            if (_tickForward != null)
             {
                 if (_propertyForward)
                 {
-                    SetTickForward(6, (global::Behave.Runtime.TickForwardProperty)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardProperty), target, _forwardFromProperty));
+                    SetTickForward(6, (global::Behave.Runtime.TickForwardProperty)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardProperty), target, _tickForward));
                 }
                 else
                 {
-                    if (_shortForwardFromProperty)
+                    if (_shortTickForward)
                     {
-                        SetTickForward(6, (global::Behave.Runtime.TickForwardShort)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardShort), target, _forwardFromProperty));
+                        SetTickForward(6, (global::Behave.Runtime.TickForwardShort)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardShort), target, _tickForward));
                     }
                     else
                     {
-                        SetTickForward(6, (global::Behave.Runtime.TickForward)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForward), target, _forwardFromProperty));
+                        SetTickForward(6, (global::Behave.Runtime.TickForward)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForward), target, _tickForward));
                     }
                 }
             }
@@ -407,7 +407,7 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             
             // Cleared before WalkRandomDirAction, whose lookups may take a different branch.
             _shortForward = false;
-            _shortForwardFromProperty = false; 
+            _shortTickForward = false; 
             _shortResetForward = false;
             _propertyForward = false;
             _propertyResetForward = false;
@@ -417,8 +417,8 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             // a rename on the agent side is not picked up here.
             if (_forward == null || _forward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forward = null;
             // TickWalkRandomDirAction
-            _forwardFromProperty = _type.GetMethod("TickWalkRandomDirAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
-            if (_forwardFromProperty == null || _forwardFromProperty.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forwardFromProperty = null;
+            _tickForward = _type.GetMethod("TickWalkRandomDirAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
+            if (_tickForward == null || _tickForward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _tickForward = null;
             // ResetWalkRandomDirAction
             _resetForward = _type.GetMethod("ResetWalkRandomDirAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
             if (_resetForward == null || _resetForward.ReturnType != typeof(void)) _resetForward = null;
@@ -430,11 +430,11 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
                 // True only when the full Init form was missing and the short one was found.
                 _shortForward = (_forward != null);
             }
-            if (_forwardFromProperty == null)
+            if (_tickForward == null)
             {
-                _forwardFromProperty = _type.GetMethod("TickWalkRandomDirAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree)}, null);
-                if (_forwardFromProperty == null || _forwardFromProperty.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forwardFromProperty = null;
-                _shortForwardFromProperty = (_forwardFromProperty != null);
+                _tickForward = _type.GetMethod("TickWalkRandomDirAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree)}, null);
+                if (_tickForward == null || _tickForward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _tickForward = null;
+                _shortTickForward = (_tickForward != null);
             }
             if (_resetForward == null)
             {
@@ -447,9 +447,9 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             _prop = _type.GetProperty("WalkRandomDirAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, typeof(global::Behave.Runtime.BehaveResult), new global::System.Type[] {}, null);
             if (_prop != null)
             {
-                if (_forwardFromProperty == null)
+                if (_tickForward == null)
                 {
-                    _forwardFromProperty = _prop.GetGetMethod();
+                    _tickForward = _prop.GetGetMethod();
                     _propertyForward = true;
                 }
                 if (_resetForward == null)
@@ -471,23 +471,23 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
                     SetInitForward(9, (global::Behave.Runtime.TickForward)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForward), target, _forward));
                 }
             }
-            if (_forwardFromProperty != null)
+            if (_tickForward != null)
             {
                 if (_propertyForward)
                 {
                     // A getter-based tick must be public; a property with a private getter leaves
                     // slot 9 without a tick.
-                    SetTickForward(9, (global::Behave.Runtime.TickForwardProperty)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardProperty), target, _forwardFromProperty));
+                    SetTickForward(9, (global::Behave.Runtime.TickForwardProperty)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardProperty), target, _tickForward));
                 }
                 else
                 {
-                    if (_shortForwardFromProperty)
+                    if (_shortTickForward)
                     {
-                        SetTickForward(9, (global::Behave.Runtime.TickForwardShort)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardShort), target, _forwardFromProperty));
+                        SetTickForward(9, (global::Behave.Runtime.TickForwardShort)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardShort), target, _tickForward));
                     }
                     else
                     {
-                        SetTickForward(9, (global::Behave.Runtime.TickForward)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForward), target, _forwardFromProperty));
+                        SetTickForward(9, (global::Behave.Runtime.TickForward)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForward), target, _tickForward));
                     }
                 }
             }
@@ -514,7 +514,7 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             
             // Cleared before EnableBreathAction.
             _shortForward = false;
-            _shortForwardFromProperty = false; 
+            _shortTickForward = false; 
             _shortResetForward = false;
             _propertyForward = false;
             _propertyResetForward = false;
@@ -524,8 +524,8 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             // method.
             if (_forward == null || _forward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forward = null;
             // TickEnableBreathAction
-            _forwardFromProperty = _type.GetMethod("TickEnableBreathAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
-            if (_forwardFromProperty == null || _forwardFromProperty.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forwardFromProperty = null;
+            _tickForward = _type.GetMethod("TickEnableBreathAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
+            if (_tickForward == null || _tickForward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _tickForward = null;
             // ResetEnableBreathAction
             _resetForward = _type.GetMethod("ResetEnableBreathAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
             // A ResetEnableBreathAction that returns anything but void is treated as missing.
@@ -537,11 +537,11 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
                 if (_forward == null || _forward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forward = null;
                 _shortForward = (_forward != null);
             }
-            if (_forwardFromProperty == null)
+            if (_tickForward == null)
             {
-                _forwardFromProperty = _type.GetMethod("TickEnableBreathAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree)}, null);
-                if (_forwardFromProperty == null || _forwardFromProperty.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forwardFromProperty = null;
-                _shortForwardFromProperty = (_forwardFromProperty != null);
+                _tickForward = _type.GetMethod("TickEnableBreathAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree)}, null);
+                if (_tickForward == null || _tickForward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _tickForward = null;
+                _shortTickForward = (_tickForward != null);
             }
             if (_resetForward == null)
             {
@@ -554,9 +554,9 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             _prop = _type.GetProperty("EnableBreathAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, typeof(global::Behave.Runtime.BehaveResult), new global::System.Type[] {}, null);
             if (_prop != null)
             {
-                if (_forwardFromProperty == null)
+                if (_tickForward == null)
                 {
-                    _forwardFromProperty = _prop.GetGetMethod();
+                    _tickForward = _prop.GetGetMethod();
                     _propertyForward = true;
                 }
                 if (_resetForward == null)
@@ -579,23 +579,23 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
                     SetInitForward(10, (global::Behave.Runtime.TickForward)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForward), target, _forward));
                 }
             }
-            if (_forwardFromProperty != null)
+            if (_tickForward != null)
             {
                 if (_propertyForward)
                 {
                     // The property getter becomes the tick for slot 10 only when neither
                     // TickEnableBreathAction overload exists.
-                    SetTickForward(10, (global::Behave.Runtime.TickForwardProperty)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardProperty), target, _forwardFromProperty));
+                    SetTickForward(10, (global::Behave.Runtime.TickForwardProperty)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardProperty), target, _tickForward));
                 }
                 else
                 {
-                    if (_shortForwardFromProperty)
+                    if (_shortTickForward)
                     {
-                        SetTickForward(10, (global::Behave.Runtime.TickForwardShort)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardShort), target, _forwardFromProperty));
+                        SetTickForward(10, (global::Behave.Runtime.TickForwardShort)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardShort), target, _tickForward));
                     }
                     else
                     {
-                        SetTickForward(10, (global::Behave.Runtime.TickForward)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForward), target, _forwardFromProperty));
+                        SetTickForward(10, (global::Behave.Runtime.TickForward)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForward), target, _tickForward));
                     }
                 }
             }
@@ -622,7 +622,7 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             
             // Cleared before StopFlyingAction.
             _shortForward = false;
-            _shortForwardFromProperty = false; 
+            _shortTickForward = false; 
             _shortResetForward = false;
             _propertyForward = false;
             _propertyResetForward = false;
@@ -631,8 +631,8 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             // StopFlyingAction: same lookup order as every handler here, with the full form first.
             if (_forward == null || _forward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forward = null;
             // TickStopFlyingAction
-            _forwardFromProperty = _type.GetMethod("TickStopFlyingAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
-            if (_forwardFromProperty == null || _forwardFromProperty.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forwardFromProperty = null;
+            _tickForward = _type.GetMethod("TickStopFlyingAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
+            if (_tickForward == null || _tickForward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _tickForward = null;
             // ResetStopFlyingAction
             _resetForward = _type.GetMethod("ResetStopFlyingAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
             if (_resetForward == null || _resetForward.ReturnType != typeof(void)) _resetForward = null;
@@ -645,11 +645,11 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
                 // both lookups miss and init stays unbound.
                 _shortForward = (_forward != null);
             }
-            if (_forwardFromProperty == null)
+            if (_tickForward == null)
             {
-                _forwardFromProperty = _type.GetMethod("TickStopFlyingAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree)}, null);
-                if (_forwardFromProperty == null || _forwardFromProperty.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forwardFromProperty = null;
-                _shortForwardFromProperty = (_forwardFromProperty != null);
+                _tickForward = _type.GetMethod("TickStopFlyingAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree)}, null);
+                if (_tickForward == null || _tickForward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _tickForward = null;
+                _shortTickForward = (_tickForward != null);
             }
             if (_resetForward == null)
             {
@@ -662,9 +662,9 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             _prop = _type.GetProperty("StopFlyingAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, typeof(global::Behave.Runtime.BehaveResult), new global::System.Type[] {}, null);
             if (_prop != null)
             {
-                if (_forwardFromProperty == null)
+                if (_tickForward == null)
                 {
-                    _forwardFromProperty = _prop.GetGetMethod();
+                    _tickForward = _prop.GetGetMethod();
                     _propertyForward = true;
                 }
                 if (_resetForward == null)
@@ -687,23 +687,23 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
                     SetInitForward(8, (global::Behave.Runtime.TickForward)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForward), target, _forward));
                 }
             }
-            if (_forwardFromProperty != null)
+            if (_tickForward != null)
             {
                 if (_propertyForward)
                 {
                     // The getter path applies only when no TickStopFlyingAction overload was
                     // usable.
-                    SetTickForward(8, (global::Behave.Runtime.TickForwardProperty)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardProperty), target, _forwardFromProperty));
+                    SetTickForward(8, (global::Behave.Runtime.TickForwardProperty)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardProperty), target, _tickForward));
                 }
                 else
                 {
-                    if (_shortForwardFromProperty)
+                    if (_shortTickForward)
                     {
-                        SetTickForward(8, (global::Behave.Runtime.TickForwardShort)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardShort), target, _forwardFromProperty));
+                        SetTickForward(8, (global::Behave.Runtime.TickForwardShort)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardShort), target, _tickForward));
                     }
                     else
                     {
-                        SetTickForward(8, (global::Behave.Runtime.TickForward)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForward), target, _forwardFromProperty));
+                        SetTickForward(8, (global::Behave.Runtime.TickForward)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForward), target, _tickForward));
                     }
                 }
             }
@@ -730,7 +730,7 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             
             // Cleared before FlyRandomDirAction.
             _shortForward = false;
-            _shortForwardFromProperty = false; 
+            _shortTickForward = false; 
             _shortResetForward = false;
             _propertyForward = false;
             _propertyResetForward = false;
@@ -740,8 +740,8 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             // Each is looked up separately and bound to its own slot.
             if (_forward == null || _forward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forward = null;
             // TickFlyRandomDirAction
-            _forwardFromProperty = _type.GetMethod("TickFlyRandomDirAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
-            if (_forwardFromProperty == null || _forwardFromProperty.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forwardFromProperty = null;
+            _tickForward = _type.GetMethod("TickFlyRandomDirAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
+            if (_tickForward == null || _tickForward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _tickForward = null;
             // ResetFlyRandomDirAction
             _resetForward = _type.GetMethod("ResetFlyRandomDirAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
             if (_resetForward == null || _resetForward.ReturnType != typeof(void)) _resetForward = null;
@@ -753,11 +753,11 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
                 // Set only when the short form was actually found.
                 _shortForward = (_forward != null);
             }
-            if (_forwardFromProperty == null)
+            if (_tickForward == null)
             {
-                _forwardFromProperty = _type.GetMethod("TickFlyRandomDirAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree)}, null);
-                if (_forwardFromProperty == null || _forwardFromProperty.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forwardFromProperty = null;
-                _shortForwardFromProperty = (_forwardFromProperty != null);
+                _tickForward = _type.GetMethod("TickFlyRandomDirAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree)}, null);
+                if (_tickForward == null || _tickForward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _tickForward = null;
+                _shortTickForward = (_tickForward != null);
             }
             if (_resetForward == null)
             {
@@ -770,9 +770,9 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             _prop = _type.GetProperty("FlyRandomDirAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, typeof(global::Behave.Runtime.BehaveResult), new global::System.Type[] {}, null);
             if (_prop != null)
             {
-                if (_forwardFromProperty == null)
+                if (_tickForward == null)
                 {
-                    _forwardFromProperty = _prop.GetGetMethod();
+                    _tickForward = _prop.GetGetMethod();
                     _propertyForward = true;
                 }
                 if (_resetForward == null)
@@ -794,22 +794,22 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
                     SetInitForward(16, (global::Behave.Runtime.TickForward)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForward), target, _forward));
                 }
             }
-            if (_forwardFromProperty != null)
+            if (_tickForward != null)
             {
                 if (_propertyForward)
                 {
                     // A getter tick for slot 16 takes no parameters from the tree.
-                    SetTickForward(16, (global::Behave.Runtime.TickForwardProperty)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardProperty), target, _forwardFromProperty));
+                    SetTickForward(16, (global::Behave.Runtime.TickForwardProperty)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardProperty), target, _tickForward));
                 }
                 else
                 {
-                    if (_shortForwardFromProperty)
+                    if (_shortTickForward)
                     {
-                        SetTickForward(16, (global::Behave.Runtime.TickForwardShort)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardShort), target, _forwardFromProperty));
+                        SetTickForward(16, (global::Behave.Runtime.TickForwardShort)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardShort), target, _tickForward));
                     }
                     else
                     {
-                        SetTickForward(16, (global::Behave.Runtime.TickForward)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForward), target, _forwardFromProperty));
+                        SetTickForward(16, (global::Behave.Runtime.TickForward)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForward), target, _tickForward));
                     }
                 }
             }
@@ -835,7 +835,7 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             
             // Cleared before FlyRandomDirHorisontalAction.
             _shortForward = false;
-            _shortForwardFromProperty = false; 
+            _shortTickForward = false; 
             _shortResetForward = false;
             _propertyForward = false;
             _propertyResetForward = false;
@@ -845,8 +845,8 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             // way is not found, and slot 17 stays unbound without any error.
             if (_forward == null || _forward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forward = null;
             // TickFlyRandomDirHorisontalAction
-            _forwardFromProperty = _type.GetMethod("TickFlyRandomDirHorisontalAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
-            if (_forwardFromProperty == null || _forwardFromProperty.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forwardFromProperty = null;
+            _tickForward = _type.GetMethod("TickFlyRandomDirHorisontalAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
+            if (_tickForward == null || _tickForward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _tickForward = null;
             // ResetFlyRandomDirHorisontalAction
             _resetForward = _type.GetMethod("ResetFlyRandomDirHorisontalAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
             if (_resetForward == null || _resetForward.ReturnType != typeof(void)) _resetForward = null;
@@ -859,11 +859,11 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
                 // absent or returns the wrong type.
                 _shortForward = (_forward != null);
             }
-            if (_forwardFromProperty == null)
+            if (_tickForward == null)
             {
-                _forwardFromProperty = _type.GetMethod("TickFlyRandomDirHorisontalAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree)}, null);
-                if (_forwardFromProperty == null || _forwardFromProperty.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forwardFromProperty = null;
-                _shortForwardFromProperty = (_forwardFromProperty != null);
+                _tickForward = _type.GetMethod("TickFlyRandomDirHorisontalAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree)}, null);
+                if (_tickForward == null || _tickForward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _tickForward = null;
+                _shortTickForward = (_tickForward != null);
             }
             if (_resetForward == null)
             {
@@ -875,9 +875,9 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             _prop = _type.GetProperty("FlyRandomDirHorisontalAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, typeof(global::Behave.Runtime.BehaveResult), new global::System.Type[] {}, null);
             if (_prop != null)
             {
-                if (_forwardFromProperty == null)
+                if (_tickForward == null)
                 {
-                    _forwardFromProperty = _prop.GetGetMethod();
+                    _tickForward = _prop.GetGetMethod();
                     _propertyForward = true;
                 }
                 if (_resetForward == null)
@@ -899,22 +899,22 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
                     SetInitForward(17, (global::Behave.Runtime.TickForward)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForward), target, _forward));
                 }
             }
-            if (_forwardFromProperty != null)
+            if (_tickForward != null)
             {
                 if (_propertyForward)
                 {
                     // The getter is bound here only if both tick method forms were missing.
-                    SetTickForward(17, (global::Behave.Runtime.TickForwardProperty)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardProperty), target, _forwardFromProperty));
+                    SetTickForward(17, (global::Behave.Runtime.TickForwardProperty)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardProperty), target, _tickForward));
                 }
                 else
                 {
-                    if (_shortForwardFromProperty)
+                    if (_shortTickForward)
                     {
-                        SetTickForward(17, (global::Behave.Runtime.TickForwardShort)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardShort), target, _forwardFromProperty));
+                        SetTickForward(17, (global::Behave.Runtime.TickForwardShort)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardShort), target, _tickForward));
                     }
                     else
                     {
-                        SetTickForward(17, (global::Behave.Runtime.TickForward)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForward), target, _forwardFromProperty));
+                        SetTickForward(17, (global::Behave.Runtime.TickForward)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForward), target, _tickForward));
                     }
                 }
             }
@@ -940,7 +940,7 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             
             // Cleared before JumpAction.
             _shortForward = false;
-            _shortForwardFromProperty = false; 
+            _shortTickForward = false; 
             _shortResetForward = false;
             _propertyForward = false;
             _propertyResetForward = false;
@@ -950,8 +950,8 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             // name and parameters.
             if (_forward == null || _forward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forward = null;
             // TickJumpAction
-            _forwardFromProperty = _type.GetMethod("TickJumpAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
-            if (_forwardFromProperty == null || _forwardFromProperty.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forwardFromProperty = null;
+            _tickForward = _type.GetMethod("TickJumpAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
+            if (_tickForward == null || _tickForward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _tickForward = null;
             // ResetJumpAction
             _resetForward = _type.GetMethod("ResetJumpAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
             if (_resetForward == null || _resetForward.ReturnType != typeof(void)) _resetForward = null;
@@ -963,11 +963,11 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
                 // Short Init for JumpAction, used only when the full overload was not usable.
                 _shortForward = (_forward != null);
             }
-            if (_forwardFromProperty == null)
+            if (_tickForward == null)
             {
-                _forwardFromProperty = _type.GetMethod("TickJumpAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree)}, null);
-                if (_forwardFromProperty == null || _forwardFromProperty.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forwardFromProperty = null;
-                _shortForwardFromProperty = (_forwardFromProperty != null);
+                _tickForward = _type.GetMethod("TickJumpAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree)}, null);
+                if (_tickForward == null || _tickForward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _tickForward = null;
+                _shortTickForward = (_tickForward != null);
             }
             if (_resetForward == null)
             {
@@ -981,9 +981,9 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             _prop = _type.GetProperty("JumpAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, typeof(global::Behave.Runtime.BehaveResult), new global::System.Type[] {}, null);
             if (_prop != null)
             {
-                if (_forwardFromProperty == null)
+                if (_tickForward == null)
                 {
-                    _forwardFromProperty = _prop.GetGetMethod();
+                    _tickForward = _prop.GetGetMethod();
                     _propertyForward = true;
                 }
                 if (_resetForward == null)
@@ -1005,22 +1005,22 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
                     SetInitForward(12, (global::Behave.Runtime.TickForward)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForward), target, _forward));
                 }
             }
-            if (_forwardFromProperty != null)
+            if (_tickForward != null)
             {
                 if (_propertyForward)
                 {
                     // Getter-based tick for slot 12.
-                    SetTickForward(12, (global::Behave.Runtime.TickForwardProperty)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardProperty), target, _forwardFromProperty));
+                    SetTickForward(12, (global::Behave.Runtime.TickForwardProperty)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardProperty), target, _tickForward));
                 }
                 else
                 {
-                    if (_shortForwardFromProperty)
+                    if (_shortTickForward)
                     {
-                        SetTickForward(12, (global::Behave.Runtime.TickForwardShort)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardShort), target, _forwardFromProperty));
+                        SetTickForward(12, (global::Behave.Runtime.TickForwardShort)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardShort), target, _tickForward));
                     }
                     else
                     {
-                        SetTickForward(12, (global::Behave.Runtime.TickForward)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForward), target, _forwardFromProperty));
+                        SetTickForward(12, (global::Behave.Runtime.TickForward)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForward), target, _tickForward));
                     }
                 }
             }
@@ -1047,7 +1047,7 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             
             // Cleared before FlyAction.
             _shortForward = false;
-            _shortForwardFromProperty = false; 
+            _shortTickForward = false; 
             _shortResetForward = false;
             _propertyForward = false;
             _propertyResetForward = false;
@@ -1057,8 +1057,8 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             // either form.
             if (_forward == null || _forward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forward = null;
             // TickFlyAction
-            _forwardFromProperty = _type.GetMethod("TickFlyAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
-            if (_forwardFromProperty == null || _forwardFromProperty.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forwardFromProperty = null;
+            _tickForward = _type.GetMethod("TickFlyAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
+            if (_tickForward == null || _tickForward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _tickForward = null;
             // ResetFlyAction
             _resetForward = _type.GetMethod("ResetFlyAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
             if (_resetForward == null || _resetForward.ReturnType != typeof(void)) _resetForward = null;
@@ -1070,11 +1070,11 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
                 // Short form for FlyAction's init.
                 _shortForward = (_forward != null);
             }
-            if (_forwardFromProperty == null)
+            if (_tickForward == null)
             {
-                _forwardFromProperty = _type.GetMethod("TickFlyAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree)}, null);
-                if (_forwardFromProperty == null || _forwardFromProperty.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forwardFromProperty = null;
-                _shortForwardFromProperty = (_forwardFromProperty != null);
+                _tickForward = _type.GetMethod("TickFlyAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree)}, null);
+                if (_tickForward == null || _tickForward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _tickForward = null;
+                _shortTickForward = (_tickForward != null);
             }
             if (_resetForward == null)
             {
@@ -1086,9 +1086,9 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             _prop = _type.GetProperty("FlyAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, typeof(global::Behave.Runtime.BehaveResult), new global::System.Type[] {}, null);
             if (_prop != null)
             {
-                if (_forwardFromProperty == null)
+                if (_tickForward == null)
                 {
-                    _forwardFromProperty = _prop.GetGetMethod();
+                    _tickForward = _prop.GetGetMethod();
                     _propertyForward = true;
                 }
                 if (_resetForward == null)
@@ -1110,22 +1110,22 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
                     SetInitForward(13, (global::Behave.Runtime.TickForward)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForward), target, _forward));
                 }
             }
-            if (_forwardFromProperty != null)
+            if (_tickForward != null)
             {
                 if (_propertyForward)
                 {
                     // Getter-based tick for slot 13.
-                    SetTickForward(13, (global::Behave.Runtime.TickForwardProperty)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardProperty), target, _forwardFromProperty));
+                    SetTickForward(13, (global::Behave.Runtime.TickForwardProperty)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardProperty), target, _tickForward));
                 }
                 else
                 {
-                    if (_shortForwardFromProperty)
+                    if (_shortTickForward)
                     {
-                        SetTickForward(13, (global::Behave.Runtime.TickForwardShort)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardShort), target, _forwardFromProperty));
+                        SetTickForward(13, (global::Behave.Runtime.TickForwardShort)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardShort), target, _tickForward));
                     }
                     else
                     {
-                        SetTickForward(13, (global::Behave.Runtime.TickForward)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForward), target, _forwardFromProperty));
+                        SetTickForward(13, (global::Behave.Runtime.TickForward)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForward), target, _tickForward));
                     }
                 }
             }
@@ -1151,7 +1151,7 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             
             // Cleared before FacePlayerAction.
             _shortForward = false;
-            _shortForwardFromProperty = false; 
+            _shortTickForward = false; 
             _shortResetForward = false;
             _propertyForward = false;
             _propertyResetForward = false;
@@ -1160,8 +1160,8 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             // FacePlayerAction: the full Init form takes precedence over the short one.
             if (_forward == null || _forward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forward = null;
             // TickFacePlayerAction
-            _forwardFromProperty = _type.GetMethod("TickFacePlayerAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
-            if (_forwardFromProperty == null || _forwardFromProperty.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forwardFromProperty = null;
+            _tickForward = _type.GetMethod("TickFacePlayerAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
+            if (_tickForward == null || _tickForward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _tickForward = null;
             // ResetFacePlayerAction
             _resetForward = _type.GetMethod("ResetFacePlayerAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
             if (_resetForward == null || _resetForward.ReturnType != typeof(void)) _resetForward = null;
@@ -1173,11 +1173,11 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
                 // Set only when the one-parameter InitFacePlayerAction is the one found.
                 _shortForward = (_forward != null);
             }
-            if (_forwardFromProperty == null)
+            if (_tickForward == null)
             {
-                _forwardFromProperty = _type.GetMethod("TickFacePlayerAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree)}, null);
-                if (_forwardFromProperty == null || _forwardFromProperty.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forwardFromProperty = null;
-                _shortForwardFromProperty = (_forwardFromProperty != null);
+                _tickForward = _type.GetMethod("TickFacePlayerAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree)}, null);
+                if (_tickForward == null || _tickForward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _tickForward = null;
+                _shortTickForward = (_tickForward != null);
             }
             if (_resetForward == null)
             {
@@ -1189,9 +1189,9 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             _prop = _type.GetProperty("FacePlayerAction", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, typeof(global::Behave.Runtime.BehaveResult), new global::System.Type[] {}, null);
             if (_prop != null)
             {
-                if (_forwardFromProperty == null)
+                if (_tickForward == null)
                 {
-                    _forwardFromProperty = _prop.GetGetMethod();
+                    _tickForward = _prop.GetGetMethod();
                     _propertyForward = true;
                 }
                 if (_resetForward == null)
@@ -1213,22 +1213,22 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
                     SetInitForward(18, (global::Behave.Runtime.TickForward)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForward), target, _forward));
                 }
             }
-            if (_forwardFromProperty != null)
+            if (_tickForward != null)
             {
                 if (_propertyForward)
                 {
                     // Getter-based tick for slot 18.
-                    SetTickForward(18, (global::Behave.Runtime.TickForwardProperty)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardProperty), target, _forwardFromProperty));
+                    SetTickForward(18, (global::Behave.Runtime.TickForwardProperty)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardProperty), target, _tickForward));
                 }
                 else
                 {
-                    if (_shortForwardFromProperty)
+                    if (_shortTickForward)
                     {
-                        SetTickForward(18, (global::Behave.Runtime.TickForwardShort)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardShort), target, _forwardFromProperty));
+                        SetTickForward(18, (global::Behave.Runtime.TickForwardShort)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardShort), target, _tickForward));
                     }
                     else
                     {
-                        SetTickForward(18, (global::Behave.Runtime.TickForward)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForward), target, _forwardFromProperty));
+                        SetTickForward(18, (global::Behave.Runtime.TickForward)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForward), target, _tickForward));
                     }
                 }
             }
@@ -1255,7 +1255,7 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             // Cleared before the decorator handlers. Those follow exactly the same lookup and
             // binding rules as the actions above.
             _shortForward = false;
-            _shortForwardFromProperty = false; 
+            _shortTickForward = false; 
             _shortResetForward = false;
             _propertyForward = false;
             _propertyResetForward = false;
@@ -1265,8 +1265,8 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             // treats decorators differently from actions.
             if (_forward == null || _forward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forward = null;
             // TickDurationDecorator
-            _forwardFromProperty = _type.GetMethod("TickDurationDecorator", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
-            if (_forwardFromProperty == null || _forwardFromProperty.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forwardFromProperty = null;
+            _tickForward = _type.GetMethod("TickDurationDecorator", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
+            if (_tickForward == null || _tickForward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _tickForward = null;
             // ResetDurationDecorator
             _resetForward = _type.GetMethod("ResetDurationDecorator", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
             if (_resetForward == null || _resetForward.ReturnType != typeof(void)) _resetForward = null;
@@ -1278,11 +1278,11 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
                 // Short Init for DurationDecorator.
                 _shortForward = (_forward != null);
             }
-            if (_forwardFromProperty == null)
+            if (_tickForward == null)
             {
-                _forwardFromProperty = _type.GetMethod("TickDurationDecorator", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree)}, null);
-                if (_forwardFromProperty == null || _forwardFromProperty.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forwardFromProperty = null;
-                _shortForwardFromProperty = (_forwardFromProperty != null);
+                _tickForward = _type.GetMethod("TickDurationDecorator", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree)}, null);
+                if (_tickForward == null || _tickForward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _tickForward = null;
+                _shortTickForward = (_tickForward != null);
             }
             if (_resetForward == null)
             {
@@ -1294,9 +1294,9 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             _prop = _type.GetProperty("DurationDecorator", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, typeof(global::Behave.Runtime.BehaveResult), new global::System.Type[] {}, null);
             if (_prop != null)
             {
-                if (_forwardFromProperty == null)
+                if (_tickForward == null)
                 {
-                    _forwardFromProperty = _prop.GetGetMethod();
+                    _tickForward = _prop.GetGetMethod();
                     _propertyForward = true;
                 }
                 if (_resetForward == null)
@@ -1318,22 +1318,22 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
                     SetInitForward(30, (global::Behave.Runtime.TickForward)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForward), target, _forward));
                 }
             }
-            if (_forwardFromProperty != null)
+            if (_tickForward != null)
             {
                 if (_propertyForward)
                 {
                     // Getter-based tick for slot 30.
-                    SetTickForward(30, (global::Behave.Runtime.TickForwardProperty)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardProperty), target, _forwardFromProperty));
+                    SetTickForward(30, (global::Behave.Runtime.TickForwardProperty)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardProperty), target, _tickForward));
                 }
                 else
                 {
-                    if (_shortForwardFromProperty)
+                    if (_shortTickForward)
                     {
-                        SetTickForward(30, (global::Behave.Runtime.TickForwardShort)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardShort), target, _forwardFromProperty));
+                        SetTickForward(30, (global::Behave.Runtime.TickForwardShort)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardShort), target, _tickForward));
                     }
                     else
                     {
-                        SetTickForward(30, (global::Behave.Runtime.TickForward)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForward), target, _forwardFromProperty));
+                        SetTickForward(30, (global::Behave.Runtime.TickForward)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForward), target, _tickForward));
                     }
                 }
             }
@@ -1359,7 +1359,7 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             
             // Cleared before IfGroundedDecorator.
             _shortForward = false;
-            _shortForwardFromProperty = false; 
+            _shortTickForward = false; 
             _shortResetForward = false;
             _propertyForward = false;
             _propertyResetForward = false;
@@ -1368,8 +1368,8 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             // IfGroundedDecorator: the full Init must return BehaveResult.
             if (_forward == null || _forward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forward = null;
             // TickIfGroundedDecorator
-            _forwardFromProperty = _type.GetMethod("TickIfGroundedDecorator", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
-            if (_forwardFromProperty == null || _forwardFromProperty.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forwardFromProperty = null;
+            _tickForward = _type.GetMethod("TickIfGroundedDecorator", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
+            if (_tickForward == null || _tickForward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _tickForward = null;
             // ResetIfGroundedDecorator
             _resetForward = _type.GetMethod("ResetIfGroundedDecorator", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
             if (_resetForward == null || _resetForward.ReturnType != typeof(void)) _resetForward = null;
@@ -1381,11 +1381,11 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
                 // Short Init for IfGroundedDecorator.
                 _shortForward = (_forward != null);
             }
-            if (_forwardFromProperty == null)
+            if (_tickForward == null)
             {
-                _forwardFromProperty = _type.GetMethod("TickIfGroundedDecorator", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree)}, null);
-                if (_forwardFromProperty == null || _forwardFromProperty.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forwardFromProperty = null;
-                _shortForwardFromProperty = (_forwardFromProperty != null);
+                _tickForward = _type.GetMethod("TickIfGroundedDecorator", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree)}, null);
+                if (_tickForward == null || _tickForward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _tickForward = null;
+                _shortTickForward = (_tickForward != null);
             }
             if (_resetForward == null)
             {
@@ -1398,9 +1398,9 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             _prop = _type.GetProperty("IfGroundedDecorator", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, typeof(global::Behave.Runtime.BehaveResult), new global::System.Type[] {}, null);
             if (_prop != null)
             {
-                if (_forwardFromProperty == null)
+                if (_tickForward == null)
                 {
-                    _forwardFromProperty = _prop.GetGetMethod();
+                    _tickForward = _prop.GetGetMethod();
                     _propertyForward = true;
                 }
                 if (_resetForward == null)
@@ -1422,22 +1422,22 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
                     SetInitForward(33, (global::Behave.Runtime.TickForward)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForward), target, _forward));
                 }
             }
-            if (_forwardFromProperty != null)
+            if (_tickForward != null)
             {
                 if (_propertyForward)
                 {
                     // Getter-based tick for slot 33.
-                    SetTickForward(33, (global::Behave.Runtime.TickForwardProperty)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardProperty), target, _forwardFromProperty));
+                    SetTickForward(33, (global::Behave.Runtime.TickForwardProperty)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardProperty), target, _tickForward));
                 }
                 else
                 {
-                    if (_shortForwardFromProperty)
+                    if (_shortTickForward)
                     {
-                        SetTickForward(33, (global::Behave.Runtime.TickForwardShort)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardShort), target, _forwardFromProperty));
+                        SetTickForward(33, (global::Behave.Runtime.TickForwardShort)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardShort), target, _tickForward));
                     }
                     else
                     {
-                        SetTickForward(33, (global::Behave.Runtime.TickForward)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForward), target, _forwardFromProperty));
+                        SetTickForward(33, (global::Behave.Runtime.TickForward)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForward), target, _tickForward));
                     }
                 }
             }
@@ -1463,7 +1463,7 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             
             // Cleared before IfNotFlyingDecorator.
             _shortForward = false;
-            _shortForwardFromProperty = false; 
+            _shortTickForward = false; 
             _shortResetForward = false;
             _propertyForward = false;
             _propertyResetForward = false;
@@ -1473,8 +1473,8 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             // Defining one does not bind the other.
             if (_forward == null || _forward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forward = null;
             // TickIfNotFlyingDecorator
-            _forwardFromProperty = _type.GetMethod("TickIfNotFlyingDecorator", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
-            if (_forwardFromProperty == null || _forwardFromProperty.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forwardFromProperty = null;
+            _tickForward = _type.GetMethod("TickIfNotFlyingDecorator", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
+            if (_tickForward == null || _tickForward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _tickForward = null;
             // ResetIfNotFlyingDecorator
             _resetForward = _type.GetMethod("ResetIfNotFlyingDecorator", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
             if (_resetForward == null || _resetForward.ReturnType != typeof(void)) _resetForward = null;
@@ -1486,11 +1486,11 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
                 // Short Init for IfNotFlyingDecorator.
                 _shortForward = (_forward != null);
             }
-            if (_forwardFromProperty == null)
+            if (_tickForward == null)
             {
-                _forwardFromProperty = _type.GetMethod("TickIfNotFlyingDecorator", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree)}, null);
-                if (_forwardFromProperty == null || _forwardFromProperty.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forwardFromProperty = null;
-                _shortForwardFromProperty = (_forwardFromProperty != null);
+                _tickForward = _type.GetMethod("TickIfNotFlyingDecorator", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree)}, null);
+                if (_tickForward == null || _tickForward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _tickForward = null;
+                _shortTickForward = (_tickForward != null);
             }
             if (_resetForward == null)
             {
@@ -1502,9 +1502,9 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             _prop = _type.GetProperty("IfNotFlyingDecorator", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, typeof(global::Behave.Runtime.BehaveResult), new global::System.Type[] {}, null);
             if (_prop != null)
             {
-                if (_forwardFromProperty == null)
+                if (_tickForward == null)
                 {
-                    _forwardFromProperty = _prop.GetGetMethod();
+                    _tickForward = _prop.GetGetMethod();
                     _propertyForward = true;
                 }
                 if (_resetForward == null)
@@ -1526,22 +1526,22 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
                     SetInitForward(27, (global::Behave.Runtime.TickForward)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForward), target, _forward));
                 }
             }
-            if (_forwardFromProperty != null)
+            if (_tickForward != null)
             {
                 if (_propertyForward)
                 {
                     // Getter-based tick for slot 27.
-                    SetTickForward(27, (global::Behave.Runtime.TickForwardProperty)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardProperty), target, _forwardFromProperty));
+                    SetTickForward(27, (global::Behave.Runtime.TickForwardProperty)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardProperty), target, _tickForward));
                 }
                 else
                 {
-                    if (_shortForwardFromProperty)
+                    if (_shortTickForward)
                     {
-                        SetTickForward(27, (global::Behave.Runtime.TickForwardShort)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardShort), target, _forwardFromProperty));
+                        SetTickForward(27, (global::Behave.Runtime.TickForwardShort)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardShort), target, _tickForward));
                     }
                     else
                     {
-                        SetTickForward(27, (global::Behave.Runtime.TickForward)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForward), target, _forwardFromProperty));
+                        SetTickForward(27, (global::Behave.Runtime.TickForward)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForward), target, _tickForward));
                     }
                 }
             }
@@ -1567,7 +1567,7 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             
             // Cleared before IfFlyingDecorator.
             _shortForward = false;
-            _shortForwardFromProperty = false; 
+            _shortTickForward = false; 
             _shortResetForward = false;
             _propertyForward = false;
             _propertyResetForward = false;
@@ -1576,8 +1576,8 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             // IfFlyingDecorator: same rules, with its own slot.
             if (_forward == null || _forward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forward = null;
             // TickIfFlyingDecorator
-            _forwardFromProperty = _type.GetMethod("TickIfFlyingDecorator", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
-            if (_forwardFromProperty == null || _forwardFromProperty.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forwardFromProperty = null;
+            _tickForward = _type.GetMethod("TickIfFlyingDecorator", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
+            if (_tickForward == null || _tickForward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _tickForward = null;
             // ResetIfFlyingDecorator
             _resetForward = _type.GetMethod("ResetIfFlyingDecorator", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
             if (_resetForward == null || _resetForward.ReturnType != typeof(void)) _resetForward = null;
@@ -1589,11 +1589,11 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
                 // Short Init for IfFlyingDecorator.
                 _shortForward = (_forward != null);
             }
-            if (_forwardFromProperty == null)
+            if (_tickForward == null)
             {
-                _forwardFromProperty = _type.GetMethod("TickIfFlyingDecorator", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree)}, null);
-                if (_forwardFromProperty == null || _forwardFromProperty.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forwardFromProperty = null;
-                _shortForwardFromProperty = (_forwardFromProperty != null);
+                _tickForward = _type.GetMethod("TickIfFlyingDecorator", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree)}, null);
+                if (_tickForward == null || _tickForward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _tickForward = null;
+                _shortTickForward = (_tickForward != null);
             }
             if (_resetForward == null)
             {
@@ -1605,9 +1605,9 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             _prop = _type.GetProperty("IfFlyingDecorator", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, typeof(global::Behave.Runtime.BehaveResult), new global::System.Type[] {}, null);
             if (_prop != null)
             {
-                if (_forwardFromProperty == null)
+                if (_tickForward == null)
                 {
-                    _forwardFromProperty = _prop.GetGetMethod();
+                    _tickForward = _prop.GetGetMethod();
                     _propertyForward = true;
                 }
                 if (_resetForward == null)
@@ -1629,22 +1629,22 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
                     SetInitForward(28, (global::Behave.Runtime.TickForward)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForward), target, _forward));
                 }
             }
-            if (_forwardFromProperty != null)
+            if (_tickForward != null)
             {
                 if (_propertyForward)
                 {
                     // Getter-based tick for slot 28.
-                    SetTickForward(28, (global::Behave.Runtime.TickForwardProperty)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardProperty), target, _forwardFromProperty));
+                    SetTickForward(28, (global::Behave.Runtime.TickForwardProperty)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardProperty), target, _tickForward));
                 }
                 else
                 {
-                    if (_shortForwardFromProperty)
+                    if (_shortTickForward)
                     {
-                        SetTickForward(28, (global::Behave.Runtime.TickForwardShort)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardShort), target, _forwardFromProperty));
+                        SetTickForward(28, (global::Behave.Runtime.TickForwardShort)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardShort), target, _tickForward));
                     }
                     else
                     {
-                        SetTickForward(28, (global::Behave.Runtime.TickForward)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForward), target, _forwardFromProperty));
+                        SetTickForward(28, (global::Behave.Runtime.TickForward)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForward), target, _tickForward));
                     }
                 }
             }
@@ -1670,7 +1670,7 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             
             // Cleared before WhilePlayerInRangeDecorator.
             _shortForward = false;
-            _shortForwardFromProperty = false; 
+            _shortTickForward = false; 
             _shortResetForward = false;
             _propertyForward = false;
             _propertyResetForward = false;
@@ -1680,8 +1680,8 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             // independently and bound to different slots.
             if (_forward == null || _forward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forward = null;
             // TickWhilePlayerInRangeDecorator
-            _forwardFromProperty = _type.GetMethod("TickWhilePlayerInRangeDecorator", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
-            if (_forwardFromProperty == null || _forwardFromProperty.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forwardFromProperty = null;
+            _tickForward = _type.GetMethod("TickWhilePlayerInRangeDecorator", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
+            if (_tickForward == null || _tickForward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _tickForward = null;
             // ResetWhilePlayerInRangeDecorator
             _resetForward = _type.GetMethod("ResetWhilePlayerInRangeDecorator", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
             if (_resetForward == null || _resetForward.ReturnType != typeof(void)) _resetForward = null;
@@ -1693,11 +1693,11 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
                 // Short Init for WhilePlayerInRangeDecorator.
                 _shortForward = (_forward != null);
             }
-            if (_forwardFromProperty == null)
+            if (_tickForward == null)
             {
-                _forwardFromProperty = _type.GetMethod("TickWhilePlayerInRangeDecorator", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree)}, null);
-                if (_forwardFromProperty == null || _forwardFromProperty.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forwardFromProperty = null;
-                _shortForwardFromProperty = (_forwardFromProperty != null);
+                _tickForward = _type.GetMethod("TickWhilePlayerInRangeDecorator", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree)}, null);
+                if (_tickForward == null || _tickForward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _tickForward = null;
+                _shortTickForward = (_tickForward != null);
             }
             if (_resetForward == null)
             {
@@ -1709,9 +1709,9 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             _prop = _type.GetProperty("WhilePlayerInRangeDecorator", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, typeof(global::Behave.Runtime.BehaveResult), new global::System.Type[] {}, null);
             if (_prop != null)
             {
-                if (_forwardFromProperty == null)
+                if (_tickForward == null)
                 {
-                    _forwardFromProperty = _prop.GetGetMethod();
+                    _tickForward = _prop.GetGetMethod();
                     _propertyForward = true;
                 }
                 if (_resetForward == null)
@@ -1733,22 +1733,22 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
                     SetInitForward(29, (global::Behave.Runtime.TickForward)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForward), target, _forward));
                 }
             }
-            if (_forwardFromProperty != null)
+            if (_tickForward != null)
             {
                 if (_propertyForward)
                 {
                     // Getter-based tick for slot 29.
-                    SetTickForward(29, (global::Behave.Runtime.TickForwardProperty)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardProperty), target, _forwardFromProperty));
+                    SetTickForward(29, (global::Behave.Runtime.TickForwardProperty)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardProperty), target, _tickForward));
                 }
                 else
                 {
-                    if (_shortForwardFromProperty)
+                    if (_shortTickForward)
                     {
-                        SetTickForward(29, (global::Behave.Runtime.TickForwardShort)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardShort), target, _forwardFromProperty));
+                        SetTickForward(29, (global::Behave.Runtime.TickForwardShort)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardShort), target, _tickForward));
                     }
                     else
                     {
-                        SetTickForward(29, (global::Behave.Runtime.TickForward)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForward), target, _forwardFromProperty));
+                        SetTickForward(29, (global::Behave.Runtime.TickForward)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForward), target, _tickForward));
                     }
                 }
             }
@@ -1774,7 +1774,7 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             
             // Cleared before WhilePlayerNotInRangeDecorator.
             _shortForward = false;
-            _shortForwardFromProperty = false; 
+            _shortTickForward = false; 
             _shortResetForward = false;
             _propertyForward = false;
             _propertyResetForward = false;
@@ -1784,8 +1784,8 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             // type.
             if (_forward == null || _forward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forward = null;
             // TickWhilePlayerNotInRangeDecorator
-            _forwardFromProperty = _type.GetMethod("TickWhilePlayerNotInRangeDecorator", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
-            if (_forwardFromProperty == null || _forwardFromProperty.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forwardFromProperty = null;
+            _tickForward = _type.GetMethod("TickWhilePlayerNotInRangeDecorator", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
+            if (_tickForward == null || _tickForward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _tickForward = null;
             // ResetWhilePlayerNotInRangeDecorator
             _resetForward = _type.GetMethod("ResetWhilePlayerNotInRangeDecorator", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
             if (_resetForward == null || _resetForward.ReturnType != typeof(void)) _resetForward = null;
@@ -1797,11 +1797,11 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
                 // Short Init for WhilePlayerNotInRangeDecorator.
                 _shortForward = (_forward != null);
             }
-            if (_forwardFromProperty == null)
+            if (_tickForward == null)
             {
-                _forwardFromProperty = _type.GetMethod("TickWhilePlayerNotInRangeDecorator", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree)}, null);
-                if (_forwardFromProperty == null || _forwardFromProperty.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forwardFromProperty = null;
-                _shortForwardFromProperty = (_forwardFromProperty != null);
+                _tickForward = _type.GetMethod("TickWhilePlayerNotInRangeDecorator", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree)}, null);
+                if (_tickForward == null || _tickForward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _tickForward = null;
+                _shortTickForward = (_tickForward != null);
             }
             if (_resetForward == null)
             {
@@ -1813,9 +1813,9 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             _prop = _type.GetProperty("WhilePlayerNotInRangeDecorator", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, typeof(global::Behave.Runtime.BehaveResult), new global::System.Type[] {}, null);
             if (_prop != null)
             {
-                if (_forwardFromProperty == null)
+                if (_tickForward == null)
                 {
-                    _forwardFromProperty = _prop.GetGetMethod();
+                    _tickForward = _prop.GetGetMethod();
                     _propertyForward = true;
                 }
                 if (_resetForward == null)
@@ -1837,22 +1837,22 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
                     SetInitForward(31, (global::Behave.Runtime.TickForward)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForward), target, _forward));
                 }
             }
-            if (_forwardFromProperty != null)
+            if (_tickForward != null)
             {
                 if (_propertyForward)
                 {
                     // Getter-based tick for slot 31.
-                    SetTickForward(31, (global::Behave.Runtime.TickForwardProperty)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardProperty), target, _forwardFromProperty));
+                    SetTickForward(31, (global::Behave.Runtime.TickForwardProperty)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardProperty), target, _tickForward));
                 }
                 else
                 {
-                    if (_shortForwardFromProperty)
+                    if (_shortTickForward)
                     {
-                        SetTickForward(31, (global::Behave.Runtime.TickForwardShort)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardShort), target, _forwardFromProperty));
+                        SetTickForward(31, (global::Behave.Runtime.TickForwardShort)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardShort), target, _tickForward));
                     }
                     else
                     {
-                        SetTickForward(31, (global::Behave.Runtime.TickForward)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForward), target, _forwardFromProperty));
+                        SetTickForward(31, (global::Behave.Runtime.TickForward)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForward), target, _tickForward));
                     }
                 }
             }
@@ -1878,7 +1878,7 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             
             // Cleared before IfRandomDecorator, the last handler bound here.
             _shortForward = false;
-            _shortForwardFromProperty = false; 
+            _shortTickForward = false; 
             _shortResetForward = false;
             _propertyForward = false;
             _propertyResetForward = false;
@@ -1887,8 +1887,8 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             // IfRandomDecorator: same lookup order as every other handler.
             if (_forward == null || _forward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forward = null;
             // TickIfRandomDecorator
-            _forwardFromProperty = _type.GetMethod("TickIfRandomDecorator", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
-            if (_forwardFromProperty == null || _forwardFromProperty.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forwardFromProperty = null;
+            _tickForward = _type.GetMethod("TickIfRandomDecorator", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
+            if (_tickForward == null || _tickForward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _tickForward = null;
             // ResetIfRandomDecorator
             _resetForward = _type.GetMethod("ResetIfRandomDecorator", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree), typeof(string), typeof(float), typeof(global::Behave.Runtime.IAgent), typeof(object)}, null);
             if (_resetForward == null || _resetForward.ReturnType != typeof(void)) _resetForward = null;
@@ -1900,11 +1900,11 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
                 // Short Init for IfRandomDecorator.
                 _shortForward = (_forward != null);
             }
-            if (_forwardFromProperty == null)
+            if (_tickForward == null)
             {
-                _forwardFromProperty = _type.GetMethod("TickIfRandomDecorator", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree)}, null);
-                if (_forwardFromProperty == null || _forwardFromProperty.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _forwardFromProperty = null;
-                _shortForwardFromProperty = (_forwardFromProperty != null);
+                _tickForward = _type.GetMethod("TickIfRandomDecorator", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Behave.Runtime.Tree)}, null);
+                if (_tickForward == null || _tickForward.ReturnType != typeof(global::Behave.Runtime.BehaveResult)) _tickForward = null;
+                _shortTickForward = (_tickForward != null);
             }
             if (_resetForward == null)
             {
@@ -1916,9 +1916,9 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             _prop = _type.GetProperty("IfRandomDecorator", global::System.Reflection.BindingFlags.InvokeMethod | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, typeof(global::Behave.Runtime.BehaveResult), new global::System.Type[] {}, null);
             if (_prop != null)
             {
-                if (_forwardFromProperty == null)
+                if (_tickForward == null)
                 {
-                    _forwardFromProperty = _prop.GetGetMethod();
+                    _tickForward = _prop.GetGetMethod();
                     _propertyForward = true;
                 }
                 if (_resetForward == null)
@@ -1940,22 +1940,22 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
                     SetInitForward(36, (global::Behave.Runtime.TickForward)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForward), target, _forward));
                 }
             }
-            if (_forwardFromProperty != null)
+            if (_tickForward != null)
             {
                 if (_propertyForward)
                 {
                     // Getter-based tick for slot 36.
-                    SetTickForward(36, (global::Behave.Runtime.TickForwardProperty)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardProperty), target, _forwardFromProperty));
+                    SetTickForward(36, (global::Behave.Runtime.TickForwardProperty)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardProperty), target, _tickForward));
                 }
                 else
                 {
-                    if (_shortForwardFromProperty)
+                    if (_shortTickForward)
                     {
-                        SetTickForward(36, (global::Behave.Runtime.TickForwardShort)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardShort), target, _forwardFromProperty));
+                        SetTickForward(36, (global::Behave.Runtime.TickForwardShort)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForwardShort), target, _tickForward));
                     }
                     else
                     {
-                        SetTickForward(36, (global::Behave.Runtime.TickForward)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForward), target, _forwardFromProperty));
+                        SetTickForward(36, (global::Behave.Runtime.TickForward)global::System.Delegate.CreateDelegate(typeof(global::Behave.Runtime.TickForward), target, _tickForward));
                     }
                 }
             }
