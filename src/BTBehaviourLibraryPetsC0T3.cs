@@ -4631,17 +4631,17 @@ public class BTBehaviourLibraryPetsC0T3 : Behave.Runtime.Tree
   private Behave.Runtime.BehaveResult Tick1(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
   {
     rst1 = true;
-    Behave.Runtime.BehaveResult instance0;
-    instance0 = sender.TickAgent(agent, 2, init1, sender, "Run", 0f, data);
+    Behave.Runtime.BehaveResult result;
+    result = sender.TickAgent(agent, 2, init1, sender, "Run", 0f, data);
     sender.LastTickedAction = 2;
     // The next tick passes init only after this one finished; while Running, init stays false.
-    init1 = (instance0 != Behave.Runtime.BehaveResult.Running);
-    if ((instance0 == Behave.Runtime.BehaveResult.Success))
+    init1 = (result != Behave.Runtime.BehaveResult.Running);
+    if ((result == Behave.Runtime.BehaveResult.Success))
     {
       this.Reset1(agent, sender, data);
       return Behave.Runtime.BehaveResult.Success;
     }
-    if ((instance0 == Behave.Runtime.BehaveResult.Failure))
+    if ((result == Behave.Runtime.BehaveResult.Failure))
     {
       this.Reset1(agent, sender, data);
       return Behave.Runtime.BehaveResult.Failure;
@@ -4666,16 +4666,16 @@ public class BTBehaviourLibraryPetsC0T3 : Behave.Runtime.Tree
   private Behave.Runtime.BehaveResult Tick2(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
   {
     rst2 = true;
-    Behave.Runtime.BehaveResult instance1;
-    instance1 = sender.TickAgent(agent, 19, init2, sender, System.String.Empty, ((float)(2)), data);
+    Behave.Runtime.BehaveResult result;
+    result = sender.TickAgent(agent, 19, init2, sender, System.String.Empty, ((float)(2)), data);
     sender.LastTickedAction = 19;
-    init2 = (instance1 != Behave.Runtime.BehaveResult.Running);
-    if ((instance1 == Behave.Runtime.BehaveResult.Success))
+    init2 = (result != Behave.Runtime.BehaveResult.Running);
+    if ((result == Behave.Runtime.BehaveResult.Success))
     {
       this.Reset2(agent, sender, data);
       return Behave.Runtime.BehaveResult.Success;
     }
-    if ((instance1 == Behave.Runtime.BehaveResult.Failure))
+    if ((result == Behave.Runtime.BehaveResult.Failure))
     {
       this.Reset2(agent, sender, data);
       return Behave.Runtime.BehaveResult.Failure;
@@ -4702,12 +4702,12 @@ public class BTBehaviourLibraryPetsC0T3 : Behave.Runtime.Tree
   private Behave.Runtime.BehaveResult Tick3(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
   {
     rst3 = true;
-    Behave.Runtime.BehaveResult instance2;
-    instance2 = ref3.Tick(agent, sender, data);
+    Behave.Runtime.BehaveResult result;
+    result = ref3.Tick(agent, sender, data);
     // The follow-up tree's context replaces this tree's context, so ActiveContext shows where
     // execution really is.
     this.activeContext = ((BLBehaviourLibraryPets.ContextType)(ref3.ActiveContext));
-    switch (instance2)
+    switch (result)
     {
       case Behave.Runtime.BehaveResult.Success:
         this.Reset3(agent, sender, data);
@@ -4738,10 +4738,10 @@ public class BTBehaviourLibraryPetsC0T3 : Behave.Runtime.Tree
   private Behave.Runtime.BehaveResult Tick4(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
   {
     rst4 = true;
-    Behave.Runtime.BehaveResult instance3;
-    instance3 = sender.TickAgent(agent, 37, init4, sender, System.String.Empty, 0f, data);
+    Behave.Runtime.BehaveResult result;
+    result = sender.TickAgent(agent, 37, init4, sender, System.String.Empty, 0f, data);
     sender.LastTickedDecorator = 37;
-    switch (instance3)
+    switch (result)
     {
       case Behave.Runtime.BehaveResult.Success:
         switch (this.Tick7(agent, sender, data))
@@ -4800,16 +4800,16 @@ public class BTBehaviourLibraryPetsC0T3 : Behave.Runtime.Tree
   private Behave.Runtime.BehaveResult Tick5(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
   {
     rst5 = true;
-    Behave.Runtime.BehaveResult instance4;
-    instance4 = sender.TickAgent(agent, 13, init5, sender, System.String.Empty, 0f, data);
+    Behave.Runtime.BehaveResult result;
+    result = sender.TickAgent(agent, 13, init5, sender, System.String.Empty, 0f, data);
     sender.LastTickedAction = 13;
-    init5 = (instance4 != Behave.Runtime.BehaveResult.Running);
-    if ((instance4 == Behave.Runtime.BehaveResult.Success))
+    init5 = (result != Behave.Runtime.BehaveResult.Running);
+    if ((result == Behave.Runtime.BehaveResult.Success))
     {
       this.Reset5(agent, sender, data);
       return Behave.Runtime.BehaveResult.Success;
     }
-    if ((instance4 == Behave.Runtime.BehaveResult.Failure))
+    if ((result == Behave.Runtime.BehaveResult.Failure))
     {
       this.Reset5(agent, sender, data);
       return Behave.Runtime.BehaveResult.Failure;
@@ -4834,16 +4834,16 @@ public class BTBehaviourLibraryPetsC0T3 : Behave.Runtime.Tree
   private Behave.Runtime.BehaveResult Tick6(Behave.Runtime.IAgent agent, Behave.Runtime.Tree sender, object data)
   {
     rst6 = true;
-    Behave.Runtime.BehaveResult instance5;
-    instance5 = sender.TickAgent(agent, 12, init6, sender, System.String.Empty, 0f, data);
+    Behave.Runtime.BehaveResult result;
+    result = sender.TickAgent(agent, 12, init6, sender, System.String.Empty, 0f, data);
     sender.LastTickedAction = 12;
-    init6 = (instance5 != Behave.Runtime.BehaveResult.Running);
-    if ((instance5 == Behave.Runtime.BehaveResult.Success))
+    init6 = (result != Behave.Runtime.BehaveResult.Running);
+    if ((result == Behave.Runtime.BehaveResult.Success))
     {
       this.Reset6(agent, sender, data);
       return Behave.Runtime.BehaveResult.Success;
     }
-    if ((instance5 == Behave.Runtime.BehaveResult.Failure))
+    if ((result == Behave.Runtime.BehaveResult.Failure))
     {
       this.Reset6(agent, sender, data);
       return Behave.Runtime.BehaveResult.Failure;
