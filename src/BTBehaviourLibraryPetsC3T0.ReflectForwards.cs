@@ -25,13 +25,13 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 			System.Reflection.MethodInfo methodInfo3;
 			System.Reflection.PropertyInfo propertyInfo;
 			// Each flag records which form a handler was found by, and so picks the delegate type
-			// used to bind it below. initShortHand is for init, hasFastGet and usesProperty
-			// are for tick, and hasFastReset and usesPropertyReset are for reset. When all are
+			// used to bind it below. initShortHand is for init, tickShortHand and usesProperty
+			// are for tick, and resetShortHand and usesPropertyReset are for reset. When all are
 			// false, the five-argument form was found and the plain TickForward or ResetForward
 			// type is used.
 			bool initShortHand = false;
-			bool hasFastGet = false;
-			bool hasFastReset = false;
+			bool tickShortHand = false;
+			bool resetShortHand = false;
 			bool usesProperty = false;
 			bool usesPropertyReset = false;
 			// Only public instance methods match. A static or non-public InitStopAction is not
@@ -105,7 +105,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 					methodInfo2 = null;
 				}
 				// Marks a (Tree) tick so that it is bound as TickForwardShort below.
-				hasFastGet = (methodInfo2 != null);
+				tickShortHand = (methodInfo2 != null);
 			}
 			if (methodInfo3 == null)
 			{
@@ -118,7 +118,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 					methodInfo3 = null;
 				}
 				// Marks a (Tree) reset so that it is bound as ResetForwardShort below.
-				hasFastReset = (methodInfo3 != null);
+				resetShortHand = (methodInfo3 != null);
 			}
 			// The property must be public, non-indexed and typed exactly BehaveResult, and its
 			// name has no Init, Tick or Reset prefix. Init has no property fallback, so a node
@@ -166,7 +166,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 					this.SetInitForward(1, (TickForward)System.Delegate.CreateDelegate(typeof(TickForward), target, methodInfo));
 				}
 			}
-			// usesProperty and hasFastGet are never both true for one node. hasFastGet is only
+			// usesProperty and tickShortHand are never both true for one node. tickShortHand is only
 			// true when TickStopAction(Tree) was found, and then methodInfo2 is no longer null, so
 			// the getter is not taken. The order of these checks does not matter, but each flag
 			// must stay paired with its delegate type.
@@ -178,7 +178,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					this.SetTickForward(1, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
 				}
-				else if (hasFastGet)
+				else if (tickShortHand)
 				{
 					this.SetTickForward(1, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
 				}
@@ -197,7 +197,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 					// node's reset.
 					this.SetResetForward(1, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
 				}
-				else if (hasFastReset)
+				else if (resetShortHand)
 				{
 					this.SetResetForward(1, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
 				}
@@ -211,14 +211,14 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 			// These five flags are only ever set inside the fallback and property branches.
 			// Without this reset, a node whose five-argument handlers are all found would inherit
 			// the previous node's values. Example: if StopAction has only TickStopAction(Tree),
-			// hasFastGet ends true. If StartAnimationAction then has a five-argument
-			// TickStartAnimationAction, its fallback branch is skipped and hasFastGet stays true.
+			// tickShortHand ends true. If StartAnimationAction then has a five-argument
+			// TickStartAnimationAction, its fallback branch is skipped and tickShortHand stays true.
 			// That method would be wrapped as TickForwardShort, and CreateDelegate would throw.
 			// The MethodInfo and PropertyInfo locals need no reset because each block assigns them
 			// before reading them.
 			initShortHand = false;
-			hasFastGet = false;
-			hasFastReset = false;
+			tickShortHand = false;
+			resetShortHand = false;
 			usesProperty = false;
 			usesPropertyReset = false;
 			// StartAnimationAction, id 2. Its three handlers are resolved independently. For
@@ -283,7 +283,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo2 = null;
 				}
-				hasFastGet = (methodInfo2 != null);
+				tickShortHand = (methodInfo2 != null);
 			}
 			if (methodInfo3 == null)
 			{
@@ -295,7 +295,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo3 = null;
 				}
-				hasFastReset = (methodInfo3 != null);
+				resetShortHand = (methodInfo3 != null);
 			}
 			// Example: a public BehaveResult StartAnimationAction { get; set; }, with no Tick or
 			// Reset methods of that name, gives a getter tick and a setter reset, but the node
@@ -331,7 +331,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					this.SetTickForward(2, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
 				}
-				else if (hasFastGet)
+				else if (tickShortHand)
 				{
 					this.SetTickForward(2, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
 				}
@@ -346,7 +346,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					this.SetResetForward(2, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
 				}
-				else if (hasFastReset)
+				else if (resetShortHand)
 				{
 					this.SetResetForward(2, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
 				}
@@ -356,8 +356,8 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				}
 			}
 			initShortHand = false;
-			hasFastGet = false;
-			hasFastReset = false;
+			tickShortHand = false;
+			resetShortHand = false;
 			usesProperty = false;
 			usesPropertyReset = false;
 			// WaitAction, id 6. The ids do not follow the order of the blocks (1, 2, 6, 9, 21, 14,
@@ -421,7 +421,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo2 = null;
 				}
-				hasFastGet = (methodInfo2 != null);
+				tickShortHand = (methodInfo2 != null);
 			}
 			if (methodInfo3 == null)
 			{
@@ -433,7 +433,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo3 = null;
 				}
-				hasFastReset = (methodInfo3 != null);
+				resetShortHand = (methodInfo3 != null);
 			}
 			// If the agent has both a WaitAction property and a TickWaitAction method, the method
 			// wins for tick. The property setter can still supply reset when neither
@@ -469,7 +469,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					this.SetTickForward(6, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
 				}
-				else if (hasFastGet)
+				else if (tickShortHand)
 				{
 					this.SetTickForward(6, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
 				}
@@ -484,7 +484,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					this.SetResetForward(6, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
 				}
-				else if (hasFastReset)
+				else if (resetShortHand)
 				{
 					this.SetResetForward(6, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
 				}
@@ -497,8 +497,8 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 			// five-argument ResetWalkRandomDirAction as ResetForwardProperty. That is the delegate
 			// type a one-argument setter fits, so CreateDelegate would throw.
 			initShortHand = false;
-			hasFastGet = false;
-			hasFastReset = false;
+			tickShortHand = false;
+			resetShortHand = false;
 			usesProperty = false;
 			usesPropertyReset = false;
 			// WalkRandomDirAction, id 9. A property of this name with a type other than
@@ -562,7 +562,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo2 = null;
 				}
-				hasFastGet = (methodInfo2 != null);
+				tickShortHand = (methodInfo2 != null);
 			}
 			if (methodInfo3 == null)
 			{
@@ -574,7 +574,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo3 = null;
 				}
-				hasFastReset = (methodInfo3 != null);
+				resetShortHand = (methodInfo3 != null);
 			}
 			// The empty type array limits the match to properties without index parameters.
 			propertyInfo = typeFromHandle.GetProperty("WalkRandomDirAction", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[0], null);
@@ -608,7 +608,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					this.SetTickForward(9, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
 				}
-				else if (hasFastGet)
+				else if (tickShortHand)
 				{
 					this.SetTickForward(9, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
 				}
@@ -623,7 +623,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					this.SetResetForward(9, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
 				}
-				else if (hasFastReset)
+				else if (resetShortHand)
 				{
 					this.SetResetForward(9, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
 				}
@@ -633,8 +633,8 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				}
 			}
 			initShortHand = false;
-			hasFastGet = false;
-			hasFastReset = false;
+			tickShortHand = false;
+			resetShortHand = false;
 			usesProperty = false;
 			usesPropertyReset = false;
 			// EvadeTargetAction, id 21. The ids used here are not contiguous, and this method
@@ -697,7 +697,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo2 = null;
 				}
-				hasFastGet = (methodInfo2 != null);
+				tickShortHand = (methodInfo2 != null);
 			}
 			if (methodInfo3 == null)
 			{
@@ -709,7 +709,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo3 = null;
 				}
-				hasFastReset = (methodInfo3 != null);
+				resetShortHand = (methodInfo3 != null);
 			}
 			propertyInfo = typeFromHandle.GetProperty("EvadeTargetAction", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[0], null);
 			if (propertyInfo != null)
@@ -742,7 +742,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					this.SetTickForward(21, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
 				}
-				else if (hasFastGet)
+				else if (tickShortHand)
 				{
 					this.SetTickForward(21, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
 				}
@@ -757,7 +757,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					this.SetResetForward(21, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
 				}
-				else if (hasFastReset)
+				else if (resetShortHand)
 				{
 					this.SetResetForward(21, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
 				}
@@ -767,8 +767,8 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				}
 			}
 			initShortHand = false;
-			hasFastGet = false;
-			hasFastReset = false;
+			tickShortHand = false;
+			resetShortHand = false;
 			usesProperty = false;
 			usesPropertyReset = false;
 			// SeekPlayerAction, id 14. A TickSeekPlayerAction taking only (Tree, string) matches
@@ -832,7 +832,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo2 = null;
 				}
-				hasFastGet = (methodInfo2 != null);
+				tickShortHand = (methodInfo2 != null);
 			}
 			if (methodInfo3 == null)
 			{
@@ -844,7 +844,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo3 = null;
 				}
-				hasFastReset = (methodInfo3 != null);
+				resetShortHand = (methodInfo3 != null);
 			}
 			propertyInfo = typeFromHandle.GetProperty("SeekPlayerAction", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[0], null);
 			if (propertyInfo != null)
@@ -877,7 +877,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					this.SetTickForward(14, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
 				}
-				else if (hasFastGet)
+				else if (tickShortHand)
 				{
 					this.SetTickForward(14, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
 				}
@@ -892,7 +892,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					this.SetResetForward(14, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
 				}
-				else if (hasFastReset)
+				else if (resetShortHand)
 				{
 					this.SetResetForward(14, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
 				}
@@ -902,8 +902,8 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				}
 			}
 			initShortHand = false;
-			hasFastGet = false;
-			hasFastReset = false;
+			tickShortHand = false;
+			resetShortHand = false;
 			usesProperty = false;
 			usesPropertyReset = false;
 			// DieEffectAction, id 3. Ids 3, 4 and 5 go to DieEffectAction, NotifyDeathAction and
@@ -967,7 +967,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo2 = null;
 				}
-				hasFastGet = (methodInfo2 != null);
+				tickShortHand = (methodInfo2 != null);
 			}
 			if (methodInfo3 == null)
 			{
@@ -979,7 +979,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo3 = null;
 				}
-				hasFastReset = (methodInfo3 != null);
+				resetShortHand = (methodInfo3 != null);
 			}
 			propertyInfo = typeFromHandle.GetProperty("DieEffectAction", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[0], null);
 			if (propertyInfo != null)
@@ -1012,7 +1012,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					this.SetTickForward(3, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
 				}
-				else if (hasFastGet)
+				else if (tickShortHand)
 				{
 					this.SetTickForward(3, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
 				}
@@ -1027,7 +1027,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					this.SetResetForward(3, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
 				}
-				else if (hasFastReset)
+				else if (resetShortHand)
 				{
 					this.SetResetForward(3, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
 				}
@@ -1037,8 +1037,8 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				}
 			}
 			initShortHand = false;
-			hasFastGet = false;
-			hasFastReset = false;
+			tickShortHand = false;
+			resetShortHand = false;
 			usesProperty = false;
 			usesPropertyReset = false;
 			// TeleportToPlayerAction, id 15. A private TickTeleportToPlayerAction is invisible to
@@ -1101,7 +1101,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo2 = null;
 				}
-				hasFastGet = (methodInfo2 != null);
+				tickShortHand = (methodInfo2 != null);
 			}
 			if (methodInfo3 == null)
 			{
@@ -1113,7 +1113,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo3 = null;
 				}
-				hasFastReset = (methodInfo3 != null);
+				resetShortHand = (methodInfo3 != null);
 			}
 			propertyInfo = typeFromHandle.GetProperty("TeleportToPlayerAction", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[0], null);
 			if (propertyInfo != null)
@@ -1146,7 +1146,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					this.SetTickForward(15, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
 				}
-				else if (hasFastGet)
+				else if (tickShortHand)
 				{
 					this.SetTickForward(15, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
 				}
@@ -1161,7 +1161,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					this.SetResetForward(15, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
 				}
-				else if (hasFastReset)
+				else if (resetShortHand)
 				{
 					this.SetResetForward(15, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
 				}
@@ -1171,8 +1171,8 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				}
 			}
 			initShortHand = false;
-			hasFastGet = false;
-			hasFastReset = false;
+			tickShortHand = false;
+			resetShortHand = false;
 			usesProperty = false;
 			usesPropertyReset = false;
 			// NotifyDeathAction, id 4. Overloads of these handler names with other parameter lists
@@ -1235,7 +1235,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo2 = null;
 				}
-				hasFastGet = (methodInfo2 != null);
+				tickShortHand = (methodInfo2 != null);
 			}
 			if (methodInfo3 == null)
 			{
@@ -1247,7 +1247,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo3 = null;
 				}
-				hasFastReset = (methodInfo3 != null);
+				resetShortHand = (methodInfo3 != null);
 			}
 			propertyInfo = typeFromHandle.GetProperty("NotifyDeathAction", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[0], null);
 			if (propertyInfo != null)
@@ -1280,7 +1280,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					this.SetTickForward(4, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
 				}
-				else if (hasFastGet)
+				else if (tickShortHand)
 				{
 					this.SetTickForward(4, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
 				}
@@ -1295,7 +1295,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					this.SetResetForward(4, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
 				}
-				else if (hasFastReset)
+				else if (resetShortHand)
 				{
 					this.SetResetForward(4, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
 				}
@@ -1305,8 +1305,8 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				}
 			}
 			initShortHand = false;
-			hasFastGet = false;
-			hasFastReset = false;
+			tickShortHand = false;
+			resetShortHand = false;
 			usesProperty = false;
 			usesPropertyReset = false;
 			// PetLoseExperienceAction, id 5. The Pet prefix is part of every name searched for:
@@ -1370,7 +1370,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo2 = null;
 				}
-				hasFastGet = (methodInfo2 != null);
+				tickShortHand = (methodInfo2 != null);
 			}
 			if (methodInfo3 == null)
 			{
@@ -1382,7 +1382,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo3 = null;
 				}
-				hasFastReset = (methodInfo3 != null);
+				resetShortHand = (methodInfo3 != null);
 			}
 			propertyInfo = typeFromHandle.GetProperty("PetLoseExperienceAction", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[0], null);
 			if (propertyInfo != null)
@@ -1415,7 +1415,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					this.SetTickForward(5, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
 				}
-				else if (hasFastGet)
+				else if (tickShortHand)
 				{
 					this.SetTickForward(5, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
 				}
@@ -1430,7 +1430,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					this.SetResetForward(5, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
 				}
-				else if (hasFastReset)
+				else if (resetShortHand)
 				{
 					this.SetResetForward(5, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
 				}
@@ -1440,8 +1440,8 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				}
 			}
 			initShortHand = false;
-			hasFastGet = false;
-			hasFastReset = false;
+			tickShortHand = false;
+			resetShortHand = false;
 			usesProperty = false;
 			usesPropertyReset = false;
 			// DestroyAction, id 7. Names are compared case-sensitively, so a handler spelled
@@ -1504,7 +1504,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo2 = null;
 				}
-				hasFastGet = (methodInfo2 != null);
+				tickShortHand = (methodInfo2 != null);
 			}
 			if (methodInfo3 == null)
 			{
@@ -1516,7 +1516,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo3 = null;
 				}
-				hasFastReset = (methodInfo3 != null);
+				resetShortHand = (methodInfo3 != null);
 			}
 			propertyInfo = typeFromHandle.GetProperty("DestroyAction", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[0], null);
 			if (propertyInfo != null)
@@ -1549,7 +1549,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					this.SetTickForward(7, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
 				}
-				else if (hasFastGet)
+				else if (tickShortHand)
 				{
 					this.SetTickForward(7, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
 				}
@@ -1564,7 +1564,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					this.SetResetForward(7, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
 				}
-				else if (hasFastReset)
+				else if (resetShortHand)
 				{
 					this.SetResetForward(7, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
 				}
@@ -1574,8 +1574,8 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				}
 			}
 			initShortHand = false;
-			hasFastGet = false;
-			hasFastReset = false;
+			tickShortHand = false;
+			resetShortHand = false;
 			usesProperty = false;
 			usesPropertyReset = false;
 			// FacePlayerAction, id 18, the last action node before the decorators.
@@ -1637,7 +1637,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo2 = null;
 				}
-				hasFastGet = (methodInfo2 != null);
+				tickShortHand = (methodInfo2 != null);
 			}
 			if (methodInfo3 == null)
 			{
@@ -1649,7 +1649,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo3 = null;
 				}
-				hasFastReset = (methodInfo3 != null);
+				resetShortHand = (methodInfo3 != null);
 			}
 			propertyInfo = typeFromHandle.GetProperty("FacePlayerAction", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[0], null);
 			if (propertyInfo != null)
@@ -1682,7 +1682,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					this.SetTickForward(18, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
 				}
-				else if (hasFastGet)
+				else if (tickShortHand)
 				{
 					this.SetTickForward(18, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
 				}
@@ -1697,7 +1697,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					this.SetResetForward(18, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
 				}
-				else if (hasFastReset)
+				else if (resetShortHand)
 				{
 					this.SetResetForward(18, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
 				}
@@ -1711,8 +1711,8 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 			// TickDurationDecorator(Tree) as TickForwardProperty. A method taking a Tree does not
 			// fit the no-argument getter delegate, so CreateDelegate would throw.
 			initShortHand = false;
-			hasFastGet = false;
-			hasFastReset = false;
+			tickShortHand = false;
+			resetShortHand = false;
 			usesProperty = false;
 			usesPropertyReset = false;
 			// DurationDecorator, id 30. Decorators are looked up and bound exactly like actions,
@@ -1776,7 +1776,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo2 = null;
 				}
-				hasFastGet = (methodInfo2 != null);
+				tickShortHand = (methodInfo2 != null);
 			}
 			if (methodInfo3 == null)
 			{
@@ -1788,7 +1788,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo3 = null;
 				}
-				hasFastReset = (methodInfo3 != null);
+				resetShortHand = (methodInfo3 != null);
 			}
 			propertyInfo = typeFromHandle.GetProperty("DurationDecorator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[0], null);
 			if (propertyInfo != null)
@@ -1821,7 +1821,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					this.SetTickForward(30, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
 				}
-				else if (hasFastGet)
+				else if (tickShortHand)
 				{
 					this.SetTickForward(30, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
 				}
@@ -1836,7 +1836,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					this.SetResetForward(30, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
 				}
-				else if (hasFastReset)
+				else if (resetShortHand)
 				{
 					this.SetResetForward(30, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
 				}
@@ -1846,8 +1846,8 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				}
 			}
 			initShortHand = false;
-			hasFastGet = false;
-			hasFastReset = false;
+			tickShortHand = false;
+			resetShortHand = false;
 			usesProperty = false;
 			usesPropertyReset = false;
 			// WhileAliveDecorator, id 26. Like every init, the init here must return BehaveResult.
@@ -1911,7 +1911,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo2 = null;
 				}
-				hasFastGet = (methodInfo2 != null);
+				tickShortHand = (methodInfo2 != null);
 			}
 			if (methodInfo3 == null)
 			{
@@ -1923,7 +1923,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo3 = null;
 				}
-				hasFastReset = (methodInfo3 != null);
+				resetShortHand = (methodInfo3 != null);
 			}
 			propertyInfo = typeFromHandle.GetProperty("WhileAliveDecorator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[0], null);
 			if (propertyInfo != null)
@@ -1956,7 +1956,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					this.SetTickForward(26, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
 				}
-				else if (hasFastGet)
+				else if (tickShortHand)
 				{
 					this.SetTickForward(26, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
 				}
@@ -1971,7 +1971,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					this.SetResetForward(26, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
 				}
-				else if (hasFastReset)
+				else if (resetShortHand)
 				{
 					this.SetResetForward(26, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
 				}
@@ -1981,8 +1981,8 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				}
 			}
 			initShortHand = false;
-			hasFastGet = false;
-			hasFastReset = false;
+			tickShortHand = false;
+			resetShortHand = false;
 			usesProperty = false;
 			usesPropertyReset = false;
 			// WhilePlayerInRangeDecorator, id 29. GetMethod matches whole names only, so handlers
@@ -2046,7 +2046,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo2 = null;
 				}
-				hasFastGet = (methodInfo2 != null);
+				tickShortHand = (methodInfo2 != null);
 			}
 			if (methodInfo3 == null)
 			{
@@ -2058,7 +2058,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo3 = null;
 				}
-				hasFastReset = (methodInfo3 != null);
+				resetShortHand = (methodInfo3 != null);
 			}
 			propertyInfo = typeFromHandle.GetProperty("WhilePlayerInRangeDecorator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[0], null);
 			if (propertyInfo != null)
@@ -2091,7 +2091,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					this.SetTickForward(29, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
 				}
-				else if (hasFastGet)
+				else if (tickShortHand)
 				{
 					this.SetTickForward(29, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
 				}
@@ -2106,7 +2106,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					this.SetResetForward(29, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
 				}
-				else if (hasFastReset)
+				else if (resetShortHand)
 				{
 					this.SetResetForward(29, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
 				}
@@ -2116,8 +2116,8 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				}
 			}
 			initShortHand = false;
-			hasFastGet = false;
-			hasFastReset = false;
+			tickShortHand = false;
+			resetShortHand = false;
 			usesProperty = false;
 			usesPropertyReset = false;
 			// WhilePlayerNotInRangeDecorator, id 31. Its handlers are found and bound
@@ -2180,7 +2180,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo2 = null;
 				}
-				hasFastGet = (methodInfo2 != null);
+				tickShortHand = (methodInfo2 != null);
 			}
 			if (methodInfo3 == null)
 			{
@@ -2192,7 +2192,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo3 = null;
 				}
-				hasFastReset = (methodInfo3 != null);
+				resetShortHand = (methodInfo3 != null);
 			}
 			propertyInfo = typeFromHandle.GetProperty("WhilePlayerNotInRangeDecorator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[0], null);
 			if (propertyInfo != null)
@@ -2225,7 +2225,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					this.SetTickForward(31, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
 				}
-				else if (hasFastGet)
+				else if (tickShortHand)
 				{
 					this.SetTickForward(31, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
 				}
@@ -2240,7 +2240,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					this.SetResetForward(31, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
 				}
-				else if (hasFastReset)
+				else if (resetShortHand)
 				{
 					this.SetResetForward(31, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
 				}
@@ -2250,8 +2250,8 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				}
 			}
 			initShortHand = false;
-			hasFastGet = false;
-			hasFastReset = false;
+			tickShortHand = false;
+			resetShortHand = false;
 			usesProperty = false;
 			usesPropertyReset = false;
 			// WhileTargetInRangeDecorator, id 34. It and WhileTargetNotInRangeDecorator, id 35,
@@ -2315,7 +2315,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo2 = null;
 				}
-				hasFastGet = (methodInfo2 != null);
+				tickShortHand = (methodInfo2 != null);
 			}
 			if (methodInfo3 == null)
 			{
@@ -2327,7 +2327,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo3 = null;
 				}
-				hasFastReset = (methodInfo3 != null);
+				resetShortHand = (methodInfo3 != null);
 			}
 			propertyInfo = typeFromHandle.GetProperty("WhileTargetInRangeDecorator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[0], null);
 			if (propertyInfo != null)
@@ -2360,7 +2360,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					this.SetTickForward(34, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
 				}
-				else if (hasFastGet)
+				else if (tickShortHand)
 				{
 					this.SetTickForward(34, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
 				}
@@ -2375,7 +2375,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					this.SetResetForward(34, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
 				}
-				else if (hasFastReset)
+				else if (resetShortHand)
 				{
 					this.SetResetForward(34, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
 				}
@@ -2385,8 +2385,8 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				}
 			}
 			initShortHand = false;
-			hasFastGet = false;
-			hasFastReset = false;
+			tickShortHand = false;
+			resetShortHand = false;
 			usesProperty = false;
 			usesPropertyReset = false;
 			// WhileTargetNotInRangeDecorator, id 35. Its reset may come from a void reset method
@@ -2449,7 +2449,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo2 = null;
 				}
-				hasFastGet = (methodInfo2 != null);
+				tickShortHand = (methodInfo2 != null);
 			}
 			if (methodInfo3 == null)
 			{
@@ -2461,7 +2461,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo3 = null;
 				}
-				hasFastReset = (methodInfo3 != null);
+				resetShortHand = (methodInfo3 != null);
 			}
 			propertyInfo = typeFromHandle.GetProperty("WhileTargetNotInRangeDecorator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[0], null);
 			if (propertyInfo != null)
@@ -2494,7 +2494,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					this.SetTickForward(35, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
 				}
-				else if (hasFastGet)
+				else if (tickShortHand)
 				{
 					this.SetTickForward(35, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
 				}
@@ -2509,7 +2509,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					this.SetResetForward(35, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
 				}
-				else if (hasFastReset)
+				else if (resetShortHand)
 				{
 					this.SetResetForward(35, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
 				}
@@ -2519,8 +2519,8 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				}
 			}
 			initShortHand = false;
-			hasFastGet = false;
-			hasFastReset = false;
+			tickShortHand = false;
+			resetShortHand = false;
 			usesProperty = false;
 			usesPropertyReset = false;
 			// WhileNotCreativeDecorator, id 40, the last node. No flag reset follows it because no
@@ -2583,7 +2583,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo2 = null;
 				}
-				hasFastGet = (methodInfo2 != null);
+				tickShortHand = (methodInfo2 != null);
 			}
 			if (methodInfo3 == null)
 			{
@@ -2595,7 +2595,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					methodInfo3 = null;
 				}
-				hasFastReset = (methodInfo3 != null);
+				resetShortHand = (methodInfo3 != null);
 			}
 			propertyInfo = typeFromHandle.GetProperty("WhileNotCreativeDecorator", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[0], null);
 			if (propertyInfo != null)
@@ -2628,7 +2628,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					this.SetTickForward(40, (TickForwardProperty)System.Delegate.CreateDelegate(typeof(TickForwardProperty), target, methodInfo2));
 				}
-				else if (hasFastGet)
+				else if (tickShortHand)
 				{
 					this.SetTickForward(40, (TickForwardShort)System.Delegate.CreateDelegate(typeof(TickForwardShort), target, methodInfo2));
 				}
@@ -2643,7 +2643,7 @@ public partial class BTBehaviourLibraryPetsC3T0 : Tree
 				{
 					this.SetResetForward(40, (ResetForwardProperty)System.Delegate.CreateDelegate(typeof(ResetForwardProperty), target, methodInfo3));
 				}
-				else if (hasFastReset)
+				else if (resetShortHand)
 				{
 					this.SetResetForward(40, (ResetForwardShort)System.Delegate.CreateDelegate(typeof(ResetForwardShort), target, methodInfo3));
 				}
