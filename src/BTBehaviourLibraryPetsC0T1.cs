@@ -1551,7 +1551,7 @@ public class BTBehaviourLibraryPetsC0T1 : Tree {
 	public override void ReflectForwards(object target) {
 		if (target != null) {
 			// Get the type of the agent class.
-			System.Type sender = target.GetType();
+			System.Type targetType = target.GetType();
 			
 			// Variables to check correct parameters.
 			MethodInfo initFunc, tickFunc, resetFunc;
@@ -1567,19 +1567,19 @@ public class BTBehaviourLibraryPetsC0T1 : Tree {
 			tickP = resetP = false;
 
 			// Constructor reflection for action component Stop.
-			initFunc = sender.GetMethod("InitStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			initFunc = targetType.GetMethod("InitStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			// A method with the right name and parameters but the wrong return type is treated as
 			// missing. That allows the short or property form to be tried next.
 			if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 				initFunc = null;
 			}
 
-			tickFunc = sender.GetMethod("TickStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			tickFunc = targetType.GetMethod("TickStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 				tickFunc = null;
 			}
 
-			resetFunc = sender.GetMethod("ResetStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			resetFunc = targetType.GetMethod("ResetStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			// Reset methods must return void. Any other return type disqualifies the method.
 			if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 				resetFunc = null;
@@ -1588,7 +1588,7 @@ public class BTBehaviourLibraryPetsC0T1 : Tree {
 			// The short form takes only the Tree. It is tried only if no valid full form exists,
 			// so the full form wins when both are declared.
 			if (initFunc == null) {
-				initFunc = sender.GetMethod("InitStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				initFunc = targetType.GetMethod("InitStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 					initFunc = null;
 				}
@@ -1596,7 +1596,7 @@ public class BTBehaviourLibraryPetsC0T1 : Tree {
 			}
 
 			if (tickFunc == null) {
-				tickFunc = sender.GetMethod("TickStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				tickFunc = targetType.GetMethod("TickStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 					tickFunc = null;
 				}
@@ -1604,7 +1604,7 @@ public class BTBehaviourLibraryPetsC0T1 : Tree {
 			}
 
 			if (resetFunc == null) {
-				resetFunc = sender.GetMethod("ResetStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				resetFunc = targetType.GetMethod("ResetStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 					resetFunc = null;
 				}
@@ -1614,7 +1614,7 @@ public class BTBehaviourLibraryPetsC0T1 : Tree {
 			// The property form is last. Its getter serves as tick and its setter as reset, and
 			// each is used only if no method was found for that role. The property must be of type
 			// BehaveResult and take no index.
-			prop = sender.GetProperty("StopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
+			prop = targetType.GetProperty("StopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
 			if (prop != null) {
 				if (tickFunc == null) {
 					tickFunc = prop.GetGetMethod();
@@ -1665,23 +1665,23 @@ public class BTBehaviourLibraryPetsC0T1 : Tree {
 			tickP = resetP = false;
 
 			// Constructor reflection for action component StartAnimation.
-			initFunc = sender.GetMethod("InitStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			initFunc = targetType.GetMethod("InitStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 				initFunc = null;
 			}
 
-			tickFunc = sender.GetMethod("TickStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			tickFunc = targetType.GetMethod("TickStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 				tickFunc = null;
 			}
 
-			resetFunc = sender.GetMethod("ResetStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			resetFunc = targetType.GetMethod("ResetStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 				resetFunc = null;
 			}
 	
 			if (initFunc == null) {
-				initFunc = sender.GetMethod("InitStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				initFunc = targetType.GetMethod("InitStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 					initFunc = null;
 				}
@@ -1689,7 +1689,7 @@ public class BTBehaviourLibraryPetsC0T1 : Tree {
 			}
 
 			if (tickFunc == null) {
-				tickFunc = sender.GetMethod("TickStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				tickFunc = targetType.GetMethod("TickStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 					tickFunc = null;
 				}
@@ -1697,14 +1697,14 @@ public class BTBehaviourLibraryPetsC0T1 : Tree {
 			}
 
 			if (resetFunc == null) {
-				resetFunc = sender.GetMethod("ResetStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				resetFunc = targetType.GetMethod("ResetStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 					resetFunc = null;
 				}
 				resetS = resetFunc != null;
 			}
 
-			prop = sender.GetProperty("StartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
+			prop = targetType.GetProperty("StartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
 			if (prop != null) {
 				if (tickFunc == null) {
 					tickFunc = prop.GetGetMethod();
@@ -1748,23 +1748,23 @@ public class BTBehaviourLibraryPetsC0T1 : Tree {
 			tickP = resetP = false;
 
 			// Constructor reflection for action component DieEffect.
-			initFunc = sender.GetMethod("InitDieEffectAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			initFunc = targetType.GetMethod("InitDieEffectAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 				initFunc = null;
 			}
 
-			tickFunc = sender.GetMethod("TickDieEffectAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			tickFunc = targetType.GetMethod("TickDieEffectAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 				tickFunc = null;
 			}
 
-			resetFunc = sender.GetMethod("ResetDieEffectAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			resetFunc = targetType.GetMethod("ResetDieEffectAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 				resetFunc = null;
 			}
 	
 			if (initFunc == null) {
-				initFunc = sender.GetMethod("InitDieEffectAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				initFunc = targetType.GetMethod("InitDieEffectAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 					initFunc = null;
 				}
@@ -1772,7 +1772,7 @@ public class BTBehaviourLibraryPetsC0T1 : Tree {
 			}
 
 			if (tickFunc == null) {
-				tickFunc = sender.GetMethod("TickDieEffectAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				tickFunc = targetType.GetMethod("TickDieEffectAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 					tickFunc = null;
 				}
@@ -1780,14 +1780,14 @@ public class BTBehaviourLibraryPetsC0T1 : Tree {
 			}
 
 			if (resetFunc == null) {
-				resetFunc = sender.GetMethod("ResetDieEffectAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				resetFunc = targetType.GetMethod("ResetDieEffectAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 					resetFunc = null;
 				}
 				resetS = resetFunc != null;
 			}
 
-			prop = sender.GetProperty("DieEffectAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
+			prop = targetType.GetProperty("DieEffectAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
 			if (prop != null) {
 				if (tickFunc == null) {
 					tickFunc = prop.GetGetMethod();
@@ -1831,23 +1831,23 @@ public class BTBehaviourLibraryPetsC0T1 : Tree {
 			tickP = resetP = false;
 
 			// Constructor reflection for action component NotifyDeath.
-			initFunc = sender.GetMethod("InitNotifyDeathAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			initFunc = targetType.GetMethod("InitNotifyDeathAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 				initFunc = null;
 			}
 
-			tickFunc = sender.GetMethod("TickNotifyDeathAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			tickFunc = targetType.GetMethod("TickNotifyDeathAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 				tickFunc = null;
 			}
 
-			resetFunc = sender.GetMethod("ResetNotifyDeathAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			resetFunc = targetType.GetMethod("ResetNotifyDeathAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 				resetFunc = null;
 			}
 	
 			if (initFunc == null) {
-				initFunc = sender.GetMethod("InitNotifyDeathAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				initFunc = targetType.GetMethod("InitNotifyDeathAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 					initFunc = null;
 				}
@@ -1855,7 +1855,7 @@ public class BTBehaviourLibraryPetsC0T1 : Tree {
 			}
 
 			if (tickFunc == null) {
-				tickFunc = sender.GetMethod("TickNotifyDeathAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				tickFunc = targetType.GetMethod("TickNotifyDeathAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 					tickFunc = null;
 				}
@@ -1863,14 +1863,14 @@ public class BTBehaviourLibraryPetsC0T1 : Tree {
 			}
 
 			if (resetFunc == null) {
-				resetFunc = sender.GetMethod("ResetNotifyDeathAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				resetFunc = targetType.GetMethod("ResetNotifyDeathAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 					resetFunc = null;
 				}
 				resetS = resetFunc != null;
 			}
 
-			prop = sender.GetProperty("NotifyDeathAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
+			prop = targetType.GetProperty("NotifyDeathAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
 			if (prop != null) {
 				if (tickFunc == null) {
 					tickFunc = prop.GetGetMethod();
@@ -1914,23 +1914,23 @@ public class BTBehaviourLibraryPetsC0T1 : Tree {
 			tickP = resetP = false;
 
 			// Constructor reflection for action component PetLoseExperience.
-			initFunc = sender.GetMethod("InitPetLoseExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			initFunc = targetType.GetMethod("InitPetLoseExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 				initFunc = null;
 			}
 
-			tickFunc = sender.GetMethod("TickPetLoseExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			tickFunc = targetType.GetMethod("TickPetLoseExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 				tickFunc = null;
 			}
 
-			resetFunc = sender.GetMethod("ResetPetLoseExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			resetFunc = targetType.GetMethod("ResetPetLoseExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 				resetFunc = null;
 			}
 	
 			if (initFunc == null) {
-				initFunc = sender.GetMethod("InitPetLoseExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				initFunc = targetType.GetMethod("InitPetLoseExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 					initFunc = null;
 				}
@@ -1938,7 +1938,7 @@ public class BTBehaviourLibraryPetsC0T1 : Tree {
 			}
 
 			if (tickFunc == null) {
-				tickFunc = sender.GetMethod("TickPetLoseExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				tickFunc = targetType.GetMethod("TickPetLoseExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 					tickFunc = null;
 				}
@@ -1946,14 +1946,14 @@ public class BTBehaviourLibraryPetsC0T1 : Tree {
 			}
 
 			if (resetFunc == null) {
-				resetFunc = sender.GetMethod("ResetPetLoseExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				resetFunc = targetType.GetMethod("ResetPetLoseExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 					resetFunc = null;
 				}
 				resetS = resetFunc != null;
 			}
 
-			prop = sender.GetProperty("PetLoseExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
+			prop = targetType.GetProperty("PetLoseExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
 			if (prop != null) {
 				if (tickFunc == null) {
 					tickFunc = prop.GetGetMethod();
@@ -1997,23 +1997,23 @@ public class BTBehaviourLibraryPetsC0T1 : Tree {
 			tickP = resetP = false;
 
 			// Constructor reflection for action component Wait.
-			initFunc = sender.GetMethod("InitWaitAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			initFunc = targetType.GetMethod("InitWaitAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 				initFunc = null;
 			}
 
-			tickFunc = sender.GetMethod("TickWaitAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			tickFunc = targetType.GetMethod("TickWaitAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 				tickFunc = null;
 			}
 
-			resetFunc = sender.GetMethod("ResetWaitAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			resetFunc = targetType.GetMethod("ResetWaitAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 				resetFunc = null;
 			}
 	
 			if (initFunc == null) {
-				initFunc = sender.GetMethod("InitWaitAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				initFunc = targetType.GetMethod("InitWaitAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 					initFunc = null;
 				}
@@ -2021,7 +2021,7 @@ public class BTBehaviourLibraryPetsC0T1 : Tree {
 			}
 
 			if (tickFunc == null) {
-				tickFunc = sender.GetMethod("TickWaitAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				tickFunc = targetType.GetMethod("TickWaitAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 					tickFunc = null;
 				}
@@ -2029,14 +2029,14 @@ public class BTBehaviourLibraryPetsC0T1 : Tree {
 			}
 
 			if (resetFunc == null) {
-				resetFunc = sender.GetMethod("ResetWaitAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				resetFunc = targetType.GetMethod("ResetWaitAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 					resetFunc = null;
 				}
 				resetS = resetFunc != null;
 			}
 
-			prop = sender.GetProperty("WaitAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
+			prop = targetType.GetProperty("WaitAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
 			if (prop != null) {
 				if (tickFunc == null) {
 					tickFunc = prop.GetGetMethod();
@@ -2080,23 +2080,23 @@ public class BTBehaviourLibraryPetsC0T1 : Tree {
 			tickP = resetP = false;
 
 			// Constructor reflection for action component Destroy.
-			initFunc = sender.GetMethod("InitDestroyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			initFunc = targetType.GetMethod("InitDestroyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 				initFunc = null;
 			}
 
-			tickFunc = sender.GetMethod("TickDestroyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			tickFunc = targetType.GetMethod("TickDestroyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 				tickFunc = null;
 			}
 
-			resetFunc = sender.GetMethod("ResetDestroyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			resetFunc = targetType.GetMethod("ResetDestroyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 				resetFunc = null;
 			}
 	
 			if (initFunc == null) {
-				initFunc = sender.GetMethod("InitDestroyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				initFunc = targetType.GetMethod("InitDestroyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 					initFunc = null;
 				}
@@ -2104,7 +2104,7 @@ public class BTBehaviourLibraryPetsC0T1 : Tree {
 			}
 
 			if (tickFunc == null) {
-				tickFunc = sender.GetMethod("TickDestroyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				tickFunc = targetType.GetMethod("TickDestroyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 					tickFunc = null;
 				}
@@ -2112,14 +2112,14 @@ public class BTBehaviourLibraryPetsC0T1 : Tree {
 			}
 
 			if (resetFunc == null) {
-				resetFunc = sender.GetMethod("ResetDestroyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				resetFunc = targetType.GetMethod("ResetDestroyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 					resetFunc = null;
 				}
 				resetS = resetFunc != null;
 			}
 
-			prop = sender.GetProperty("DestroyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
+			prop = targetType.GetProperty("DestroyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
 			if (prop != null) {
 				if (tickFunc == null) {
 					tickFunc = prop.GetGetMethod();
@@ -2163,23 +2163,23 @@ public class BTBehaviourLibraryPetsC0T1 : Tree {
 			tickP = resetP = false;
 
 			// Constructor reflection for action component StopFlying.
-			initFunc = sender.GetMethod("InitStopFlyingAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			initFunc = targetType.GetMethod("InitStopFlyingAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 				initFunc = null;
 			}
 
-			tickFunc = sender.GetMethod("TickStopFlyingAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			tickFunc = targetType.GetMethod("TickStopFlyingAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 				tickFunc = null;
 			}
 
-			resetFunc = sender.GetMethod("ResetStopFlyingAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			resetFunc = targetType.GetMethod("ResetStopFlyingAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 				resetFunc = null;
 			}
 	
 			if (initFunc == null) {
-				initFunc = sender.GetMethod("InitStopFlyingAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				initFunc = targetType.GetMethod("InitStopFlyingAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 					initFunc = null;
 				}
@@ -2187,7 +2187,7 @@ public class BTBehaviourLibraryPetsC0T1 : Tree {
 			}
 
 			if (tickFunc == null) {
-				tickFunc = sender.GetMethod("TickStopFlyingAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				tickFunc = targetType.GetMethod("TickStopFlyingAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 					tickFunc = null;
 				}
@@ -2195,14 +2195,14 @@ public class BTBehaviourLibraryPetsC0T1 : Tree {
 			}
 
 			if (resetFunc == null) {
-				resetFunc = sender.GetMethod("ResetStopFlyingAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				resetFunc = targetType.GetMethod("ResetStopFlyingAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 					resetFunc = null;
 				}
 				resetS = resetFunc != null;
 			}
 
-			prop = sender.GetProperty("StopFlyingAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
+			prop = targetType.GetProperty("StopFlyingAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
 			if (prop != null) {
 				if (tickFunc == null) {
 					tickFunc = prop.GetGetMethod();
@@ -2246,23 +2246,23 @@ public class BTBehaviourLibraryPetsC0T1 : Tree {
 			tickP = resetP = false;
 
 			// Constructor reflection for decorator component IfNotFlying.
-			initFunc = sender.GetMethod("InitIfNotFlyingDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			initFunc = targetType.GetMethod("InitIfNotFlyingDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 				initFunc = null;
 			}
 
-			tickFunc = sender.GetMethod("TickIfNotFlyingDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			tickFunc = targetType.GetMethod("TickIfNotFlyingDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 				tickFunc = null;
 			}
 
-			resetFunc = sender.GetMethod("ResetIfNotFlyingDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			resetFunc = targetType.GetMethod("ResetIfNotFlyingDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 				resetFunc = null;
 			}
 	
 			if (initFunc == null) {
-				initFunc = sender.GetMethod("InitIfNotFlyingDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				initFunc = targetType.GetMethod("InitIfNotFlyingDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 					initFunc = null;
 				}
@@ -2270,7 +2270,7 @@ public class BTBehaviourLibraryPetsC0T1 : Tree {
 			}
 
 			if (tickFunc == null) {
-				tickFunc = sender.GetMethod("TickIfNotFlyingDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				tickFunc = targetType.GetMethod("TickIfNotFlyingDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 					tickFunc = null;
 				}
@@ -2278,14 +2278,14 @@ public class BTBehaviourLibraryPetsC0T1 : Tree {
 			}
 
 			if (resetFunc == null) {
-				resetFunc = sender.GetMethod("ResetIfNotFlyingDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				resetFunc = targetType.GetMethod("ResetIfNotFlyingDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 					resetFunc = null;
 				}
 				resetS = resetFunc != null;
 			}
 
-			prop = sender.GetProperty("IfNotFlyingDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
+			prop = targetType.GetProperty("IfNotFlyingDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
 			if (prop != null) {
 				if (tickFunc == null) {
 					tickFunc = prop.GetGetMethod();
@@ -2329,23 +2329,23 @@ public class BTBehaviourLibraryPetsC0T1 : Tree {
 			tickP = resetP = false;
 
 			// Constructor reflection for decorator component IfFlying.
-			initFunc = sender.GetMethod("InitIfFlyingDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			initFunc = targetType.GetMethod("InitIfFlyingDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 				initFunc = null;
 			}
 
-			tickFunc = sender.GetMethod("TickIfFlyingDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			tickFunc = targetType.GetMethod("TickIfFlyingDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 				tickFunc = null;
 			}
 
-			resetFunc = sender.GetMethod("ResetIfFlyingDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			resetFunc = targetType.GetMethod("ResetIfFlyingDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 				resetFunc = null;
 			}
 	
 			if (initFunc == null) {
-				initFunc = sender.GetMethod("InitIfFlyingDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				initFunc = targetType.GetMethod("InitIfFlyingDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 					initFunc = null;
 				}
@@ -2353,7 +2353,7 @@ public class BTBehaviourLibraryPetsC0T1 : Tree {
 			}
 
 			if (tickFunc == null) {
-				tickFunc = sender.GetMethod("TickIfFlyingDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				tickFunc = targetType.GetMethod("TickIfFlyingDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 					tickFunc = null;
 				}
@@ -2361,14 +2361,14 @@ public class BTBehaviourLibraryPetsC0T1 : Tree {
 			}
 
 			if (resetFunc == null) {
-				resetFunc = sender.GetMethod("ResetIfFlyingDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				resetFunc = targetType.GetMethod("ResetIfFlyingDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 					resetFunc = null;
 				}
 				resetS = resetFunc != null;
 			}
 
-			prop = sender.GetProperty("IfFlyingDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
+			prop = targetType.GetProperty("IfFlyingDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
 			if (prop != null) {
 				if (tickFunc == null) {
 					tickFunc = prop.GetGetMethod();

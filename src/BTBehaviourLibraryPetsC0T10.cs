@@ -937,7 +937,7 @@ public class BTBehaviourLibraryPetsC0T10 : Tree {
 	public override void ReflectForwards(object target) {
 		if (target != null) {
 			// Get the type of the agent class.
-			System.Type sender = target.GetType();
+			System.Type targetType = target.GetType();
 			
 			// Variables to check correct parameters.
 			MethodInfo initFunc, tickFunc, resetFunc;
@@ -953,19 +953,19 @@ public class BTBehaviourLibraryPetsC0T10 : Tree {
 			tickP = resetP = false;
 
 			// Constructor reflection for action component Play Animation.
-			initFunc = sender.GetMethod("InitStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			initFunc = targetType.GetMethod("InitStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			// A method with the right name and parameters but the wrong return type is treated as
 			// missing. That allows the short or property form to be tried next.
 			if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 				initFunc = null;
 			}
 
-			tickFunc = sender.GetMethod("TickStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			tickFunc = targetType.GetMethod("TickStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 				tickFunc = null;
 			}
 
-			resetFunc = sender.GetMethod("ResetStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			resetFunc = targetType.GetMethod("ResetStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			// Reset methods must return void. Any other return type disqualifies the method.
 			if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 				resetFunc = null;
@@ -974,7 +974,7 @@ public class BTBehaviourLibraryPetsC0T10 : Tree {
 			// The short form takes only the Tree. It is tried only if no valid full form exists,
 			// so the full form wins when both are declared.
 			if (initFunc == null) {
-				initFunc = sender.GetMethod("InitStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				initFunc = targetType.GetMethod("InitStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 					initFunc = null;
 				}
@@ -982,7 +982,7 @@ public class BTBehaviourLibraryPetsC0T10 : Tree {
 			}
 
 			if (tickFunc == null) {
-				tickFunc = sender.GetMethod("TickStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				tickFunc = targetType.GetMethod("TickStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 					tickFunc = null;
 				}
@@ -990,7 +990,7 @@ public class BTBehaviourLibraryPetsC0T10 : Tree {
 			}
 
 			if (resetFunc == null) {
-				resetFunc = sender.GetMethod("ResetStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				resetFunc = targetType.GetMethod("ResetStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 					resetFunc = null;
 				}
@@ -1000,7 +1000,7 @@ public class BTBehaviourLibraryPetsC0T10 : Tree {
 			// The property form is last. Its getter serves as tick and its setter as reset, and
 			// each is used only if no method was found for that role. The property must be of type
 			// BehaveResult and take no index.
-			prop = sender.GetProperty("StartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
+			prop = targetType.GetProperty("StartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
 			if (prop != null) {
 				if (tickFunc == null) {
 					tickFunc = prop.GetGetMethod();
@@ -1051,23 +1051,23 @@ public class BTBehaviourLibraryPetsC0T10 : Tree {
 			tickP = resetP = false;
 
 			// Constructor reflection for action component DragonSeekPlayer.
-			initFunc = sender.GetMethod("InitDragonSeekPlayerAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			initFunc = targetType.GetMethod("InitDragonSeekPlayerAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 				initFunc = null;
 			}
 
-			tickFunc = sender.GetMethod("TickDragonSeekPlayerAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			tickFunc = targetType.GetMethod("TickDragonSeekPlayerAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 				tickFunc = null;
 			}
 
-			resetFunc = sender.GetMethod("ResetDragonSeekPlayerAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			resetFunc = targetType.GetMethod("ResetDragonSeekPlayerAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 				resetFunc = null;
 			}
 	
 			if (initFunc == null) {
-				initFunc = sender.GetMethod("InitDragonSeekPlayerAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				initFunc = targetType.GetMethod("InitDragonSeekPlayerAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 					initFunc = null;
 				}
@@ -1075,7 +1075,7 @@ public class BTBehaviourLibraryPetsC0T10 : Tree {
 			}
 
 			if (tickFunc == null) {
-				tickFunc = sender.GetMethod("TickDragonSeekPlayerAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				tickFunc = targetType.GetMethod("TickDragonSeekPlayerAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 					tickFunc = null;
 				}
@@ -1083,14 +1083,14 @@ public class BTBehaviourLibraryPetsC0T10 : Tree {
 			}
 
 			if (resetFunc == null) {
-				resetFunc = sender.GetMethod("ResetDragonSeekPlayerAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				resetFunc = targetType.GetMethod("ResetDragonSeekPlayerAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 					resetFunc = null;
 				}
 				resetS = resetFunc != null;
 			}
 
-			prop = sender.GetProperty("DragonSeekPlayerAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
+			prop = targetType.GetProperty("DragonSeekPlayerAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
 			if (prop != null) {
 				if (tickFunc == null) {
 					tickFunc = prop.GetGetMethod();
@@ -1134,23 +1134,23 @@ public class BTBehaviourLibraryPetsC0T10 : Tree {
 			tickP = resetP = false;
 
 			// Constructor reflection for action component Jump.
-			initFunc = sender.GetMethod("InitJumpAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			initFunc = targetType.GetMethod("InitJumpAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 				initFunc = null;
 			}
 
-			tickFunc = sender.GetMethod("TickJumpAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			tickFunc = targetType.GetMethod("TickJumpAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 				tickFunc = null;
 			}
 
-			resetFunc = sender.GetMethod("ResetJumpAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			resetFunc = targetType.GetMethod("ResetJumpAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 				resetFunc = null;
 			}
 	
 			if (initFunc == null) {
-				initFunc = sender.GetMethod("InitJumpAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				initFunc = targetType.GetMethod("InitJumpAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 					initFunc = null;
 				}
@@ -1158,7 +1158,7 @@ public class BTBehaviourLibraryPetsC0T10 : Tree {
 			}
 
 			if (tickFunc == null) {
-				tickFunc = sender.GetMethod("TickJumpAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				tickFunc = targetType.GetMethod("TickJumpAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 					tickFunc = null;
 				}
@@ -1166,14 +1166,14 @@ public class BTBehaviourLibraryPetsC0T10 : Tree {
 			}
 
 			if (resetFunc == null) {
-				resetFunc = sender.GetMethod("ResetJumpAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				resetFunc = targetType.GetMethod("ResetJumpAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 					resetFunc = null;
 				}
 				resetS = resetFunc != null;
 			}
 
-			prop = sender.GetProperty("JumpAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
+			prop = targetType.GetProperty("JumpAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
 			if (prop != null) {
 				if (tickFunc == null) {
 					tickFunc = prop.GetGetMethod();
@@ -1217,23 +1217,23 @@ public class BTBehaviourLibraryPetsC0T10 : Tree {
 			tickP = resetP = false;
 
 			// Constructor reflection for action component Fly.
-			initFunc = sender.GetMethod("InitFlyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			initFunc = targetType.GetMethod("InitFlyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 				initFunc = null;
 			}
 
-			tickFunc = sender.GetMethod("TickFlyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			tickFunc = targetType.GetMethod("TickFlyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 				tickFunc = null;
 			}
 
-			resetFunc = sender.GetMethod("ResetFlyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			resetFunc = targetType.GetMethod("ResetFlyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 				resetFunc = null;
 			}
 	
 			if (initFunc == null) {
-				initFunc = sender.GetMethod("InitFlyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				initFunc = targetType.GetMethod("InitFlyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 					initFunc = null;
 				}
@@ -1241,7 +1241,7 @@ public class BTBehaviourLibraryPetsC0T10 : Tree {
 			}
 
 			if (tickFunc == null) {
-				tickFunc = sender.GetMethod("TickFlyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				tickFunc = targetType.GetMethod("TickFlyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 					tickFunc = null;
 				}
@@ -1249,14 +1249,14 @@ public class BTBehaviourLibraryPetsC0T10 : Tree {
 			}
 
 			if (resetFunc == null) {
-				resetFunc = sender.GetMethod("ResetFlyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				resetFunc = targetType.GetMethod("ResetFlyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 					resetFunc = null;
 				}
 				resetS = resetFunc != null;
 			}
 
-			prop = sender.GetProperty("FlyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
+			prop = targetType.GetProperty("FlyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
 			if (prop != null) {
 				if (tickFunc == null) {
 					tickFunc = prop.GetGetMethod();
@@ -1300,23 +1300,23 @@ public class BTBehaviourLibraryPetsC0T10 : Tree {
 			tickP = resetP = false;
 
 			// Constructor reflection for decorator component If Player High?.
-			initFunc = sender.GetMethod("InitIfPlayerHighDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			initFunc = targetType.GetMethod("InitIfPlayerHighDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 				initFunc = null;
 			}
 
-			tickFunc = sender.GetMethod("TickIfPlayerHighDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			tickFunc = targetType.GetMethod("TickIfPlayerHighDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 				tickFunc = null;
 			}
 
-			resetFunc = sender.GetMethod("ResetIfPlayerHighDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			resetFunc = targetType.GetMethod("ResetIfPlayerHighDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 				resetFunc = null;
 			}
 	
 			if (initFunc == null) {
-				initFunc = sender.GetMethod("InitIfPlayerHighDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				initFunc = targetType.GetMethod("InitIfPlayerHighDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 					initFunc = null;
 				}
@@ -1324,7 +1324,7 @@ public class BTBehaviourLibraryPetsC0T10 : Tree {
 			}
 
 			if (tickFunc == null) {
-				tickFunc = sender.GetMethod("TickIfPlayerHighDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				tickFunc = targetType.GetMethod("TickIfPlayerHighDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 					tickFunc = null;
 				}
@@ -1332,14 +1332,14 @@ public class BTBehaviourLibraryPetsC0T10 : Tree {
 			}
 
 			if (resetFunc == null) {
-				resetFunc = sender.GetMethod("ResetIfPlayerHighDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				resetFunc = targetType.GetMethod("ResetIfPlayerHighDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 					resetFunc = null;
 				}
 				resetS = resetFunc != null;
 			}
 
-			prop = sender.GetProperty("IfPlayerHighDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
+			prop = targetType.GetProperty("IfPlayerHighDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
 			if (prop != null) {
 				if (tickFunc == null) {
 					tickFunc = prop.GetGetMethod();

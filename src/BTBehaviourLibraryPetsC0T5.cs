@@ -2017,7 +2017,7 @@ public class BTBehaviourLibraryPetsC0T5 : Tree {
 	public override void ReflectForwards(object target) {
 		if (target != null) {
 			// Get the type of the agent class.
-			System.Type sender = target.GetType();
+			System.Type targetType = target.GetType();
 			
 			// Variables to check correct parameters.
 			MethodInfo initFunc, tickFunc, resetFunc;
@@ -2033,19 +2033,19 @@ public class BTBehaviourLibraryPetsC0T5 : Tree {
 			tickP = resetP = false;
 
 			// Constructor reflection for action component Stop.
-			initFunc = sender.GetMethod("InitStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			initFunc = targetType.GetMethod("InitStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			// A method with the right name and parameters but the wrong return type is treated as
 			// missing. That allows the short or property form to be tried next.
 			if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 				initFunc = null;
 			}
 
-			tickFunc = sender.GetMethod("TickStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			tickFunc = targetType.GetMethod("TickStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 				tickFunc = null;
 			}
 
-			resetFunc = sender.GetMethod("ResetStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			resetFunc = targetType.GetMethod("ResetStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			// Reset methods must return void. Any other return type disqualifies the method.
 			if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 				resetFunc = null;
@@ -2054,7 +2054,7 @@ public class BTBehaviourLibraryPetsC0T5 : Tree {
 			// The short form takes only the Tree. It is tried only if no valid full form exists,
 			// so the full form wins when both are declared.
 			if (initFunc == null) {
-				initFunc = sender.GetMethod("InitStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				initFunc = targetType.GetMethod("InitStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 					initFunc = null;
 				}
@@ -2062,7 +2062,7 @@ public class BTBehaviourLibraryPetsC0T5 : Tree {
 			}
 
 			if (tickFunc == null) {
-				tickFunc = sender.GetMethod("TickStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				tickFunc = targetType.GetMethod("TickStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 					tickFunc = null;
 				}
@@ -2070,7 +2070,7 @@ public class BTBehaviourLibraryPetsC0T5 : Tree {
 			}
 
 			if (resetFunc == null) {
-				resetFunc = sender.GetMethod("ResetStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				resetFunc = targetType.GetMethod("ResetStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 					resetFunc = null;
 				}
@@ -2080,7 +2080,7 @@ public class BTBehaviourLibraryPetsC0T5 : Tree {
 			// The property form is last. Its getter serves as tick and its setter as reset, and
 			// each is used only if no method was found for that role. The property must be of type
 			// BehaveResult and take no index.
-			prop = sender.GetProperty("StopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
+			prop = targetType.GetProperty("StopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
 			if (prop != null) {
 				if (tickFunc == null) {
 					tickFunc = prop.GetGetMethod();
@@ -2131,23 +2131,23 @@ public class BTBehaviourLibraryPetsC0T5 : Tree {
 			tickP = resetP = false;
 
 			// Constructor reflection for action component StartAnimation.
-			initFunc = sender.GetMethod("InitStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			initFunc = targetType.GetMethod("InitStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 				initFunc = null;
 			}
 
-			tickFunc = sender.GetMethod("TickStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			tickFunc = targetType.GetMethod("TickStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 				tickFunc = null;
 			}
 
-			resetFunc = sender.GetMethod("ResetStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			resetFunc = targetType.GetMethod("ResetStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 				resetFunc = null;
 			}
 	
 			if (initFunc == null) {
-				initFunc = sender.GetMethod("InitStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				initFunc = targetType.GetMethod("InitStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 					initFunc = null;
 				}
@@ -2155,7 +2155,7 @@ public class BTBehaviourLibraryPetsC0T5 : Tree {
 			}
 
 			if (tickFunc == null) {
-				tickFunc = sender.GetMethod("TickStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				tickFunc = targetType.GetMethod("TickStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 					tickFunc = null;
 				}
@@ -2163,14 +2163,14 @@ public class BTBehaviourLibraryPetsC0T5 : Tree {
 			}
 
 			if (resetFunc == null) {
-				resetFunc = sender.GetMethod("ResetStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				resetFunc = targetType.GetMethod("ResetStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 					resetFunc = null;
 				}
 				resetS = resetFunc != null;
 			}
 
-			prop = sender.GetProperty("StartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
+			prop = targetType.GetProperty("StartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
 			if (prop != null) {
 				if (tickFunc == null) {
 					tickFunc = prop.GetGetMethod();
@@ -2214,23 +2214,23 @@ public class BTBehaviourLibraryPetsC0T5 : Tree {
 			tickP = resetP = false;
 
 			// Constructor reflection for action component Wait.
-			initFunc = sender.GetMethod("InitWaitAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			initFunc = targetType.GetMethod("InitWaitAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 				initFunc = null;
 			}
 
-			tickFunc = sender.GetMethod("TickWaitAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			tickFunc = targetType.GetMethod("TickWaitAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 				tickFunc = null;
 			}
 
-			resetFunc = sender.GetMethod("ResetWaitAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			resetFunc = targetType.GetMethod("ResetWaitAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 				resetFunc = null;
 			}
 	
 			if (initFunc == null) {
-				initFunc = sender.GetMethod("InitWaitAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				initFunc = targetType.GetMethod("InitWaitAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 					initFunc = null;
 				}
@@ -2238,7 +2238,7 @@ public class BTBehaviourLibraryPetsC0T5 : Tree {
 			}
 
 			if (tickFunc == null) {
-				tickFunc = sender.GetMethod("TickWaitAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				tickFunc = targetType.GetMethod("TickWaitAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 					tickFunc = null;
 				}
@@ -2246,14 +2246,14 @@ public class BTBehaviourLibraryPetsC0T5 : Tree {
 			}
 
 			if (resetFunc == null) {
-				resetFunc = sender.GetMethod("ResetWaitAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				resetFunc = targetType.GetMethod("ResetWaitAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 					resetFunc = null;
 				}
 				resetS = resetFunc != null;
 			}
 
-			prop = sender.GetProperty("WaitAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
+			prop = targetType.GetProperty("WaitAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
 			if (prop != null) {
 				if (tickFunc == null) {
 					tickFunc = prop.GetGetMethod();
@@ -2297,23 +2297,23 @@ public class BTBehaviourLibraryPetsC0T5 : Tree {
 			tickP = resetP = false;
 
 			// Constructor reflection for action component EnableBreath.
-			initFunc = sender.GetMethod("InitEnableBreathAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			initFunc = targetType.GetMethod("InitEnableBreathAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 				initFunc = null;
 			}
 
-			tickFunc = sender.GetMethod("TickEnableBreathAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			tickFunc = targetType.GetMethod("TickEnableBreathAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 				tickFunc = null;
 			}
 
-			resetFunc = sender.GetMethod("ResetEnableBreathAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			resetFunc = targetType.GetMethod("ResetEnableBreathAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 				resetFunc = null;
 			}
 	
 			if (initFunc == null) {
-				initFunc = sender.GetMethod("InitEnableBreathAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				initFunc = targetType.GetMethod("InitEnableBreathAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 					initFunc = null;
 				}
@@ -2321,7 +2321,7 @@ public class BTBehaviourLibraryPetsC0T5 : Tree {
 			}
 
 			if (tickFunc == null) {
-				tickFunc = sender.GetMethod("TickEnableBreathAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				tickFunc = targetType.GetMethod("TickEnableBreathAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 					tickFunc = null;
 				}
@@ -2329,14 +2329,14 @@ public class BTBehaviourLibraryPetsC0T5 : Tree {
 			}
 
 			if (resetFunc == null) {
-				resetFunc = sender.GetMethod("ResetEnableBreathAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				resetFunc = targetType.GetMethod("ResetEnableBreathAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 					resetFunc = null;
 				}
 				resetS = resetFunc != null;
 			}
 
-			prop = sender.GetProperty("EnableBreathAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
+			prop = targetType.GetProperty("EnableBreathAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
 			if (prop != null) {
 				if (tickFunc == null) {
 					tickFunc = prop.GetGetMethod();
@@ -2380,23 +2380,23 @@ public class BTBehaviourLibraryPetsC0T5 : Tree {
 			tickP = resetP = false;
 
 			// Constructor reflection for action component Attack.
-			initFunc = sender.GetMethod("InitAttackAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			initFunc = targetType.GetMethod("InitAttackAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 				initFunc = null;
 			}
 
-			tickFunc = sender.GetMethod("TickAttackAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			tickFunc = targetType.GetMethod("TickAttackAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 				tickFunc = null;
 			}
 
-			resetFunc = sender.GetMethod("ResetAttackAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			resetFunc = targetType.GetMethod("ResetAttackAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 				resetFunc = null;
 			}
 	
 			if (initFunc == null) {
-				initFunc = sender.GetMethod("InitAttackAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				initFunc = targetType.GetMethod("InitAttackAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 					initFunc = null;
 				}
@@ -2404,7 +2404,7 @@ public class BTBehaviourLibraryPetsC0T5 : Tree {
 			}
 
 			if (tickFunc == null) {
-				tickFunc = sender.GetMethod("TickAttackAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				tickFunc = targetType.GetMethod("TickAttackAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 					tickFunc = null;
 				}
@@ -2412,14 +2412,14 @@ public class BTBehaviourLibraryPetsC0T5 : Tree {
 			}
 
 			if (resetFunc == null) {
-				resetFunc = sender.GetMethod("ResetAttackAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				resetFunc = targetType.GetMethod("ResetAttackAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 					resetFunc = null;
 				}
 				resetS = resetFunc != null;
 			}
 
-			prop = sender.GetProperty("AttackAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
+			prop = targetType.GetProperty("AttackAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
 			if (prop != null) {
 				if (tickFunc == null) {
 					tickFunc = prop.GetGetMethod();
@@ -2463,23 +2463,23 @@ public class BTBehaviourLibraryPetsC0T5 : Tree {
 			tickP = resetP = false;
 
 			// Constructor reflection for action component PetExperience.
-			initFunc = sender.GetMethod("InitPetExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			initFunc = targetType.GetMethod("InitPetExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 				initFunc = null;
 			}
 
-			tickFunc = sender.GetMethod("TickPetExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			tickFunc = targetType.GetMethod("TickPetExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 				tickFunc = null;
 			}
 
-			resetFunc = sender.GetMethod("ResetPetExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			resetFunc = targetType.GetMethod("ResetPetExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 				resetFunc = null;
 			}
 	
 			if (initFunc == null) {
-				initFunc = sender.GetMethod("InitPetExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				initFunc = targetType.GetMethod("InitPetExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 					initFunc = null;
 				}
@@ -2487,7 +2487,7 @@ public class BTBehaviourLibraryPetsC0T5 : Tree {
 			}
 
 			if (tickFunc == null) {
-				tickFunc = sender.GetMethod("TickPetExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				tickFunc = targetType.GetMethod("TickPetExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 					tickFunc = null;
 				}
@@ -2495,14 +2495,14 @@ public class BTBehaviourLibraryPetsC0T5 : Tree {
 			}
 
 			if (resetFunc == null) {
-				resetFunc = sender.GetMethod("ResetPetExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				resetFunc = targetType.GetMethod("ResetPetExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 					resetFunc = null;
 				}
 				resetS = resetFunc != null;
 			}
 
-			prop = sender.GetProperty("PetExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
+			prop = targetType.GetProperty("PetExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
 			if (prop != null) {
 				if (tickFunc == null) {
 					tickFunc = prop.GetGetMethod();
@@ -2546,23 +2546,23 @@ public class BTBehaviourLibraryPetsC0T5 : Tree {
 			tickP = resetP = false;
 
 			// Constructor reflection for action component FlyRandomDir.
-			initFunc = sender.GetMethod("InitFlyRandomDirAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			initFunc = targetType.GetMethod("InitFlyRandomDirAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 				initFunc = null;
 			}
 
-			tickFunc = sender.GetMethod("TickFlyRandomDirAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			tickFunc = targetType.GetMethod("TickFlyRandomDirAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 				tickFunc = null;
 			}
 
-			resetFunc = sender.GetMethod("ResetFlyRandomDirAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			resetFunc = targetType.GetMethod("ResetFlyRandomDirAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 				resetFunc = null;
 			}
 	
 			if (initFunc == null) {
-				initFunc = sender.GetMethod("InitFlyRandomDirAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				initFunc = targetType.GetMethod("InitFlyRandomDirAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 					initFunc = null;
 				}
@@ -2570,7 +2570,7 @@ public class BTBehaviourLibraryPetsC0T5 : Tree {
 			}
 
 			if (tickFunc == null) {
-				tickFunc = sender.GetMethod("TickFlyRandomDirAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				tickFunc = targetType.GetMethod("TickFlyRandomDirAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 					tickFunc = null;
 				}
@@ -2578,14 +2578,14 @@ public class BTBehaviourLibraryPetsC0T5 : Tree {
 			}
 
 			if (resetFunc == null) {
-				resetFunc = sender.GetMethod("ResetFlyRandomDirAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				resetFunc = targetType.GetMethod("ResetFlyRandomDirAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 					resetFunc = null;
 				}
 				resetS = resetFunc != null;
 			}
 
-			prop = sender.GetProperty("FlyRandomDirAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
+			prop = targetType.GetProperty("FlyRandomDirAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
 			if (prop != null) {
 				if (tickFunc == null) {
 					tickFunc = prop.GetGetMethod();
@@ -2629,23 +2629,23 @@ public class BTBehaviourLibraryPetsC0T5 : Tree {
 			tickP = resetP = false;
 
 			// Constructor reflection for action component FlyRandomDirHorisontal.
-			initFunc = sender.GetMethod("InitFlyRandomDirHorisontalAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			initFunc = targetType.GetMethod("InitFlyRandomDirHorisontalAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 				initFunc = null;
 			}
 
-			tickFunc = sender.GetMethod("TickFlyRandomDirHorisontalAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			tickFunc = targetType.GetMethod("TickFlyRandomDirHorisontalAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 				tickFunc = null;
 			}
 
-			resetFunc = sender.GetMethod("ResetFlyRandomDirHorisontalAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			resetFunc = targetType.GetMethod("ResetFlyRandomDirHorisontalAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 				resetFunc = null;
 			}
 	
 			if (initFunc == null) {
-				initFunc = sender.GetMethod("InitFlyRandomDirHorisontalAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				initFunc = targetType.GetMethod("InitFlyRandomDirHorisontalAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 					initFunc = null;
 				}
@@ -2653,7 +2653,7 @@ public class BTBehaviourLibraryPetsC0T5 : Tree {
 			}
 
 			if (tickFunc == null) {
-				tickFunc = sender.GetMethod("TickFlyRandomDirHorisontalAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				tickFunc = targetType.GetMethod("TickFlyRandomDirHorisontalAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 					tickFunc = null;
 				}
@@ -2661,14 +2661,14 @@ public class BTBehaviourLibraryPetsC0T5 : Tree {
 			}
 
 			if (resetFunc == null) {
-				resetFunc = sender.GetMethod("ResetFlyRandomDirHorisontalAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				resetFunc = targetType.GetMethod("ResetFlyRandomDirHorisontalAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 					resetFunc = null;
 				}
 				resetS = resetFunc != null;
 			}
 
-			prop = sender.GetProperty("FlyRandomDirHorisontalAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
+			prop = targetType.GetProperty("FlyRandomDirHorisontalAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
 			if (prop != null) {
 				if (tickFunc == null) {
 					tickFunc = prop.GetGetMethod();
@@ -2712,23 +2712,23 @@ public class BTBehaviourLibraryPetsC0T5 : Tree {
 			tickP = resetP = false;
 
 			// Constructor reflection for action component EvadeTarget.
-			initFunc = sender.GetMethod("InitEvadeTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			initFunc = targetType.GetMethod("InitEvadeTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 				initFunc = null;
 			}
 
-			tickFunc = sender.GetMethod("TickEvadeTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			tickFunc = targetType.GetMethod("TickEvadeTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 				tickFunc = null;
 			}
 
-			resetFunc = sender.GetMethod("ResetEvadeTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			resetFunc = targetType.GetMethod("ResetEvadeTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 				resetFunc = null;
 			}
 	
 			if (initFunc == null) {
-				initFunc = sender.GetMethod("InitEvadeTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				initFunc = targetType.GetMethod("InitEvadeTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 					initFunc = null;
 				}
@@ -2736,7 +2736,7 @@ public class BTBehaviourLibraryPetsC0T5 : Tree {
 			}
 
 			if (tickFunc == null) {
-				tickFunc = sender.GetMethod("TickEvadeTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				tickFunc = targetType.GetMethod("TickEvadeTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 					tickFunc = null;
 				}
@@ -2744,14 +2744,14 @@ public class BTBehaviourLibraryPetsC0T5 : Tree {
 			}
 
 			if (resetFunc == null) {
-				resetFunc = sender.GetMethod("ResetEvadeTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				resetFunc = targetType.GetMethod("ResetEvadeTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 					resetFunc = null;
 				}
 				resetS = resetFunc != null;
 			}
 
-			prop = sender.GetProperty("EvadeTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
+			prop = targetType.GetProperty("EvadeTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
 			if (prop != null) {
 				if (tickFunc == null) {
 					tickFunc = prop.GetGetMethod();
@@ -2795,23 +2795,23 @@ public class BTBehaviourLibraryPetsC0T5 : Tree {
 			tickP = resetP = false;
 
 			// Constructor reflection for action component StopFlying.
-			initFunc = sender.GetMethod("InitStopFlyingAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			initFunc = targetType.GetMethod("InitStopFlyingAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 				initFunc = null;
 			}
 
-			tickFunc = sender.GetMethod("TickStopFlyingAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			tickFunc = targetType.GetMethod("TickStopFlyingAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 				tickFunc = null;
 			}
 
-			resetFunc = sender.GetMethod("ResetStopFlyingAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			resetFunc = targetType.GetMethod("ResetStopFlyingAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 				resetFunc = null;
 			}
 	
 			if (initFunc == null) {
-				initFunc = sender.GetMethod("InitStopFlyingAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				initFunc = targetType.GetMethod("InitStopFlyingAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 					initFunc = null;
 				}
@@ -2819,7 +2819,7 @@ public class BTBehaviourLibraryPetsC0T5 : Tree {
 			}
 
 			if (tickFunc == null) {
-				tickFunc = sender.GetMethod("TickStopFlyingAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				tickFunc = targetType.GetMethod("TickStopFlyingAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 					tickFunc = null;
 				}
@@ -2827,14 +2827,14 @@ public class BTBehaviourLibraryPetsC0T5 : Tree {
 			}
 
 			if (resetFunc == null) {
-				resetFunc = sender.GetMethod("ResetStopFlyingAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				resetFunc = targetType.GetMethod("ResetStopFlyingAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 					resetFunc = null;
 				}
 				resetS = resetFunc != null;
 			}
 
-			prop = sender.GetProperty("StopFlyingAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
+			prop = targetType.GetProperty("StopFlyingAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
 			if (prop != null) {
 				if (tickFunc == null) {
 					tickFunc = prop.GetGetMethod();
@@ -2878,23 +2878,23 @@ public class BTBehaviourLibraryPetsC0T5 : Tree {
 			tickP = resetP = false;
 
 			// Constructor reflection for action component SeekTarget.
-			initFunc = sender.GetMethod("InitSeekTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			initFunc = targetType.GetMethod("InitSeekTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 				initFunc = null;
 			}
 
-			tickFunc = sender.GetMethod("TickSeekTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			tickFunc = targetType.GetMethod("TickSeekTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 				tickFunc = null;
 			}
 
-			resetFunc = sender.GetMethod("ResetSeekTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			resetFunc = targetType.GetMethod("ResetSeekTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 				resetFunc = null;
 			}
 	
 			if (initFunc == null) {
-				initFunc = sender.GetMethod("InitSeekTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				initFunc = targetType.GetMethod("InitSeekTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 					initFunc = null;
 				}
@@ -2902,7 +2902,7 @@ public class BTBehaviourLibraryPetsC0T5 : Tree {
 			}
 
 			if (tickFunc == null) {
-				tickFunc = sender.GetMethod("TickSeekTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				tickFunc = targetType.GetMethod("TickSeekTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 					tickFunc = null;
 				}
@@ -2910,14 +2910,14 @@ public class BTBehaviourLibraryPetsC0T5 : Tree {
 			}
 
 			if (resetFunc == null) {
-				resetFunc = sender.GetMethod("ResetSeekTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				resetFunc = targetType.GetMethod("ResetSeekTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 					resetFunc = null;
 				}
 				resetS = resetFunc != null;
 			}
 
-			prop = sender.GetProperty("SeekTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
+			prop = targetType.GetProperty("SeekTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
 			if (prop != null) {
 				if (tickFunc == null) {
 					tickFunc = prop.GetGetMethod();
@@ -2961,23 +2961,23 @@ public class BTBehaviourLibraryPetsC0T5 : Tree {
 			tickP = resetP = false;
 
 			// Constructor reflection for decorator component IfRandom.
-			initFunc = sender.GetMethod("InitIfRandomDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			initFunc = targetType.GetMethod("InitIfRandomDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 				initFunc = null;
 			}
 
-			tickFunc = sender.GetMethod("TickIfRandomDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			tickFunc = targetType.GetMethod("TickIfRandomDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 				tickFunc = null;
 			}
 
-			resetFunc = sender.GetMethod("ResetIfRandomDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			resetFunc = targetType.GetMethod("ResetIfRandomDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 				resetFunc = null;
 			}
 	
 			if (initFunc == null) {
-				initFunc = sender.GetMethod("InitIfRandomDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				initFunc = targetType.GetMethod("InitIfRandomDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 					initFunc = null;
 				}
@@ -2985,7 +2985,7 @@ public class BTBehaviourLibraryPetsC0T5 : Tree {
 			}
 
 			if (tickFunc == null) {
-				tickFunc = sender.GetMethod("TickIfRandomDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				tickFunc = targetType.GetMethod("TickIfRandomDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 					tickFunc = null;
 				}
@@ -2993,14 +2993,14 @@ public class BTBehaviourLibraryPetsC0T5 : Tree {
 			}
 
 			if (resetFunc == null) {
-				resetFunc = sender.GetMethod("ResetIfRandomDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				resetFunc = targetType.GetMethod("ResetIfRandomDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 					resetFunc = null;
 				}
 				resetS = resetFunc != null;
 			}
 
-			prop = sender.GetProperty("IfRandomDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
+			prop = targetType.GetProperty("IfRandomDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
 			if (prop != null) {
 				if (tickFunc == null) {
 					tickFunc = prop.GetGetMethod();
@@ -3044,23 +3044,23 @@ public class BTBehaviourLibraryPetsC0T5 : Tree {
 			tickP = resetP = false;
 
 			// Constructor reflection for decorator component Duration.
-			initFunc = sender.GetMethod("InitDurationDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			initFunc = targetType.GetMethod("InitDurationDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 				initFunc = null;
 			}
 
-			tickFunc = sender.GetMethod("TickDurationDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			tickFunc = targetType.GetMethod("TickDurationDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 				tickFunc = null;
 			}
 
-			resetFunc = sender.GetMethod("ResetDurationDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			resetFunc = targetType.GetMethod("ResetDurationDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 				resetFunc = null;
 			}
 	
 			if (initFunc == null) {
-				initFunc = sender.GetMethod("InitDurationDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				initFunc = targetType.GetMethod("InitDurationDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 					initFunc = null;
 				}
@@ -3068,7 +3068,7 @@ public class BTBehaviourLibraryPetsC0T5 : Tree {
 			}
 
 			if (tickFunc == null) {
-				tickFunc = sender.GetMethod("TickDurationDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				tickFunc = targetType.GetMethod("TickDurationDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 					tickFunc = null;
 				}
@@ -3076,14 +3076,14 @@ public class BTBehaviourLibraryPetsC0T5 : Tree {
 			}
 
 			if (resetFunc == null) {
-				resetFunc = sender.GetMethod("ResetDurationDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				resetFunc = targetType.GetMethod("ResetDurationDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 					resetFunc = null;
 				}
 				resetS = resetFunc != null;
 			}
 
-			prop = sender.GetProperty("DurationDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
+			prop = targetType.GetProperty("DurationDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
 			if (prop != null) {
 				if (tickFunc == null) {
 					tickFunc = prop.GetGetMethod();
@@ -3127,23 +3127,23 @@ public class BTBehaviourLibraryPetsC0T5 : Tree {
 			tickP = resetP = false;
 
 			// Constructor reflection for decorator component IfGrounded.
-			initFunc = sender.GetMethod("InitIfGroundedDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			initFunc = targetType.GetMethod("InitIfGroundedDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 				initFunc = null;
 			}
 
-			tickFunc = sender.GetMethod("TickIfGroundedDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			tickFunc = targetType.GetMethod("TickIfGroundedDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 				tickFunc = null;
 			}
 
-			resetFunc = sender.GetMethod("ResetIfGroundedDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			resetFunc = targetType.GetMethod("ResetIfGroundedDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 				resetFunc = null;
 			}
 	
 			if (initFunc == null) {
-				initFunc = sender.GetMethod("InitIfGroundedDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				initFunc = targetType.GetMethod("InitIfGroundedDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 					initFunc = null;
 				}
@@ -3151,7 +3151,7 @@ public class BTBehaviourLibraryPetsC0T5 : Tree {
 			}
 
 			if (tickFunc == null) {
-				tickFunc = sender.GetMethod("TickIfGroundedDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				tickFunc = targetType.GetMethod("TickIfGroundedDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 					tickFunc = null;
 				}
@@ -3159,14 +3159,14 @@ public class BTBehaviourLibraryPetsC0T5 : Tree {
 			}
 
 			if (resetFunc == null) {
-				resetFunc = sender.GetMethod("ResetIfGroundedDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				resetFunc = targetType.GetMethod("ResetIfGroundedDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 					resetFunc = null;
 				}
 				resetS = resetFunc != null;
 			}
 
-			prop = sender.GetProperty("IfGroundedDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
+			prop = targetType.GetProperty("IfGroundedDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
 			if (prop != null) {
 				if (tickFunc == null) {
 					tickFunc = prop.GetGetMethod();

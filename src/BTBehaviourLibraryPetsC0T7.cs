@@ -1190,7 +1190,7 @@ public class BTBehaviourLibraryPetsC0T7 : Tree {
 	public override void ReflectForwards(object target) {
 		if (target != null) {
 			// Get the type of the agent class.
-			System.Type sender = target.GetType();
+			System.Type targetType = target.GetType();
 			
 			// Variables to check correct parameters.
 			MethodInfo initFunc, tickFunc, resetFunc;
@@ -1206,19 +1206,19 @@ public class BTBehaviourLibraryPetsC0T7 : Tree {
 			tickP = resetP = false;
 
 			// Constructor reflection for action component Stop.
-			initFunc = sender.GetMethod("InitStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			initFunc = targetType.GetMethod("InitStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			// A method with the right name and parameters but the wrong return type is treated as
 			// missing. That allows the short or property form to be tried next.
 			if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 				initFunc = null;
 			}
 
-			tickFunc = sender.GetMethod("TickStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			tickFunc = targetType.GetMethod("TickStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 				tickFunc = null;
 			}
 
-			resetFunc = sender.GetMethod("ResetStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			resetFunc = targetType.GetMethod("ResetStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			// Reset methods must return void. Any other return type disqualifies the method.
 			if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 				resetFunc = null;
@@ -1227,7 +1227,7 @@ public class BTBehaviourLibraryPetsC0T7 : Tree {
 			// The short form takes only the Tree. It is tried only if no valid full form exists,
 			// so the full form wins when both are declared.
 			if (initFunc == null) {
-				initFunc = sender.GetMethod("InitStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				initFunc = targetType.GetMethod("InitStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 					initFunc = null;
 				}
@@ -1235,7 +1235,7 @@ public class BTBehaviourLibraryPetsC0T7 : Tree {
 			}
 
 			if (tickFunc == null) {
-				tickFunc = sender.GetMethod("TickStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				tickFunc = targetType.GetMethod("TickStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 					tickFunc = null;
 				}
@@ -1243,7 +1243,7 @@ public class BTBehaviourLibraryPetsC0T7 : Tree {
 			}
 
 			if (resetFunc == null) {
-				resetFunc = sender.GetMethod("ResetStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				resetFunc = targetType.GetMethod("ResetStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 					resetFunc = null;
 				}
@@ -1253,7 +1253,7 @@ public class BTBehaviourLibraryPetsC0T7 : Tree {
 			// The property form is last. Its getter serves as tick and its setter as reset, and
 			// each is used only if no method was found for that role. The property must be of type
 			// BehaveResult and take no index.
-			prop = sender.GetProperty("StopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
+			prop = targetType.GetProperty("StopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
 			if (prop != null) {
 				if (tickFunc == null) {
 					tickFunc = prop.GetGetMethod();
@@ -1304,23 +1304,23 @@ public class BTBehaviourLibraryPetsC0T7 : Tree {
 			tickP = resetP = false;
 
 			// Constructor reflection for action component StartAnimation.
-			initFunc = sender.GetMethod("InitStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			initFunc = targetType.GetMethod("InitStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 				initFunc = null;
 			}
 
-			tickFunc = sender.GetMethod("TickStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			tickFunc = targetType.GetMethod("TickStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 				tickFunc = null;
 			}
 
-			resetFunc = sender.GetMethod("ResetStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			resetFunc = targetType.GetMethod("ResetStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 				resetFunc = null;
 			}
 	
 			if (initFunc == null) {
-				initFunc = sender.GetMethod("InitStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				initFunc = targetType.GetMethod("InitStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 					initFunc = null;
 				}
@@ -1328,7 +1328,7 @@ public class BTBehaviourLibraryPetsC0T7 : Tree {
 			}
 
 			if (tickFunc == null) {
-				tickFunc = sender.GetMethod("TickStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				tickFunc = targetType.GetMethod("TickStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 					tickFunc = null;
 				}
@@ -1336,14 +1336,14 @@ public class BTBehaviourLibraryPetsC0T7 : Tree {
 			}
 
 			if (resetFunc == null) {
-				resetFunc = sender.GetMethod("ResetStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				resetFunc = targetType.GetMethod("ResetStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 					resetFunc = null;
 				}
 				resetS = resetFunc != null;
 			}
 
-			prop = sender.GetProperty("StartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
+			prop = targetType.GetProperty("StartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
 			if (prop != null) {
 				if (tickFunc == null) {
 					tickFunc = prop.GetGetMethod();
@@ -1387,23 +1387,23 @@ public class BTBehaviourLibraryPetsC0T7 : Tree {
 			tickP = resetP = false;
 
 			// Constructor reflection for action component Jump.
-			initFunc = sender.GetMethod("InitJumpAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			initFunc = targetType.GetMethod("InitJumpAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 				initFunc = null;
 			}
 
-			tickFunc = sender.GetMethod("TickJumpAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			tickFunc = targetType.GetMethod("TickJumpAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 				tickFunc = null;
 			}
 
-			resetFunc = sender.GetMethod("ResetJumpAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			resetFunc = targetType.GetMethod("ResetJumpAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 				resetFunc = null;
 			}
 	
 			if (initFunc == null) {
-				initFunc = sender.GetMethod("InitJumpAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				initFunc = targetType.GetMethod("InitJumpAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 					initFunc = null;
 				}
@@ -1411,7 +1411,7 @@ public class BTBehaviourLibraryPetsC0T7 : Tree {
 			}
 
 			if (tickFunc == null) {
-				tickFunc = sender.GetMethod("TickJumpAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				tickFunc = targetType.GetMethod("TickJumpAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 					tickFunc = null;
 				}
@@ -1419,14 +1419,14 @@ public class BTBehaviourLibraryPetsC0T7 : Tree {
 			}
 
 			if (resetFunc == null) {
-				resetFunc = sender.GetMethod("ResetJumpAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				resetFunc = targetType.GetMethod("ResetJumpAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 					resetFunc = null;
 				}
 				resetS = resetFunc != null;
 			}
 
-			prop = sender.GetProperty("JumpAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
+			prop = targetType.GetProperty("JumpAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
 			if (prop != null) {
 				if (tickFunc == null) {
 					tickFunc = prop.GetGetMethod();
@@ -1470,23 +1470,23 @@ public class BTBehaviourLibraryPetsC0T7 : Tree {
 			tickP = resetP = false;
 
 			// Constructor reflection for action component Fly.
-			initFunc = sender.GetMethod("InitFlyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			initFunc = targetType.GetMethod("InitFlyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 				initFunc = null;
 			}
 
-			tickFunc = sender.GetMethod("TickFlyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			tickFunc = targetType.GetMethod("TickFlyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 				tickFunc = null;
 			}
 
-			resetFunc = sender.GetMethod("ResetFlyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			resetFunc = targetType.GetMethod("ResetFlyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 				resetFunc = null;
 			}
 	
 			if (initFunc == null) {
-				initFunc = sender.GetMethod("InitFlyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				initFunc = targetType.GetMethod("InitFlyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 					initFunc = null;
 				}
@@ -1494,7 +1494,7 @@ public class BTBehaviourLibraryPetsC0T7 : Tree {
 			}
 
 			if (tickFunc == null) {
-				tickFunc = sender.GetMethod("TickFlyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				tickFunc = targetType.GetMethod("TickFlyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 					tickFunc = null;
 				}
@@ -1502,14 +1502,14 @@ public class BTBehaviourLibraryPetsC0T7 : Tree {
 			}
 
 			if (resetFunc == null) {
-				resetFunc = sender.GetMethod("ResetFlyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				resetFunc = targetType.GetMethod("ResetFlyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 					resetFunc = null;
 				}
 				resetS = resetFunc != null;
 			}
 
-			prop = sender.GetProperty("FlyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
+			prop = targetType.GetProperty("FlyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
 			if (prop != null) {
 				if (tickFunc == null) {
 					tickFunc = prop.GetGetMethod();
@@ -1553,23 +1553,23 @@ public class BTBehaviourLibraryPetsC0T7 : Tree {
 			tickP = resetP = false;
 
 			// Constructor reflection for action component EvadeTarget.
-			initFunc = sender.GetMethod("InitEvadeTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			initFunc = targetType.GetMethod("InitEvadeTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 				initFunc = null;
 			}
 
-			tickFunc = sender.GetMethod("TickEvadeTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			tickFunc = targetType.GetMethod("TickEvadeTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 				tickFunc = null;
 			}
 
-			resetFunc = sender.GetMethod("ResetEvadeTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			resetFunc = targetType.GetMethod("ResetEvadeTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 				resetFunc = null;
 			}
 	
 			if (initFunc == null) {
-				initFunc = sender.GetMethod("InitEvadeTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				initFunc = targetType.GetMethod("InitEvadeTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 					initFunc = null;
 				}
@@ -1577,7 +1577,7 @@ public class BTBehaviourLibraryPetsC0T7 : Tree {
 			}
 
 			if (tickFunc == null) {
-				tickFunc = sender.GetMethod("TickEvadeTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				tickFunc = targetType.GetMethod("TickEvadeTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 					tickFunc = null;
 				}
@@ -1585,14 +1585,14 @@ public class BTBehaviourLibraryPetsC0T7 : Tree {
 			}
 
 			if (resetFunc == null) {
-				resetFunc = sender.GetMethod("ResetEvadeTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				resetFunc = targetType.GetMethod("ResetEvadeTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 					resetFunc = null;
 				}
 				resetS = resetFunc != null;
 			}
 
-			prop = sender.GetProperty("EvadeTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
+			prop = targetType.GetProperty("EvadeTargetAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
 			if (prop != null) {
 				if (tickFunc == null) {
 					tickFunc = prop.GetGetMethod();
@@ -1636,23 +1636,23 @@ public class BTBehaviourLibraryPetsC0T7 : Tree {
 			tickP = resetP = false;
 
 			// Constructor reflection for decorator component Duration.
-			initFunc = sender.GetMethod("InitDurationDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			initFunc = targetType.GetMethod("InitDurationDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 				initFunc = null;
 			}
 
-			tickFunc = sender.GetMethod("TickDurationDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			tickFunc = targetType.GetMethod("TickDurationDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 				tickFunc = null;
 			}
 
-			resetFunc = sender.GetMethod("ResetDurationDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			resetFunc = targetType.GetMethod("ResetDurationDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 				resetFunc = null;
 			}
 	
 			if (initFunc == null) {
-				initFunc = sender.GetMethod("InitDurationDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				initFunc = targetType.GetMethod("InitDurationDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 					initFunc = null;
 				}
@@ -1660,7 +1660,7 @@ public class BTBehaviourLibraryPetsC0T7 : Tree {
 			}
 
 			if (tickFunc == null) {
-				tickFunc = sender.GetMethod("TickDurationDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				tickFunc = targetType.GetMethod("TickDurationDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 					tickFunc = null;
 				}
@@ -1668,14 +1668,14 @@ public class BTBehaviourLibraryPetsC0T7 : Tree {
 			}
 
 			if (resetFunc == null) {
-				resetFunc = sender.GetMethod("ResetDurationDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				resetFunc = targetType.GetMethod("ResetDurationDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 					resetFunc = null;
 				}
 				resetS = resetFunc != null;
 			}
 
-			prop = sender.GetProperty("DurationDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
+			prop = targetType.GetProperty("DurationDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
 			if (prop != null) {
 				if (tickFunc == null) {
 					tickFunc = prop.GetGetMethod();
@@ -1719,23 +1719,23 @@ public class BTBehaviourLibraryPetsC0T7 : Tree {
 			tickP = resetP = false;
 
 			// Constructor reflection for decorator component IfRandom.
-			initFunc = sender.GetMethod("InitIfRandomDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			initFunc = targetType.GetMethod("InitIfRandomDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 				initFunc = null;
 			}
 
-			tickFunc = sender.GetMethod("TickIfRandomDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			tickFunc = targetType.GetMethod("TickIfRandomDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 				tickFunc = null;
 			}
 
-			resetFunc = sender.GetMethod("ResetIfRandomDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			resetFunc = targetType.GetMethod("ResetIfRandomDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 				resetFunc = null;
 			}
 	
 			if (initFunc == null) {
-				initFunc = sender.GetMethod("InitIfRandomDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				initFunc = targetType.GetMethod("InitIfRandomDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 					initFunc = null;
 				}
@@ -1743,7 +1743,7 @@ public class BTBehaviourLibraryPetsC0T7 : Tree {
 			}
 
 			if (tickFunc == null) {
-				tickFunc = sender.GetMethod("TickIfRandomDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				tickFunc = targetType.GetMethod("TickIfRandomDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 					tickFunc = null;
 				}
@@ -1751,14 +1751,14 @@ public class BTBehaviourLibraryPetsC0T7 : Tree {
 			}
 
 			if (resetFunc == null) {
-				resetFunc = sender.GetMethod("ResetIfRandomDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				resetFunc = targetType.GetMethod("ResetIfRandomDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 					resetFunc = null;
 				}
 				resetS = resetFunc != null;
 			}
 
-			prop = sender.GetProperty("IfRandomDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
+			prop = targetType.GetProperty("IfRandomDecorator", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
 			if (prop != null) {
 				if (tickFunc == null) {
 					tickFunc = prop.GetGetMethod();

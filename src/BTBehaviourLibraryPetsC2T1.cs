@@ -1186,7 +1186,7 @@ public class BTBehaviourLibraryPetsC2T1 : Tree {
 	public override void ReflectForwards(object target) {
 		if (target != null) {
 			// Get the type of the agent class.
-			System.Type sender = target.GetType();
+			System.Type targetType = target.GetType();
 			
 			// Variables to check correct parameters.
 			MethodInfo initFunc, tickFunc, resetFunc;
@@ -1202,19 +1202,19 @@ public class BTBehaviourLibraryPetsC2T1 : Tree {
 			tickP = resetP = false;
 
 			// Constructor reflection for action component Stop.
-			initFunc = sender.GetMethod("InitStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			initFunc = targetType.GetMethod("InitStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			// A method with the right name and parameters but the wrong return type is treated as
 			// missing. That allows the short or property form to be tried next.
 			if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 				initFunc = null;
 			}
 
-			tickFunc = sender.GetMethod("TickStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			tickFunc = targetType.GetMethod("TickStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 				tickFunc = null;
 			}
 
-			resetFunc = sender.GetMethod("ResetStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			resetFunc = targetType.GetMethod("ResetStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			// Reset methods must return void. Any other return type disqualifies the method.
 			if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 				resetFunc = null;
@@ -1223,7 +1223,7 @@ public class BTBehaviourLibraryPetsC2T1 : Tree {
 			// The short form takes only the Tree. It is tried only if no valid full form exists,
 			// so the full form wins when both are declared.
 			if (initFunc == null) {
-				initFunc = sender.GetMethod("InitStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				initFunc = targetType.GetMethod("InitStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 					initFunc = null;
 				}
@@ -1231,7 +1231,7 @@ public class BTBehaviourLibraryPetsC2T1 : Tree {
 			}
 
 			if (tickFunc == null) {
-				tickFunc = sender.GetMethod("TickStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				tickFunc = targetType.GetMethod("TickStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 					tickFunc = null;
 				}
@@ -1239,7 +1239,7 @@ public class BTBehaviourLibraryPetsC2T1 : Tree {
 			}
 
 			if (resetFunc == null) {
-				resetFunc = sender.GetMethod("ResetStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				resetFunc = targetType.GetMethod("ResetStopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 					resetFunc = null;
 				}
@@ -1249,7 +1249,7 @@ public class BTBehaviourLibraryPetsC2T1 : Tree {
 			// The property form is last. Its getter serves as tick and its setter as reset, and
 			// each is used only if no method was found for that role. The property must be of type
 			// BehaveResult and take no index.
-			prop = sender.GetProperty("StopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
+			prop = targetType.GetProperty("StopAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
 			if (prop != null) {
 				if (tickFunc == null) {
 					tickFunc = prop.GetGetMethod();
@@ -1300,23 +1300,23 @@ public class BTBehaviourLibraryPetsC2T1 : Tree {
 			tickP = resetP = false;
 
 			// Constructor reflection for action component StartAnimation.
-			initFunc = sender.GetMethod("InitStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			initFunc = targetType.GetMethod("InitStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 				initFunc = null;
 			}
 
-			tickFunc = sender.GetMethod("TickStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			tickFunc = targetType.GetMethod("TickStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 				tickFunc = null;
 			}
 
-			resetFunc = sender.GetMethod("ResetStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			resetFunc = targetType.GetMethod("ResetStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 				resetFunc = null;
 			}
 	
 			if (initFunc == null) {
-				initFunc = sender.GetMethod("InitStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				initFunc = targetType.GetMethod("InitStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 					initFunc = null;
 				}
@@ -1324,7 +1324,7 @@ public class BTBehaviourLibraryPetsC2T1 : Tree {
 			}
 
 			if (tickFunc == null) {
-				tickFunc = sender.GetMethod("TickStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				tickFunc = targetType.GetMethod("TickStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 					tickFunc = null;
 				}
@@ -1332,14 +1332,14 @@ public class BTBehaviourLibraryPetsC2T1 : Tree {
 			}
 
 			if (resetFunc == null) {
-				resetFunc = sender.GetMethod("ResetStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				resetFunc = targetType.GetMethod("ResetStartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 					resetFunc = null;
 				}
 				resetS = resetFunc != null;
 			}
 
-			prop = sender.GetProperty("StartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
+			prop = targetType.GetProperty("StartAnimationAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
 			if (prop != null) {
 				if (tickFunc == null) {
 					tickFunc = prop.GetGetMethod();
@@ -1383,23 +1383,23 @@ public class BTBehaviourLibraryPetsC2T1 : Tree {
 			tickP = resetP = false;
 
 			// Constructor reflection for action component DieEffect.
-			initFunc = sender.GetMethod("InitDieEffectAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			initFunc = targetType.GetMethod("InitDieEffectAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 				initFunc = null;
 			}
 
-			tickFunc = sender.GetMethod("TickDieEffectAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			tickFunc = targetType.GetMethod("TickDieEffectAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 				tickFunc = null;
 			}
 
-			resetFunc = sender.GetMethod("ResetDieEffectAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			resetFunc = targetType.GetMethod("ResetDieEffectAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 				resetFunc = null;
 			}
 	
 			if (initFunc == null) {
-				initFunc = sender.GetMethod("InitDieEffectAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				initFunc = targetType.GetMethod("InitDieEffectAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 					initFunc = null;
 				}
@@ -1407,7 +1407,7 @@ public class BTBehaviourLibraryPetsC2T1 : Tree {
 			}
 
 			if (tickFunc == null) {
-				tickFunc = sender.GetMethod("TickDieEffectAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				tickFunc = targetType.GetMethod("TickDieEffectAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 					tickFunc = null;
 				}
@@ -1415,14 +1415,14 @@ public class BTBehaviourLibraryPetsC2T1 : Tree {
 			}
 
 			if (resetFunc == null) {
-				resetFunc = sender.GetMethod("ResetDieEffectAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				resetFunc = targetType.GetMethod("ResetDieEffectAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 					resetFunc = null;
 				}
 				resetS = resetFunc != null;
 			}
 
-			prop = sender.GetProperty("DieEffectAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
+			prop = targetType.GetProperty("DieEffectAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
 			if (prop != null) {
 				if (tickFunc == null) {
 					tickFunc = prop.GetGetMethod();
@@ -1466,23 +1466,23 @@ public class BTBehaviourLibraryPetsC2T1 : Tree {
 			tickP = resetP = false;
 
 			// Constructor reflection for action component NotifyDeath.
-			initFunc = sender.GetMethod("InitNotifyDeathAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			initFunc = targetType.GetMethod("InitNotifyDeathAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 				initFunc = null;
 			}
 
-			tickFunc = sender.GetMethod("TickNotifyDeathAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			tickFunc = targetType.GetMethod("TickNotifyDeathAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 				tickFunc = null;
 			}
 
-			resetFunc = sender.GetMethod("ResetNotifyDeathAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			resetFunc = targetType.GetMethod("ResetNotifyDeathAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 				resetFunc = null;
 			}
 	
 			if (initFunc == null) {
-				initFunc = sender.GetMethod("InitNotifyDeathAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				initFunc = targetType.GetMethod("InitNotifyDeathAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 					initFunc = null;
 				}
@@ -1490,7 +1490,7 @@ public class BTBehaviourLibraryPetsC2T1 : Tree {
 			}
 
 			if (tickFunc == null) {
-				tickFunc = sender.GetMethod("TickNotifyDeathAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				tickFunc = targetType.GetMethod("TickNotifyDeathAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 					tickFunc = null;
 				}
@@ -1498,14 +1498,14 @@ public class BTBehaviourLibraryPetsC2T1 : Tree {
 			}
 
 			if (resetFunc == null) {
-				resetFunc = sender.GetMethod("ResetNotifyDeathAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				resetFunc = targetType.GetMethod("ResetNotifyDeathAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 					resetFunc = null;
 				}
 				resetS = resetFunc != null;
 			}
 
-			prop = sender.GetProperty("NotifyDeathAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
+			prop = targetType.GetProperty("NotifyDeathAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
 			if (prop != null) {
 				if (tickFunc == null) {
 					tickFunc = prop.GetGetMethod();
@@ -1549,23 +1549,23 @@ public class BTBehaviourLibraryPetsC2T1 : Tree {
 			tickP = resetP = false;
 
 			// Constructor reflection for action component PetLoseExperience.
-			initFunc = sender.GetMethod("InitPetLoseExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			initFunc = targetType.GetMethod("InitPetLoseExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 				initFunc = null;
 			}
 
-			tickFunc = sender.GetMethod("TickPetLoseExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			tickFunc = targetType.GetMethod("TickPetLoseExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 				tickFunc = null;
 			}
 
-			resetFunc = sender.GetMethod("ResetPetLoseExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			resetFunc = targetType.GetMethod("ResetPetLoseExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 				resetFunc = null;
 			}
 	
 			if (initFunc == null) {
-				initFunc = sender.GetMethod("InitPetLoseExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				initFunc = targetType.GetMethod("InitPetLoseExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 					initFunc = null;
 				}
@@ -1573,7 +1573,7 @@ public class BTBehaviourLibraryPetsC2T1 : Tree {
 			}
 
 			if (tickFunc == null) {
-				tickFunc = sender.GetMethod("TickPetLoseExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				tickFunc = targetType.GetMethod("TickPetLoseExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 					tickFunc = null;
 				}
@@ -1581,14 +1581,14 @@ public class BTBehaviourLibraryPetsC2T1 : Tree {
 			}
 
 			if (resetFunc == null) {
-				resetFunc = sender.GetMethod("ResetPetLoseExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				resetFunc = targetType.GetMethod("ResetPetLoseExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 					resetFunc = null;
 				}
 				resetS = resetFunc != null;
 			}
 
-			prop = sender.GetProperty("PetLoseExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
+			prop = targetType.GetProperty("PetLoseExperienceAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
 			if (prop != null) {
 				if (tickFunc == null) {
 					tickFunc = prop.GetGetMethod();
@@ -1632,23 +1632,23 @@ public class BTBehaviourLibraryPetsC2T1 : Tree {
 			tickP = resetP = false;
 
 			// Constructor reflection for action component Wait.
-			initFunc = sender.GetMethod("InitWaitAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			initFunc = targetType.GetMethod("InitWaitAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 				initFunc = null;
 			}
 
-			tickFunc = sender.GetMethod("TickWaitAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			tickFunc = targetType.GetMethod("TickWaitAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 				tickFunc = null;
 			}
 
-			resetFunc = sender.GetMethod("ResetWaitAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			resetFunc = targetType.GetMethod("ResetWaitAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 				resetFunc = null;
 			}
 	
 			if (initFunc == null) {
-				initFunc = sender.GetMethod("InitWaitAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				initFunc = targetType.GetMethod("InitWaitAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 					initFunc = null;
 				}
@@ -1656,7 +1656,7 @@ public class BTBehaviourLibraryPetsC2T1 : Tree {
 			}
 
 			if (tickFunc == null) {
-				tickFunc = sender.GetMethod("TickWaitAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				tickFunc = targetType.GetMethod("TickWaitAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 					tickFunc = null;
 				}
@@ -1664,14 +1664,14 @@ public class BTBehaviourLibraryPetsC2T1 : Tree {
 			}
 
 			if (resetFunc == null) {
-				resetFunc = sender.GetMethod("ResetWaitAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				resetFunc = targetType.GetMethod("ResetWaitAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 					resetFunc = null;
 				}
 				resetS = resetFunc != null;
 			}
 
-			prop = sender.GetProperty("WaitAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
+			prop = targetType.GetProperty("WaitAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
 			if (prop != null) {
 				if (tickFunc == null) {
 					tickFunc = prop.GetGetMethod();
@@ -1715,23 +1715,23 @@ public class BTBehaviourLibraryPetsC2T1 : Tree {
 			tickP = resetP = false;
 
 			// Constructor reflection for action component Destroy.
-			initFunc = sender.GetMethod("InitDestroyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			initFunc = targetType.GetMethod("InitDestroyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 				initFunc = null;
 			}
 
-			tickFunc = sender.GetMethod("TickDestroyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			tickFunc = targetType.GetMethod("TickDestroyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 				tickFunc = null;
 			}
 
-			resetFunc = sender.GetMethod("ResetDestroyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
+			resetFunc = targetType.GetMethod("ResetDestroyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree), typeof(string), typeof(float), typeof(Behave.Runtime.IAgent), typeof(object) }, null);
 			if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 				resetFunc = null;
 			}
 	
 			if (initFunc == null) {
-				initFunc = sender.GetMethod("InitDestroyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				initFunc = targetType.GetMethod("InitDestroyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (initFunc != null && initFunc.ReturnType != typeof(BehaveResult)) {
 					initFunc = null;
 				}
@@ -1739,7 +1739,7 @@ public class BTBehaviourLibraryPetsC2T1 : Tree {
 			}
 
 			if (tickFunc == null) {
-				tickFunc = sender.GetMethod("TickDestroyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				tickFunc = targetType.GetMethod("TickDestroyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (tickFunc != null && tickFunc.ReturnType != typeof(BehaveResult)) {
 					tickFunc = null;
 				}
@@ -1747,14 +1747,14 @@ public class BTBehaviourLibraryPetsC2T1 : Tree {
 			}
 
 			if (resetFunc == null) {
-				resetFunc = sender.GetMethod("ResetDestroyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
+				resetFunc = targetType.GetMethod("ResetDestroyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, new System.Type[]{ typeof(Behave.Runtime.Tree) }, null);
 				if (resetFunc != null && resetFunc.ReturnType != typeof(void)) {
 					resetFunc = null;
 				}
 				resetS = resetFunc != null;
 			}
 
-			prop = sender.GetProperty("DestroyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
+			prop = targetType.GetProperty("DestroyAction", BindingFlags.Public | BindingFlags.Instance | BindingFlags.InvokeMethod, null, typeof(BehaveResult), new System.Type[]{ }, null);
 			if (prop != null) {
 				if (tickFunc == null) {
 					tickFunc = prop.GetGetMethod();
