@@ -6,7 +6,7 @@ using Behave.Runtime;
 public class BTBehaviourLibraryPetsC1T2 : Tree
 {
 
-    #region ฺฺSystem
+    #region System
     private float lastTickTime;          
     private int lastTicked;
     private BLBehaviourLibraryPets.ContextType activeContext;
@@ -52,7 +52,7 @@ public class BTBehaviourLibraryPetsC1T2 : Tree
                                                         
     #endregion
 
-    #region ฺฺTick
+    #region Tick
     /// <summary>
     /// This is the entry point for a tick. It records the sender's context and the time, then runs
     /// the root priority selector.
@@ -491,7 +491,7 @@ public class BTBehaviourLibraryPetsC1T2 : Tree
     }
     #endregion
 
-    #region ฺฺForwards
+    #region Forwards
     /// <summary>
     /// Each SetXForward overload stores one delegate form for an id. A non-null value clears the
     /// other forms of the same kind, so at most one is active. A null value clears only its own
@@ -1554,9 +1554,9 @@ private ResetForwardProperty DRFPDuration;
 	
 	#region "Control"
 	
-	#region C1Selector.F0QB8KMMEDJPNFN4UMQB4
+	#region C1Sequence.F0QB8KMMEDJPNFN4UMQB4
 	
-		// Control Name: Selector - Context: 1 - Tick: 1 - Selector
+		// Control Name: Sequence - Context: 1 - Tick: 1 - Sequence
 		int idx0=0;
 		/// <summary>
 		/// Each node has an rst flag, set when its Tick runs and cleared by its Reset. The flag
@@ -1576,7 +1576,7 @@ private ResetForwardProperty DRFPDuration;
 	/// <summary>
 	/// Runs its three children in order: stop the animation, start the "walk" animation, then walk
 	/// inside a duration. A child's Success moves straight on to the next child in the same tick. A
-	/// Failure resets the whole selector and fails it. Running keeps idx0 where it is, so the next
+	/// Failure resets the whole sequence and fails it. Running keeps idx0 where it is, so the next
 	/// tick resumes at that child.
 	/// </summary>
 	private BehaveResult Tick0(IAgent agent,Tree sender,object data)
@@ -1589,7 +1589,7 @@ private ResetForwardProperty DRFPDuration;
 			case 0: tick = Tick1(agent, sender, data); break;
 			case 1: tick = Tick2(agent, sender, data); break;
 			case 2: tick = Tick3(agent, sender, data); break;
-		    // An index past the last child means the sequence has already finished. The selector
+		    // An index past the last child means the sequence has already finished. The sequence
 		    // resets and reports Success without ticking anything.
 		    default: Reset0(agent,sender, data); return BehaveResult.Success;
 		}
