@@ -25,8 +25,8 @@ public partial class BTBehaviourLibraryPetsC0T13 : Behave.Runtime.Tree
             // True only when the one-parameter Init overload was the one found. The binding step
             // then wraps it as TickForwardShort instead of the five-parameter TickForward.
             bool _shortForward = false;
-            // Holds the tick method from whichever source supplied it: the
-            // full method, the short method, or the property getter.
+            // Holds the tick method from whichever source supplied it: the full method, the short
+            // method, or the property getter.
             global::System.Reflection.MethodInfo _tickForward;
             bool _shortTickForward = false;
             global::System.Reflection.MethodInfo _resetForward;
